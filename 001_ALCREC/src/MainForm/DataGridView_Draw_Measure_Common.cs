@@ -1,0 +1,31 @@
+using System.Windows.Forms;
+using TDCore.Control;
+using RecCore.Common;
+using RecCore.ControlCommon;
+using RecCore.LogGuildManager;
+using RecCore.Struct;
+using AlcRec._Conf._Env;
+using AlcRec.FormLogic;
+using TDCore.Struct.General;
+using TDUplusControl.Control;
+using Common;
+
+namespace AlcRec.MainForm
+{
+    /// <summary>
+    /// 共通受入実績画面用
+    /// </summary>
+    public class DataGridView_Draw_Measure_Common : DataGridView_Draw_Measure_Common_Base
+    {
+
+        /// <summary>
+        /// コンストラクタ
+        /// </summary>
+        /// <param name="parent"></param>
+        public DataGridView_Draw_Measure_Common(Form_Control_MeasureCommon parent, MonitorArrangeAlcMeasureListLogic_Base monitorLogic)
+            : base(parent, monitorLogic)
+        {
+        }
+
+    }
+}

@@ -1,0 +1,9 @@
+namespace AlcRec.Sample
+{
+    /// <summary>
+    /// Has no members.
+    /// </summary>
+    class ModalTest
+    {
+    }
+}

@@ -1,0 +1,38 @@
+namespace JalvoRia.DBReport
+{
+    /// <summary>
+    /// ページ区切り条件のINDEX
+    /// </summary>
+    public enum RuleIndex
+    {
+        /// <summary>
+        /// ページ内件数
+        /// </summary>
+        ページ内件数 = 0,
+
+        /// <summary>
+        /// 値が変化した場合
+        /// </summary>
+        値が変化した場合 = 1,
+
+        /// <summary>
+        /// 数値以上の場合
+        /// </summary>
+        数値以上の場合 = 2,
+
+        /// <summary>
+        /// 数値以下の場合
+        /// </summary>
+        数値以下の場合 = 3,
+
+        /// <summary>
+        /// 合計値が数値以上の場合
+        /// </summary>
+        合計値が数値以上の場合 = 4,
+
+        /// <summary>
+        /// 合計値が数値以下の場合
+        /// </summary>
+        合計値が数値以下の場合 = 5,
+    }
+}

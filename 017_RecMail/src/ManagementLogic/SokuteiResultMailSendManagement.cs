@@ -1,0 +1,14 @@
+namespace RecMail.ManagementLogic
+{
+    using RecMail.SendMail;
+
+    /// <summary>
+    /// Adds no members of its own; all behaviour comes from the base class.
+    /// </summary>
+    public class SokuteiResultMailSendManagement : SokuteiResultMailSendManagement_Base
+    {
+        public SokuteiResultMailSendManagement()
+        {
+        }
+    }
+}

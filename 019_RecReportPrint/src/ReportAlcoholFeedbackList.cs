@@ -1,0 +1,17 @@
+using JalvoRia.VBReport8;
+using System.Data.Common;
+using JalvoRia.VBReport8.Designer;
+
+using RecCore.Object;
+
+namespace RecReport.Print
+{
+  /// <summary>
+  /// カスタマイズ用クラスです。
+  /// このクラスは、自動アップデートによって、更新されません。
+  /// </summary>
+  public class ReportAlcoholFeedbackList : ReportAlcoholFeedbackList_Base
+  {
+
+  }
+}

@@ -1,0 +1,12 @@
+using JalvoRia.VBReport8;
+using JalvoRia.VBReport8.Designer;
+
+namespace RecReport.Print
+{
+  /// <summary>
+  /// カスタマイズ用クラスです。
+  /// </summary>
+  public class ReportBldPersonalAnalyze : ReportBldPersonalAnalyze_Base
+  {
+  }
+}
