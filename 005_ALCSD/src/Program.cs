@@ -64,7 +64,7 @@ namespace ALCSD
         regPath = REGISTRY_PATH_NAME;
       }
       // レジストリキーに接続
-      string regKey = Path.Combine(REGISTRY_ROOT_NAME, regPath);
+      string regKey = REGISTRY_ROOT_NAME + @"\" + regPath;
       try
       {
         // Registry.GetValue returns null when the value is absent and throws or returns null when
