@@ -2,7 +2,7 @@ using System.Collections.Generic;
 
 namespace TDCore.Global
 {
-    public class MsgConstBasicClass
+    public partial class MsgConstBasicClass
     {
         /// <summary>
         /// Keyed by message code; Add throws on a duplicate code, so each code may be registered
