@@ -4,7 +4,7 @@ namespace AlcRecLang.DB {
     /// <summary>
     /// データベース層 ログメッセージID定義クラス
     /// </summary>
-    public class DB_LogConst_Base : MsgConstBasicClass {
+    public partial class DB_LogConst_Base : MsgConstBasicClass {
         #region DB/ExecSql.cs
 
         // debug

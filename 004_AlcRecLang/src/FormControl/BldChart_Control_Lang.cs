@@ -1,5 +1,3 @@
-using NPOI.SS.Formula.PTG;
-using TDCore.Global.Enum;
 
 namespace AlcRecLang.FormControl
 {

@@ -1,6 +1,5 @@
 using System.Resources;
 using System.Windows.Forms;
-using Common.Db;
 
 namespace AlcRecLang.FormLogic
 {

@@ -1,9 +1,5 @@
 using System.Net.Sockets;
 using TDCore.Global;
-using AlcDSKL.Z02_ALCOHOL;
-using AlcDSKL.Z05_UNMEASUREDTANKO;
-using AlcRecLang.GlobalSetting;
-using AlcEx2Lib.Z01_CSManagement;
 
 namespace AlcRecLang.ManagementLogic
 {
