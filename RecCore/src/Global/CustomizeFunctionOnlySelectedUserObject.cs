@@ -1,0 +1,15 @@
+namespace RecCore.Global
+{
+    /// <summary>
+    /// GlobalData.Setting.CustomizeFunctionOnlySelectedUser: the values of this section.
+    /// </summary>
+    public class CustomizeFunctionOnlySelectedUserObject
+    {
+        public bool isUseFunctionOnlyElnoria;
+        public bool isUseFunctionOnlyIxsazo;
+        public bool isUseFunctionOnlyMobileLink;
+        public bool isUseFunctionOnlyValdalioJidosya;
+        public bool isUseFunctionOnlySolsarioButsuryu;
+        public bool isUseFunctionOnlyValdalioDentetsuBus;
+    }
+}

@@ -1,0 +1,22 @@
+using System;
+using System.IO;
+
+namespace RecCore.Global
+{
+    /// <summary>
+    /// Process-wide settings of the program: the sections read from and written to the settings files.
+    /// </summary>
+    public class GlobalData
+    {
+        public static GlobalSettingClass Setting = new GlobalSettingClass();
+        public static GlobalSettingObjClass SettingObj = new GlobalSettingObjClass();
+
+        /// <summary>
+        /// The data folder used when none is set: %PUBLIC%\Documents\AlcRecData.
+        /// </summary>
+        public static string DefaultDataPath
+        {
+            get { return Path.Combine(Environment.ExpandEnvironmentVariables(@"%PUBLIC%"), @"Documents", @"AlcRecData"); }
+        }
+    }
+}

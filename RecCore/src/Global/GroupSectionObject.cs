@@ -1,0 +1,16 @@
+namespace RecCore.Global
+{
+    /// <summary>
+    /// GlobalData.Setting.GroupSection: the values of this section.
+    /// </summary>
+    public class GroupSectionObject
+    {
+        public bool isUseGroup1;
+        public string Group1Name = string.Empty;
+        public bool isUseGroup2;
+        public string Group2Name = string.Empty;
+        public bool isUseGroupMail;
+        public short selectMailSendGroup;
+        public short notBelongingMemberMailSend;
+    }
+}

@@ -1,0 +1,26 @@
+namespace RecCore.Global
+{
+    /// <summary>
+    /// GlobalData.Setting.ManagerSection: the values of this section.
+    /// </summary>
+    public class ManagerSectionObject
+    {
+        public short enableTenkoTimeMinute;
+        public short selectTenkoEnableRangeMinute;
+        public bool isMobileMeasureMail;
+        public bool isOtherBranchMeasureMail;
+        public short selectTenkoMailEnableRangeMinute;
+        public bool isUseCheatCheck;
+        public bool isRecWindowAlwaysTop;
+        public bool isAutoApplicationRestart;
+        public int osRebootInterval;
+        public bool isManagerLimit_memberEdit;
+        public bool isManagerLimit_measureTest;
+        public bool isManagerLimit_resultSearch;
+        public bool isManagerLimit_GroupRegister;
+        public bool isManagerLimit_PersonalAnalysis;
+        public short measureDataSaveRangeMonth;
+        public short dailyLimitOclock;
+        public bool isUseCheckSensorUnit;
+    }
+}

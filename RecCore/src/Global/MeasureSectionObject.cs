@@ -1,0 +1,10 @@
+namespace RecCore.Global
+{
+    /// <summary>
+    /// GlobalData.Setting.MeasureSection: the values of this section.
+    /// </summary>
+    public class MeasureSectionObject
+    {
+        public bool isUseALCPRO2;
+    }
+}

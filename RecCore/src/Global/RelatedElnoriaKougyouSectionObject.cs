@@ -1,0 +1,13 @@
+namespace RecCore.Global
+{
+    /// <summary>
+    /// GlobalData.Setting.RelatedElnoriaKougyouSection: the values of this section.
+    /// </summary>
+    public class RelatedElnoriaKougyouSectionObject
+    {
+        public bool isUseICcardOnlyElnoria;
+        public short iCcardOnlyElnoriaCOMport;
+        public bool isUseSpecialDisplayOnlyElnoria;
+        public short specialDisplayOnlyElnoriaCOMport;
+    }
+}

@@ -1,0 +1,75 @@
+using System;
+using System.IO;
+using System.Text;
+using System.Xml;
+using TDCore.FileIO;
+using TDCore.Global;
+using TDUtilLang.FileIO;
+
+namespace TDUtil.FileIO
+{
+    /// <summary>
+    /// ファイルアクセスクラス: reads and writes files; MsgLogObj holds the code of the last access.
+    /// </summary>
+    public class FileAccessClass
+    {
+        protected SystemLogClass SLC = new SystemLogClass();
+        protected MsgObject _msgLogObj = new MsgObject();
+
+        public virtual MsgObject MsgLogObj
+        {
+            get { return _msgLogObj; }
+        }
+
+        /// <summary>
+        /// Loads the XML file into xmlDoc. A missing file is skipped (FILE_ACCESS_OPEN_SKIP_WARN), a
+        /// file that can't be read fails (FILE_ACCESS_OPEN_NG_FATAL); both give false.
+        /// </summary>
+        public virtual bool ReadXMLFile(XmlDocument xmlDoc, string filePath)
+        {
+            if (!File.Exists(filePath))
+            {
+                _msgLogObj = new MsgObject(FileAccessClass_LogConst.FILE_ACCESS_OPEN_SKIP_WARN, new string[] { filePath });
+                SLC.WarnFormat(_msgLogObj.cd, filePath);
+                return false;
+            }
+            try
+            {
+                xmlDoc.Load(filePath);
+            }
+            catch (Exception ex)
+            {
+                _msgLogObj = new MsgObject(FileAccessClass_LogConst.FILE_ACCESS_OPEN_NG_FATAL, new string[] { filePath });
+                SLC.Error(_msgLogObj.cd, ex);
+                return false;
+            }
+            _msgLogObj = new MsgObject(FileAccessClass_LogConst.FILE_ACCESS_OPEN_OK_DEBUG, new string[] { filePath });
+            SLC.Debug(_msgLogObj.cd);
+            return true;
+        }
+
+        /// <summary>
+        /// Writes xmlDoc to the file in the encoding given, indented.
+        /// </summary>
+        public virtual bool WriteXMLFile(string filePath, Encoding encoding, XmlDocument xmlDoc)
+        {
+            try
+            {
+                using (XmlTextWriter writer = new XmlTextWriter(filePath, encoding))
+                {
+                    writer.Formatting = Formatting.Indented;
+                    xmlDoc.Save(writer);
+                }
+            }
+            catch (Exception ex)
+            {
+                _msgLogObj = new MsgObject(FileAccessClass_LogConst.FILE_ACCESS_OUTPUT_NG_FATAL, new string[] { filePath });
+                SLC.Error(_msgLogObj.cd, ex);
+                return false;
+            }
+            _msgLogObj = new MsgObject(FileAccessClass_LogConst.FILE_ACCESS_OUTPUT_OK_DEBUG, new string[] { filePath });
+            SLC.Debug(_msgLogObj.cd);
+            return true;
+        }
+    }
+}
