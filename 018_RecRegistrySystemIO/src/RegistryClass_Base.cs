@@ -73,12 +73,11 @@ namespace RecRegistry.SystemIO
                 SLC.Error(msgObj.cd, ex);
             }
 
-            // The caller's defaultValue is never substituted here, so callers always get null when
-            // the key or value is absent, and must test msgObj.cd or null rather than expect their
-            // default back.
+            // A missing key or value gives the caller's defaultValue, with the failure code.
             if (value == null)
             {
                 msgObj.cd = Message._16001025;
+                value = defaultValue;
             }
             else
             {

@@ -77,7 +77,7 @@ namespace RecRegistry.SystemIO
         // protected
         protected String _alcRecPath = "";
         /// <summary>
-        /// This holds whatever the last ReadDataPath returned, null included, and is also the
+        /// This holds whatever the last ReadDataPath returned, and is also the
         /// source for WriteDataPath and for seeding the companion data path.
         /// </summary>
         protected String _alcRecData = "";
@@ -152,8 +152,7 @@ namespace RecRegistry.SystemIO
                 regPathName = REGISTRY_PATH_NAME;
             }
 
-            // This default is ignored by ReadRegistry, so a missing value leaves _alcRecData null
-            // with a failure code.
+            // A missing value leaves _alcRecData at this default, with a failure code.
             string value = GlobalData.DefaultDataPath;
             _alcRecData = (String)registryClass.ReadRegistry(REGISTRY_ROOT_NAME + regPathName, REGISTRY_VALUE_DATA_NAME, value, msgObj);
 
@@ -221,8 +220,7 @@ namespace RecRegistry.SystemIO
             string regRoot = REGISTRY_ROOT_NAME + regPathName;
 
             RegistryClass registryClass = new RegistryClass();
-            // On a miss ReadRegistry returns null, not this marker, so the null test below is what
-            // actually catches a missing value.
+            // On a miss ReadRegistry returns this marker.
             _alcproData = (String)registryClass.ReadRegistry(regRoot, REGISTRY_VALUE_ALCSYSDATA_NAME, "Registry Not Found", msgObj);
 
             if (_alcproData == "Registry Not Found" || _alcproData == null)
@@ -297,8 +295,7 @@ namespace RecRegistry.SystemIO
                 regPathName = REGISTRY_PATH_NAME;
             }
 
-            // On a miss, _GUID is set to "1" explicitly below, because ReadRegistry returns null
-            // rather than this default.
+            // On a miss, ReadRegistry returns this default and _GUID is "1".
             string value = "1";
             _GUID = (String)registryClass.ReadRegistry(REGISTRY_ROOT_NAME + regPathName, REGISTRY_VALUE_GUID_NAME, value, msgObj);
 
@@ -326,7 +323,7 @@ namespace RecRegistry.SystemIO
             {
                 regPathName = REGISTRY_PATH_NAME;
             }
-            // This returns null when GUID is absent, unlike ReadGUID(MsgObject), which falls back
+            // This returns "" when GUID is absent, unlike ReadGUID(MsgObject), which falls back
             // to "1".
             return (String)registryClass.ReadRegistry(REGISTRY_ROOT_NAME + regPathName, REGISTRY_VALUE_GUID_NAME, "");
         }

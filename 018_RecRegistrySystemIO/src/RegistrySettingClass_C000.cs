@@ -48,15 +48,13 @@ namespace RecRegistry.SystemIO
                 regPathName = REGISTRY_PATH_NAME_DEMO;
             }
 
-            // This default is passed on but never returned, because ReadRegistry yields null on a
-            // miss, so _alcRecData becomes null in that case.
+            // ReadRegistry returns this default on a miss.
             string value = GlobalData.DefaultDataPath;
             // change for demo end
 
             _alcRecData = (String)registryClass.ReadRegistry(REGISTRY_ROOT_NAME + regPathName, REGISTRY_VALUE_DATA_NAME, value, msgObj);
 
-            // A failure is reported only through msgObj.cd; the field has already been overwritten
-            // with null by then.
+            // A failure is reported only through msgObj.cd; the field holds the default by then.
             if (msgObj.cd == Message._16001025)
             {
                 returnValue = false;
@@ -81,8 +79,7 @@ namespace RecRegistry.SystemIO
             {
                 regPathName = REGISTRY_PATH_NAME_DEMO;
             }
-            // This returns null when the value is missing, even though an empty string is passed
-            // as the default.
+            // This returns the empty string when the value is missing.
             return (String)registryClass.ReadRegistry(REGISTRY_ROOT_NAME + regPathName, REGISTRY_VALUE_DATA_NAME, "");
             // change for demo end
         }
