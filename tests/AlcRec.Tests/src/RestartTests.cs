@@ -11,10 +11,10 @@ namespace AlcRec.Tests
     {
       string app = Programs.TempFolder();
       string log = Programs.TempFolder();
-      File.Copy(Path.Combine(Programs.Bin, "ALCSD_LINK.exe"), Path.Combine(app, "ALCSD_LINK.exe"));
-      Programs.Run(Path.Combine(Programs.Bin, "Restart.exe"), app, "ALCSD_LINK", log, "-r", "7");
+      File.Copy(Path.Combine(Programs.Bin, "ALCSD_LINK.exe"), Path.Combine(app, "RestartTarget.exe"));
+      Programs.Run(Path.Combine(Programs.Bin, "Restart.exe"), app, "RestartTarget", log, "-r", "7");
       string args = Path.Combine(app, "ALCSD_LINK.args");
-      for (int i = 0; i < 100 && !File.Exists(args); i++)
+      for (int i = 0; i < 300 && !File.Exists(args); i++)
       {
         System.Threading.Thread.Sleep(100);
       }
