@@ -985,5 +985,19 @@ namespace AlcRecLang.Common
             public const string DATA = "data";
 
         }
+        /// <summary>
+        /// 体温計の機種名 (set at start-up from the thermometer names in the settings)
+        /// </summary>
+        public class TAION_SECTION
+        {
+            /// <summary>
+            /// MT-500 (Bluetooth LE)
+            /// </summary>
+            public static string NISSEI_MT550BT;
+            /// <summary>
+            /// FLIR STP-300 (serial)
+            /// </summary>
+            public static string FLIRSTP_300;
+        }
     }
 }

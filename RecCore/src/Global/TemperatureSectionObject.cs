@@ -1,0 +1,9 @@
+namespace RecCore.Global
+{
+    /// <summary>
+    /// Settings of the thermometer link (GlobalData.Setting.TemperatureSection).
+    /// </summary>
+    public class TemperatureSectionObject : TemperatureSectionObject_Base
+    {
+    }
+}

@@ -1,0 +1,31 @@
+using System;
+
+namespace RecCore.Object
+{
+    /// <summary>
+    /// One alcohol check of a person.
+    /// </summary>
+    [Serializable]
+    public class AlcMeasureObject
+    {
+        /// <summary>Time of the check.</summary>
+        public DateTime sokutei_dateTime;
+        /// <summary>Company of the person checked.</summary>
+        public string company_cd;
+        /// <summary>Person checked.</summary>
+        public string member_id;
+        public bool isUseGroup1;
+        public bool isUseGroup2;
+        /// <summary>How the check ended (0 normally).</summary>
+        public short sokutei_endWay;
+        /// <summary>Body temperature bound to the check: 0 none, -2 waiting for the thermometer.</summary>
+        public float bld_taion;
+        /// <summary>The temperature reading bound to the check.</summary>
+        public TemperatureMeasureObject TemperatureMeasure;
+
+        public object Clone()
+        {
+            return MemberwiseClone();
+        }
+    }
+}

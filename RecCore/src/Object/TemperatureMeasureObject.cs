@@ -1,0 +1,45 @@
+using System;
+
+namespace RecCore.Object
+{
+    /// <summary>
+    /// One body temperature reading, from a thermometer or typed in, and the check it belongs to.
+    /// </summary>
+    [Serializable]
+    public class TemperatureMeasureObject
+    {
+        /// <summary>Body temperature in degrees Celsius.</summary>
+        public float taion;
+        /// <summary>Model name shown for the reading (hand entry or the thermometer's name).</summary>
+        public string kisyu;
+        /// <summary>Model name the thermometer reported of itself.</summary>
+        public string unit_kisyu;
+        /// <summary>Serial number of the thermometer.</summary>
+        public string seizo_bango;
+        /// <summary>How the reading came in: 1 typed in, otherwise taken from a thermometer.</summary>
+        public short toriatsukai_type;
+        /// <summary>When the reading was taken.</summary>
+        public DateTime sokutei_dateTime;
+        /// <summary>When the thermometer took the reading, by its own account.</summary>
+        public DateTime unit_sokutei_dateTime;
+        /// <summary>When the reading was received.</summary>
+        public DateTime receive_date;
+        /// <summary>Business day of sokutei_dateTime.</summary>
+        public DateTime sokutei_system_date;
+        /// <summary>Business day of receive_date.</summary>
+        public DateTime system_date;
+        /// <summary>Time of the alcohol check the reading is bound to.</summary>
+        public DateTime alc_sokutei_dateTime;
+        /// <summary>Company of the person checked.</summary>
+        public string company_cd;
+        /// <summary>Person checked.</summary>
+        public string member_id;
+        public bool isUseGroup1;
+        public bool isUseGroup2;
+
+        public object Clone()
+        {
+            return MemberwiseClone();
+        }
+    }
+}
