@@ -1,9 +1,6 @@
-using AlcRec.ManagementLogic.DataAccess;
 using RecTempera.SystemCommunication;
 using System;
-using TDAcc;
 using TDUtil;
-using TDUtil.Alc.Struct;
 
 namespace RecTempera.ManagementLogic
 {

@@ -1,7 +1,9 @@
 using System;
 using System.Collections.Generic;
 using System.Text;
+using System.IO;
 using System.IO.Ports;
+using System.Threading;
 using TDCore.FileIO;
 using TDUtil.Object;
 
@@ -387,7 +389,7 @@ namespace RecTempera.SystemCommunication {
             string[] comPorts = SerialPort.GetPortNames();
             bool isComMatch = false;
             foreach (string comPort in comPorts) {
-                if (comPort == ComPort) {
+                if (comPort == SystemPortName(ComPort)) {
                     isComMatch = true;
                     break;
                 }
@@ -403,13 +405,17 @@ namespace RecTempera.SystemCommunication {
                 {
                     try
                     {
-                        _serialPort.PortName = ComPort;
+                        _serialPort.PortName = SystemPortName(ComPort);
                         _serialPort.BaudRate = BAUD_RATE;
                         _serialPort.WriteTimeout = 3000;
                         _serialPort.Open();
                         // Bytes that arrived before the port was opened are dropped so parsing
                         // starts at a frame boundary.
                         _serialPort.DiscardInBuffer();
+                        // Mono never raises DataReceived: a thread hands on what arrives instead.
+                        if (Type.GetType("Mono.Runtime") != null) {
+                            StartReceiveThread();
+                        }
                         _isCanComm = true;
                         isSemafo = false;
                     }
@@ -443,6 +449,45 @@ namespace RecTempera.SystemCommunication {
                 }
                 return _COMstatus;
             }
+        }
+
+        /// <summary>
+        /// The system's name of the port COMn. Under Mono on Linux the serial ports are /dev/ttyS*,
+        /// and COMn is /dev/ttyS(n-1), as Wine names them.
+        /// </summary>
+        protected virtual string SystemPortName(string comPort) {
+            int n;
+            if (Environment.OSVersion.Platform == PlatformID.Unix && comPort.StartsWith("COM")
+                && int.TryParse(comPort.Substring(3), out n) && n > 0) {
+                return "/dev/ttyS" + (n - 1);
+            }
+            return comPort;
+        }
+
+        /// <summary>
+        /// Hands what arrives on the port just opened to _DataReceived, as DataReceived would,
+        /// until the port is closed.
+        /// </summary>
+        protected virtual void StartReceiveThread() {
+            SerialPort port = _serialPort;
+            Stream stream = port.BaseStream;
+            Thread thread = new Thread(() => {
+                try {
+                    while (port.IsOpen && port.BaseStream == stream) {
+                        if (port.BytesToRead > 0) {
+                            _DataReceived(port, null);
+                        } else {
+                            Thread.Sleep(20);
+                        }
+                    }
+                }
+                catch (InvalidOperationException) {
+                }
+                catch (IOException) {
+                }
+            });
+            thread.IsBackground = true;
+            thread.Start();
         }
 
         /// <summary>
@@ -849,10 +894,10 @@ namespace RecTempera.SystemCommunication {
 
             foreach (char binChar in strBuff) {
                 int num = Convert.ToInt32(binChar);
-                if (MAX_DATA_SIZE <= num || num <= 0x39) {
+                if (MAX_DATA_SIZE <= num && num <= 0x39) {
                     buf = buf * 0x10 + (num - MAX_DATA_SIZE);
-                } else if (0x41 <= num || num <= 0x46) {
-                    buf = buf * 0x10 + (num - 0x36);
+                } else if (0x41 <= num && num <= 0x46) {
+                    buf = buf * 0x10 + (num - 0x37);
                 } else {
                     return -1;
                 }

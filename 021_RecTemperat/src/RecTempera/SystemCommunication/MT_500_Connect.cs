@@ -1,5 +1,3 @@
-using TDUtil.Log;
-
 namespace RecTempera.SystemCommunication
 {
     /// <summary>

@@ -7,7 +7,6 @@ using System.Threading.Tasks;
 using TDCore;
 using TDCore.FileIO;
 using TDCore.Global;
-using TDCore.UI.Common;
 using ValleRix.Global;
 using TDUtil.Object;
 
