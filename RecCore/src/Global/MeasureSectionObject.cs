@@ -1,10 +1,9 @@
 namespace RecCore.Global
 {
     /// <summary>
-    /// GlobalData.Setting.MeasureSection: the values of this section.
+    /// Settings of the measurement (GlobalData.Setting.MeasureSection).
     /// </summary>
-    public class MeasureSectionObject
+    public class MeasureSectionObject : MeasureSectionObject_Base
     {
-        public bool isUseALCPRO2;
     }
 }

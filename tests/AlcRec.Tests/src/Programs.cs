@@ -2,6 +2,10 @@ using System;
 using System.Diagnostics;
 using System.IO;
 
+// The tests start programs, devices and servers of their own; run one class at a time so that none
+// sees another's processes (Restart waits for every process of its target's name).
+[assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
+
 namespace AlcRec.Tests
 {
   /// <summary>Runs the built programs of the suite under Mono, as the start commands in the README do.</summary>
