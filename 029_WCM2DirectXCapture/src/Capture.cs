@@ -832,7 +832,9 @@ namespace WCM2.DirectX.Capture
             }
 
             // FilterGraphを作成
-            _pInfo.cfGraph = (IGraphBuilder)Activator.CreateInstance(Type.GetTypeFromCLSID(Clsid.FilterGraph));
+            // Filters are made through Utils.GetTypeFromCLSID and Utils.BindToMoniker: Mono has no COM
+            // activation behind Type.GetTypeFromCLSID and Marshal.BindToMoniker.
+            _pInfo.cfGraph = (IGraphBuilder)Activator.CreateInstance(Utils.GetTypeFromCLSID(Clsid.FilterGraph));
             if (_pInfo.cfGraph == null)
             {
                 _ErrNum = -2;
@@ -1022,7 +1024,7 @@ namespace WCM2.DirectX.Capture
 
 
             // 映像を分岐するInfinite Pin Teeフィルタを作成
-            Type adeT = Type.GetTypeFromCLSID(Clsid.InfinitePinTee);
+            Type adeT = Utils.GetTypeFromCLSID(Clsid.InfinitePinTee);
             _pInfo.cfVideoInfinitePinTee = (IBaseFilter)Activator.CreateInstance(adeT);
 
             //グラフにビデオ無限T字フィルタ追加
@@ -1035,7 +1037,7 @@ namespace WCM2.DirectX.Capture
             }
 
             // ビデオキャプチャ用のWCMフィルタ作成
-            Type vt = Type.GetTypeFromCLSID(Clsid.Wcm2VideoSink);
+            Type vt = Utils.GetTypeFromCLSID(Clsid.Wcm2VideoSink);
             _pInfo.cfVideoSink = (IBaseFilter)Activator.CreateInstance(vt);
             ((IWcm2VideoSink)_pInfo.cfVideoSink).SetVideoSinkCB(_videoSinkCB);
 
@@ -1049,7 +1051,7 @@ namespace WCM2.DirectX.Capture
             }
 
             // ビデオキャプチャ用のNullフィルタ作成
-            Type ntv = Type.GetTypeFromCLSID(Clsid.NullFilter);
+            Type ntv = Utils.GetTypeFromCLSID(Clsid.NullFilter);
             _pInfo.cfVideoNull = (IBaseFilter)Activator.CreateInstance(ntv);
 
             // グラフにNullフィルタ追加
@@ -1063,7 +1065,7 @@ namespace WCM2.DirectX.Capture
 
 
             // ビデオＲＴＳフィルタの作成
-            Type vrtst = Type.GetTypeFromCLSID(Clsid.Wcm2VideoReTimeStamp);
+            Type vrtst = Utils.GetTypeFromCLSID(Clsid.Wcm2VideoReTimeStamp);
             _pInfo.cfVideoReTimeStamp = (IBaseFilter)Activator.CreateInstance(vrtst);
             IWcm2VideoReTimeStamp vrts;
             vrts = (IWcm2VideoReTimeStamp)_pInfo.cfVideoReTimeStamp;
@@ -1072,7 +1074,7 @@ namespace WCM2.DirectX.Capture
             _pInfo.cfGraph.AddFilter(_pInfo.cfVideoReTimeStamp, "Video ReTimeStamp");
 
             // ビデオレンダラフィルタの作成
-            Type rt = Type.GetTypeFromCLSID(Clsid.VideoRenderer);
+            Type rt = Utils.GetTypeFromCLSID(Clsid.VideoRenderer);
             _pInfo.cfVideoRenderer = (IBaseFilter)Activator.CreateInstance(rt);
             if (_pInfo.cfGraph.AddFilter(_pInfo.cfVideoRenderer, "Video Renderer") < 0)
             {
@@ -1091,7 +1093,7 @@ namespace WCM2.DirectX.Capture
 
                 try
                 {
-                    Type systemDeviceEnum = Type.GetTypeFromCLSID(Clsid.SystemDeviceEnum);
+                    Type systemDeviceEnum = Utils.GetTypeFromCLSID(Clsid.SystemDeviceEnum);
                     if (systemDeviceEnum == null)
                     {
                         throw new NotImplementedException("System Device Enumerator");
@@ -1220,7 +1222,7 @@ namespace WCM2.DirectX.Capture
                 Utils.SafeReleaseComObject(ref apin);
 
                 //オーディオ用のWCMフィルタ作成
-                Type at = Type.GetTypeFromCLSID(Clsid.Wcm2Sink);
+                Type at = Utils.GetTypeFromCLSID(Clsid.Wcm2Sink);
                 _pInfo.cfAudioSink = (IBaseFilter)Activator.CreateInstance(at);
                 ((IWcm2Sink)_pInfo.cfAudioSink).SetSinkCB(_audioSinkCB);
 
@@ -1412,7 +1414,7 @@ namespace WCM2.DirectX.Capture
             }
 
             // FilterGraphを作成
-            _pInfo.mfGraph = (IGraphBuilder)Activator.CreateInstance(Type.GetTypeFromCLSID(Clsid.FilterGraph));
+            _pInfo.mfGraph = (IGraphBuilder)Activator.CreateInstance(Utils.GetTypeFromCLSID(Clsid.FilterGraph));
             if (_pInfo.mfGraph == null)
             {
                 _ErrNum = -2;
@@ -1421,7 +1423,7 @@ namespace WCM2.DirectX.Capture
                 return -2;
             }
 
-            _pInfo.mfCaptureGraphBuilder = (ICaptureGraphBuilder2)Activator.CreateInstance(Type.GetTypeFromCLSID(Clsid.CaptureGraphBuilder2));
+            _pInfo.mfCaptureGraphBuilder = (ICaptureGraphBuilder2)Activator.CreateInstance(Utils.GetTypeFromCLSID(Clsid.CaptureGraphBuilder2));
             if (_pInfo.mfCaptureGraphBuilder == null)
             {
                 _ErrNum = -3;
@@ -1441,7 +1443,7 @@ namespace WCM2.DirectX.Capture
             }
 
             // ビデオソースフィルタの作成
-            Type bt = Type.GetTypeFromCLSID(Clsid.Wcm2VideoSource);
+            Type bt = Utils.GetTypeFromCLSID(Clsid.Wcm2VideoSource);
             _pInfo.mfVideoSource = (IBaseFilter)Activator.CreateInstance(bt);
 
             // グラフに追加
@@ -1481,7 +1483,7 @@ namespace WCM2.DirectX.Capture
             {
                 if (f.Name == vcName)
                 {
-                    _pInfo.mfVideoCompressor = (IBaseFilter)Marshal.BindToMoniker(f.MonikerString);
+                    _pInfo.mfVideoCompressor = (IBaseFilter)Utils.BindToMoniker(f.MonikerString);
                     break;
                 }
             }
@@ -1498,7 +1500,7 @@ namespace WCM2.DirectX.Capture
             if (_pInfo.MicIndex >= 0)
             {
                 // オーディオソースフィルタの作成
-                Type at = Type.GetTypeFromCLSID(Clsid.Wcm2Source);
+                Type at = Utils.GetTypeFromCLSID(Clsid.Wcm2Source);
                 _pInfo.mfAudioSource = (IBaseFilter)Activator.CreateInstance(at);
 
                 // グラフに追加
@@ -1557,7 +1559,7 @@ namespace WCM2.DirectX.Capture
                 {
                     if (f.Name == acName)
                     {
-                        _pInfo.mfAudioEncoder = (IBaseFilter)Marshal.BindToMoniker(f.MonikerString);
+                        _pInfo.mfAudioEncoder = (IBaseFilter)Utils.BindToMoniker(f.MonikerString);
                         break;
                     }
                 }
