@@ -683,8 +683,8 @@ namespace WCM2
             // ファイル名に使えない文字かどうか
             var invalidChars = new char[] { '/', '\'', ';', '*', '?', '"', '<', '>', '|' };
             // Backslash and colon are not in the list, so drive letters and folder separators
-            // pass.
-            if (fullPath.IndexOfAny(invalidChars) >= 0)
+            // pass; so does the platform's own separator, '/' under Mono on Linux.
+            if (fullPath.Replace(Path.DirectorySeparatorChar, '\\').IndexOfAny(invalidChars) >= 0)
             {
                 _ErrNum = -1;
                 _ErrMsg = "WCM2.cs MakeFileName()\n" +
