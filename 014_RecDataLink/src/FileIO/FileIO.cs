@@ -185,6 +185,9 @@ namespace RecDataLink.FileIO
 
     public class XmlAccessClass : IDisposable
     {
+        /// <summary>WriteServerAccessXml modes by what they write: APPSETTING (4) the download XML with the last download date and upload time.</summary>
+        public enum TB_KIND_RFLAG { APPSETTING = 4 }
+
         public XmlAccessClass()
         {
         }

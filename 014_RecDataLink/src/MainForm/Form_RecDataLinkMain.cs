@@ -1,4 +1,3 @@
-using ValleRix.Event;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -8,8 +7,7 @@ using System.IO;
 using RecIPC.ManagementLogic;
 using System.Timers;
 using RecDataLink.FileIO;
-using ValleRix.Encrypt;
-using ValleRix.Object;
+using TDUtil.Object;
 using RecDataLink.Log;
 using RecDataLink.ManagementLogic;
 
@@ -134,7 +132,7 @@ namespace RecDataLink.MainForm
             }
 
             // 通信処理確立
-            _RSP = new RelativeSystemProcess((int)(RelativeSystemProcess_Base.PROCESS_KIND_RFLAG.RECDATALINK));
+            _RSP = new RelativeSystemProcess(RelativeSystemProcess_Base.FROM_DATALINK_TO_REC);
             _RSP.OnReciveRecDataLinkRequest += new EventHandler<StringBuildEventArgs>(_RSP_OnReciveRecDataLinkRequest);
 
             // On bad arguments the constructor stops here. Communication is already set up, so a
@@ -158,9 +156,9 @@ namespace RecDataLink.MainForm
             using (FileFolderUtil m = new FileFolderUtil())
             {
                 // The parent of MasterCSVFolder is created, not the path itself. A value without
-                // "\" makes LastIndexOf return -1 and Substring throw.
+                // the directory separator ("\" on Windows) makes LastIndexOf return -1 and Substring throw.
                 m.SafeCreateFolder(
-                    Global.GlobalLink.AppSetting.MasterCSVFolder.Substring(0, Global.GlobalLink.AppSetting.MasterCSVFolder.LastIndexOf("\\")));
+                    Global.GlobalLink.AppSetting.MasterCSVFolder.Substring(0, Global.GlobalLink.AppSetting.MasterCSVFolder.LastIndexOf(Path.DirectorySeparatorChar)));
                 m.SafeCreateFolder(
                     Global.GlobalLink.AppSetting.MeasureCSVFolder);
             }
@@ -284,7 +282,7 @@ namespace RecDataLink.MainForm
                         using (FileFolderUtil fu = new FileFolderUtil())
                         {
                             fu.SafeCreateFolder(
-                                Global.GlobalLink.AppSetting.MasterCSVFolder.Substring(0, Global.GlobalLink.AppSetting.MasterCSVFolder.LastIndexOf("\\")));
+                                Global.GlobalLink.AppSetting.MasterCSVFolder.Substring(0, Global.GlobalLink.AppSetting.MasterCSVFolder.LastIndexOf(Path.DirectorySeparatorChar)));
                             fu.SafeCreateFolder(
                                 Global.GlobalLink.AppSetting.MeasureCSVFolder);
                         }
@@ -465,10 +463,13 @@ namespace RecDataLink.MainForm
             // すべてのファイルを監視する
             _WATCH.Filter = string.Empty;
             // 呼び出す場所のスレッドから操作する
-            _WATCH.SynchronizingObject = this;
+            // The form is never shown, so it has no window handle: .NET then calls the handler
+            // directly, while Mono hands the event to BeginInvoke and loses it. The form is made
+            // the SynchronizingObject only once it has a handle.
+            if (this.IsHandleCreated) _WATCH.SynchronizingObject = this;
 
-            // Only Created is handled. Because SynchronizingObject is the form, this handler runs
-            // on the UI thread, unlike the System.Timers callbacks, which run on pool threads.
+            // Only Created is handled. Without a handle on the form this handler runs on the
+            // watcher's thread, as the System.Timers callbacks run on pool threads.
             _WATCH.Created += new FileSystemEventHandler(this._WATCHER_Changed);
 
             _WATCH.EnableRaisingEvents = true;
@@ -607,9 +608,9 @@ namespace RecDataLink.MainForm
             _MeasureFileNameList = new List<string>();
             for (int i = 0; i < s_ret.Keys.Count; i++)
             {
-                // GetFileName returns full paths as keys. Stripping the folder plus "\" leaves the
+                // GetFileName returns full paths as keys. Stripping the folder plus the separator leaves the
                 // bare name used for the prefix check and the upload.
-                string fname = s_ret.Keys[i].Replace(Global.GlobalLink.AppSetting.MeasureCSVFolder +"\\",string.Empty );
+                string fname = s_ret.Keys[i].Replace(Global.GlobalLink.AppSetting.MeasureCSVFolder + Path.DirectorySeparatorChar,string.Empty );
                 Global.GlobalLink.Log.SLC.Info(fname);
 
                 if (Global.GlobalLink.LinkSetting.ServerType.Type == "DB")

@@ -63,9 +63,10 @@ namespace RecIPC.SystemCommunication
                 }
 
                 IpcChannel ch = new IpcChannel(properties, null, null);
-                // The second argument turns on channel security. Registering a second channel with
-                // the same name in one process throws, and that is caught below.
-                ChannelServices.RegisterChannel(ch, true);
+                // The second argument turns on channel security; Mono's IpcChannel cannot be secured
+                // and is registered without. Registering a second channel with the same name in one
+                // process throws, and that is caught below.
+                ChannelServices.RegisterChannel(ch, Type.GetType("Mono.Runtime") == null);
                 this._ipcRecv = new InterProcessComm();
                 RemotingServices.Marshal(this._ipcRecv, _recvUri, typeof(InterProcessComm));
 
