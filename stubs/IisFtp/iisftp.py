@@ -3,7 +3,7 @@
 # (Debian's python3-pyftpdlib) whose LIST answers in IIS's MS-DOS style ("01-05-24  09:30AM  <DIR>  name",
 # "01-05-24  09:30AM  1234 name"), the layout RecDataLink's listing parser reads.
 # Usage: iisftp.py PORT ROOTFOLDER USER PASSWORD   (listens on 127.0.0.1 only)
-import os, stat, sys, time
+import logging, os, stat, sys, time
 from pyftpdlib.authorizers import DummyAuthorizer
 from pyftpdlib.filesystems import AbstractedFS
 from pyftpdlib.handlers import FTPHandler
@@ -23,6 +23,7 @@ class DosListingFS(AbstractedFS):
 
 
 port, root, user, password = int(sys.argv[1]), sys.argv[2], sys.argv[3], sys.argv[4]
+logging.basicConfig(level=logging.WARNING)
 authorizer = DummyAuthorizer()
 authorizer.add_user(user, password, root, perm='elradfmwMT')
 handler = FTPHandler
