@@ -23,6 +23,15 @@ namespace RecCore.Object
         /// <summary>The temperature reading bound to the check.</summary>
         public TemperatureMeasureObject TemperatureMeasure;
 
+        /// <summary>The alcohol reading.</summary>
+        public float sokutei_result;
+        /// <summary>Time of the check as text.</summary>
+        public string sokutei_time_str;
+        /// <summary>File name of the picture taken at the check.</summary>
+        public string sokutei_picFileName;
+        /// <summary>Days left until the driving licence expires.</summary>
+        public int sokutei_licLimitDays;
+
         public object Clone()
         {
             return MemberwiseClone();
