@@ -5,13 +5,6 @@ using System.Globalization;
 using System.IO.Ports;
 using System.Linq;
 using System.Text;
-using RecCore.Cmn;
-using RecCore.Sdk.Logging;
-using RecCore.Sdk.Message;
-using RecCore.Sdk.Serial;
-using RecCore.Sdk.Utils;
-using TD.TDCore.Windows.Forms;
-using TD.TDUtil;
 
 namespace RecBLD.Instruments
 {

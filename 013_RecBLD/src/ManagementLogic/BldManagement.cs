@@ -12,7 +12,6 @@ using RecCoreUti = RecCore.Global.AlcRecUtilityClass;
 using RecCoreGlo = RecCore.Global;
 using TDUtilObj = TDUtil.Object;
 using deepCopy = ValleRix.Global.DeepCopyUtils;
-using TDUtilLog = TDUtil.Log;
 
 namespace RecBLD.ManagementLogic
 {

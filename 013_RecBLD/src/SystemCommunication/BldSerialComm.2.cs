@@ -42,8 +42,38 @@ namespace RecBLD.SystemCommunication
                 // input is not parsed as a reply.
                 this._serialPort.DiscardInBuffer();
                 _SendTimerStart();
+
+                // Mono never raises SerialPort.DataReceived: there a thread hands the bytes that
+                // arrive to the same handler while the port stays open.
+                int generation = ++this._recvThreadGeneration;
+                if (Type.GetType("Mono.Runtime") != null)
+                    new System.Threading.Thread(() => this._ReceiveLoop(generation)) { IsBackground = true }.Start();
             }
             return true;
+        }
+
+        /// <summary>
+        /// Raised by each PortOpen, so the reader thread of an earlier open ends.
+        /// </summary>
+        protected int _recvThreadGeneration;
+
+        /// <summary>
+        /// Mono の受信スレッド: 受信データがあれば _DataReceived を呼び出す
+        /// </summary>
+        protected virtual void _ReceiveLoop(int generation)
+        {
+            try
+            {
+                while (this._serialPort.IsOpen && generation == this._recvThreadGeneration)
+                {
+                    if (this._serialPort.BytesToRead > 0)
+                        this._DataReceived(this._serialPort, null);
+                    else
+                        System.Threading.Thread.Sleep(10);
+                }
+            }
+            catch (InvalidOperationException) { }   // closed between the checks
+            catch (System.IO.IOException) { }
         }
 
         /// <summary>
