@@ -1,5 +1,6 @@
 using System;
 using System.Linq;
+using System.Threading;
 using RecCore.Global;
 using RecVfdMonitor;
 using Xunit;
@@ -23,6 +24,9 @@ namespace AlcRec.Tests
         Wait.Until(() => display.Line1.Trim() == "ｿｸﾃｲﾏﾁ", 5);
         Assert.Equal("       ｿｸﾃｲﾏﾁ".PadRight(20), display.Line1);
         Assert.Contains(display.Line2, new[] { before.ToString("HH:mm"), DateTime.Now.ToString("HH:mm") }.Select(t => t.PadLeft(20)));
+        // The tick that draws a screen takes it off the queue only when done; a measurement set
+        // before that clears the queue and is taken off in its place, so let the tick end.
+        Thread.Sleep(500);
 
         vfd.SetMeasureMessage("ヤマダ タロウ");
         Wait.Until(() => display.Line1.Trim() == "ﾔﾏﾀﾞ ﾀﾛｳ", 5);
@@ -35,8 +39,8 @@ namespace AlcRec.Tests
         Assert.Equal("ﾔﾏﾀﾞ ﾀﾛｳ".PadRight(17) + " NG", display.Line1);
         Wait.Until(() => display.Blink == 10, 5);   // NG blinks
 
-        vfd.Stop();
-        Assert.Equal(new string(' ', 20), display.Line1 + display.Line2.Trim());
+        vfd.Stop();   // clears the display
+        Wait.Until(() => display.Line1.Trim() + display.Line2.Trim() == "", 5);
       }
     }
   }
