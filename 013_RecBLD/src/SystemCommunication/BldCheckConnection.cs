@@ -292,6 +292,9 @@ namespace RecBLD.SystemCommunication
                 // loop only polls it every 10 ms.
                 System.Threading.Thread.Sleep(10);
                 timeCounter = timeCounter + 10;
+                // Mono never raises SerialPort.DataReceived: there the bytes that arrived are
+                // handed to the handler here.
+                if (Type.GetType("Mono.Runtime") != null && _serialPort.BytesToRead > 0) UDEX_DataReceived(_serialPort, null);
                 if (isReceiveData)
                 {
                     _serialPort.Close();
@@ -346,6 +349,9 @@ namespace RecBLD.SystemCommunication
             {
                 System.Threading.Thread.Sleep(10);
                 timeCounter = timeCounter + 10;
+                // Mono never raises SerialPort.DataReceived: there the bytes that arrived are
+                // handed to the handler here.
+                if (Type.GetType("Mono.Runtime") != null && _serialPort.BytesToRead > 0) TM2657_DataReceived(_serialPort, null);
                 if (isReceiveData)
                 {
                     _serialPort.Close();

@@ -53,9 +53,9 @@ namespace AlcRec.Tests
     readonly Process _host;
     readonly BlockingCollection<string> _lines = new BlockingCollection<string>();
 
-    public RecBLDHost(int comNumber, int model)
+    public RecBLDHost(int comNumber, int model, string mode = "")
     {
-      var psi = new ProcessStartInfo("mono", "\"" + Path.Combine(Programs.Bin, "RecBLDHost.exe") + "\" " + comNumber + " " + model)
+      var psi = new ProcessStartInfo("mono", "\"" + Path.Combine(Programs.Bin, "RecBLDHost.exe") + "\" " + comNumber + " " + model + " " + mode)
       { UseShellExecute = false, RedirectStandardInput = true, RedirectStandardOutput = true };
       _host = Process.Start(psi);
       _host.OutputDataReceived += (s, e) => { if (e.Data != null) _lines.Add(e.Data); };
@@ -98,6 +98,17 @@ namespace AlcRec.Tests
         Assert.Equal("reading none", host.Next(5));
         host.Send("end");
         Assert.Equal("stopped True", host.Next(5));
+      }
+    }
+
+    [Fact]
+    public void ConnectionCheckFindsTheInstrumentOfTheSetModel()
+    {
+      using (var cable = new SerialPair(31303))
+      using (var udex = new UdexInstrument.UdexInstrument(cable.DevicePath, 0))
+      using (var host = new RecBLDHost(31303, 201, "check"))
+      {
+        Assert.Equal("check 0", host.Next(10));   // 0: no error
       }
     }
 
