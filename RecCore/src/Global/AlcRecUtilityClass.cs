@@ -7,6 +7,12 @@ namespace RecCore.Global
     /// </summary>
     public class AlcRecUtilityClass
     {
+        /// <summary>The current date and time.</summary>
+        public static DateTime NowDateTime()
+        {
+            return DateTime.Now;
+        }
+
         /// <summary>
         /// The business day of a moment: the day changes at ManagerSection.dailyLimitOclock, so with 4 a
         /// check at 2:00 belongs to the day before.

@@ -1,16 +1,9 @@
 namespace RecCore.Global
 {
     /// <summary>
-    /// GlobalData.Setting.GroupSection: the values of this section.
+    /// GlobalData.Setting.GroupSection: the values of this section (they stand in GroupSectionObject_Base).
     /// </summary>
-    public class GroupSectionObject
+    public class GroupSectionObject : GroupSectionObject_Base
     {
-        public bool isUseGroup1;
-        public string Group1Name = string.Empty;
-        public bool isUseGroup2;
-        public string Group2Name = string.Empty;
-        public bool isUseGroupMail;
-        public short selectMailSendGroup;
-        public short notBelongingMemberMailSend;
     }
 }

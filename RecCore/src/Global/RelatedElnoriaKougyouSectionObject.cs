@@ -1,13 +1,9 @@
 namespace RecCore.Global
 {
     /// <summary>
-    /// GlobalData.Setting.RelatedElnoriaKougyouSection: the values of this section.
+    /// GlobalData.Setting.RelatedElnoriaKougyouSection: the values of this section (they stand in RelatedElnoriaKougyouSectionObject_Base).
     /// </summary>
-    public class RelatedElnoriaKougyouSectionObject
+    public class RelatedElnoriaKougyouSectionObject : RelatedElnoriaKougyouSectionObject_Base
     {
-        public bool isUseICcardOnlyElnoria;
-        public short iCcardOnlyElnoriaCOMport;
-        public bool isUseSpecialDisplayOnlyElnoria;
-        public short specialDisplayOnlyElnoriaCOMport;
     }
 }
