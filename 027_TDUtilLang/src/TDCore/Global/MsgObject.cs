@@ -98,6 +98,10 @@ namespace TDCore.Global
         public MsgObject()
         {
         }
+        public MsgObject(int cd_val)
+        {
+            _cd = cd_val;
+        }
         public MsgObject(int cd_val, string[] word_val)
         {
             _cd = cd_val;

@@ -1,0 +1,53 @@
+#!/usr/bin/env bash
+# Configures and starts the local servers the ValleRix tests talk to, on 127.0.0.1 only:
+# postfix (SMTP on 25, AUTH through dovecot), dovecot (POP3 on 110) and vsftpd (FTP on 21),
+# with the test users alcrec (mail to it lands in ~/Maildir, FTP) and alcpop (POP mailbox).
+# Packages: postfix dovecot-pop3d vsftpd (installed by .ci/run). Idempotent and quiet; run as root.
+set -eu
+for u in alcrec alcpop; do
+  id "$u" >/dev/null 2>&1 || useradd -m -s /bin/sh "$u"
+  echo "$u:$u-pw" | chpasswd
+  install -d -o "$u" -g "$u" "/home/$u/Maildir" "/home/$u/Maildir/new" "/home/$u/Maildir/cur" "/home/$u/Maildir/tmp"
+done
+cat > /etc/dovecot/alcrec.conf <<'CONF'
+protocols = pop3
+listen = 127.0.0.1
+ssl = no
+auth_mechanisms = plain login
+auth_failure_delay = 0
+mail_location = maildir:~/Maildir
+log_path = /var/log/dovecot-alcrec.log
+passdb {
+  driver = shadow
+}
+userdb {
+  driver = passwd
+}
+service auth {
+  unix_listener /var/spool/postfix/private/auth {
+    mode = 0660
+    user = postfix
+    group = postfix
+  }
+}
+CONF
+postconf -e inet_interfaces=loopback-only inet_protocols=ipv4 mydestination=localhost home_mailbox=Maildir/ \
+  smtpd_sasl_type=dovecot smtpd_sasl_path=private/auth smtpd_sasl_auth_enable=yes smtpd_tls_security_level=none
+postconf -F '*/*/chroot = n'
+cat > /etc/vsftpd.alcrec.conf <<'CONF'
+listen=YES
+listen_address=127.0.0.1
+background=YES
+anonymous_enable=NO
+local_enable=YES
+seccomp_sandbox=NO
+secure_chroot_dir=/var/run/vsftpd/empty
+pam_service_name=vsftpd
+CONF
+mkdir -p /var/run/vsftpd/empty
+if pidof dovecot >/dev/null; then dovecot -c /etc/dovecot/alcrec.conf reload; else dovecot -c /etc/dovecot/alcrec.conf; fi
+postfix reload 2>/dev/null || postfix start 2>/dev/null
+pidof vsftpd >/dev/null || vsftpd /etc/vsftpd.alcrec.conf
+for port in 25 110 21; do
+  for i in $(seq 50); do (exec 3<>/dev/tcp/127.0.0.1/$port) 2>/dev/null && break; sleep 0.1; done
+done
