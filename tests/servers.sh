@@ -23,6 +23,12 @@ passdb {
 userdb {
   driver = passwd
 }
+# No failed-login penalty (its socket is not made; a stale one is removed below).
+service anvil {
+  unix_listener anvil-auth-penalty {
+    mode = 0
+  }
+}
 service auth {
   unix_listener /var/spool/postfix/private/auth {
     mode = 0660
@@ -45,9 +51,13 @@ secure_chroot_dir=/var/run/vsftpd/empty
 pam_service_name=vsftpd
 CONF
 mkdir -p /var/run/vsftpd/empty
-if pidof dovecot >/dev/null; then dovecot -c /etc/dovecot/alcrec.conf reload; else dovecot -c /etc/dovecot/alcrec.conf; fi
-postfix reload 2>/dev/null || postfix start 2>/dev/null
-pidof vsftpd >/dev/null || vsftpd /etc/vsftpd.alcrec.conf
+# The daemons get no terminal or pipe of the caller's (a reader would wait on them); their start messages go to the log.
+(
+  if pidof dovecot >/dev/null; then dovecot -c /etc/dovecot/alcrec.conf reload; else rm -f /run/dovecot/anvil-auth-penalty; dovecot -c /etc/dovecot/alcrec.conf; fi
+  postfix reload || postfix start
+  pidof vsftpd >/dev/null || vsftpd /etc/vsftpd.alcrec.conf
+) </dev/null >>/var/log/alcrec-servers.log 2>&1
 for port in 25 110 21; do
-  for i in $(seq 50); do (exec 3<>/dev/tcp/127.0.0.1/$port) 2>/dev/null && break; sleep 0.1; done
+  for i in $(seq 50); do (exec 3<>/dev/tcp/127.0.0.1/$port) 2>/dev/null && continue 2; sleep 0.1; done
+  echo "tests/servers.sh: nothing listens on 127.0.0.1:$port (see /var/log/alcrec-servers.log)" >&2; exit 1
 done

@@ -23,12 +23,11 @@ namespace AlcRec.Tests
     public LocalServers()
     {
       Assert.NotNull(SystemLog.DataFolder);
-      var psi = new ProcessStartInfo("bash", "\"" + Path.Combine(Programs.Root, "tests", "servers.sh") + "\"") { UseShellExecute = false, RedirectStandardError = true };
-      using (Process p = Process.Start(psi))
+      // Not redirected: the daemons it starts keep its output open.
+      using (Process p = Process.Start(new ProcessStartInfo("bash", "\"" + Path.Combine(Programs.Root, "tests", "servers.sh") + "\"") { UseShellExecute = false }))
       {
-        string err = p.StandardError.ReadToEnd();
         p.WaitForExit();
-        Assert.True(p.ExitCode == 0, "tests/servers.sh: " + err);
+        Assert.True(p.ExitCode == 0, "tests/servers.sh failed");
       }
     }
   }
