@@ -41,6 +41,7 @@ namespace Dart.Mail
 	{
 		public IPEndPoint RemoteEndPoint { get; set; }
 		public Security Security { get; } = new Security();
+		/// <summary>Kept as set; the port used is RemoteEndPoint's.</summary>
 		public bool UseSubmissionPort { get; set; }
 		public string Username { get; set; }
 		public string Password { get; set; }
