@@ -2,6 +2,7 @@ using System;
 using System.IO;
 using System.Text;
 using System.Xml;
+using System.Xml.Serialization;
 using TDCore.FileIO;
 using TDCore.Global;
 using TDUtilLang.FileIO;
@@ -59,6 +60,60 @@ namespace TDUtil.FileIO
                 {
                     writer.Formatting = Formatting.Indented;
                     xmlDoc.Save(writer);
+                }
+            }
+            catch (Exception ex)
+            {
+                _msgLogObj = new MsgObject(FileAccessClass_LogConst.FILE_ACCESS_OUTPUT_NG_FATAL, new string[] { filePath });
+                SLC.Error(_msgLogObj.cd, ex);
+                return false;
+            }
+            _msgLogObj = new MsgObject(FileAccessClass_LogConst.FILE_ACCESS_OUTPUT_OK_DEBUG, new string[] { filePath });
+            SLC.Debug(_msgLogObj.cd);
+            return true;
+        }
+
+        /// <summary>
+        /// Reads the XML file as an object of obj's type (XmlSerializer). A missing file or one that
+        /// can't be read gives obj itself back.
+        /// </summary>
+        public virtual object ReadXMLFile(string filePath, object obj)
+        {
+            if (!File.Exists(filePath))
+            {
+                _msgLogObj = new MsgObject(FileAccessClass_LogConst.FILE_ACCESS_OPEN_SKIP_WARN, new string[] { filePath });
+                SLC.WarnFormat(_msgLogObj.cd, filePath);
+                return obj;
+            }
+            try
+            {
+                using (StreamReader reader = new StreamReader(filePath))
+                {
+                    obj = new XmlSerializer(obj.GetType()).Deserialize(reader);
+                }
+            }
+            catch (Exception ex)
+            {
+                _msgLogObj = new MsgObject(FileAccessClass_LogConst.FILE_ACCESS_OPEN_NG_FATAL, new string[] { filePath });
+                SLC.Error(_msgLogObj.cd, ex);
+                return obj;
+            }
+            _msgLogObj = new MsgObject(FileAccessClass_LogConst.FILE_ACCESS_OPEN_OK_DEBUG, new string[] { filePath });
+            SLC.Debug(_msgLogObj.cd);
+            return obj;
+        }
+
+        /// <summary>
+        /// Writes obj to the file as XML (XmlSerializer) in the encoding given; append as for a
+        /// StreamWriter.
+        /// </summary>
+        public virtual bool WriteXMLFile(string filePath, bool append, Encoding encoding, object obj)
+        {
+            try
+            {
+                using (StreamWriter writer = new StreamWriter(filePath, append, encoding))
+                {
+                    new XmlSerializer(obj.GetType()).Serialize(writer, obj);
                 }
             }
             catch (Exception ex)
