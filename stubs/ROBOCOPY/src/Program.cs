@@ -56,6 +56,15 @@ namespace ROBOCOPY
           Write("ERROR 2 (0x00000002) Accessing Source Directory " + paths[0]);
           return 16;
         }
+        try
+        {
+          Directory.CreateDirectory(paths[1]);
+        }
+        catch (IOException ex)
+        {
+          Write("ERROR : Creating Destination Directory " + paths[1] + " : " + ex.Message);
+          return 16;
+        }
         Copy(new DirectoryInfo(paths[0]), new DirectoryInfo(paths[1]));
         Write("-------------------------------------------------------------------------------");
         Write("   Files : Copied " + copied + "  Extras " + extras + "  FAILED " + failed);
