@@ -6,7 +6,6 @@ using RecCore.SubForm;
 using AlcRecDsds.SystemIO;
 using RecCore;
 using System.IO;
-using RecFileIO.DataConect;
 using System.Runtime.InteropServices;
 
 namespace AlcRecDsds.MainForm

@@ -1,11 +1,8 @@
 using System;
 using System.IO;
 using TDCore.Global;
-using TDCore.Optional;
 using RecCore;
-using RecCore.BinReadWriteLogic;
 using RecCore.Global;
-using RecCore.UserInput;
 using RecFileIO.FileIO;
 using AlcRecDsds.SystemIO;
 

@@ -2,7 +2,7 @@ using System.Collections;
 
 namespace AlcRecDsds.ManagementLogic
 {
-    public class MsgConstResistClass_Base : ValleRix.Global.MsgConstResistClass_TDUtil
+    public class MsgConstResistClass_Base : TDCore.Global.MsgConstResistClass_TDUtil
     {
         /// <summary>
         /// Hides the base method; the login control messages come first, followed by the base

@@ -18,6 +18,9 @@ namespace RecCore.Global
 
             /// <summary>社員写真フォルダ名</summary>
             public const string JPG_MEMBER = "jpgMember";
+
+            /// <summary>テンプレートフォルダ名</summary>
+            public const string TEMPLATE = "Template";
         }
 
         /// <summary>
