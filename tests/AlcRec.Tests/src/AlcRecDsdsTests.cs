@@ -23,12 +23,14 @@ namespace AlcRec.Tests
 
     public AlcRecDsdsTests()
     {
+      Settle();
       Clean();
       Environment.SetEnvironmentVariable("PUBLIC", _pub);
     }
 
     public void Dispose()
     {
+      Settle();
       Clean();
       Environment.SetEnvironmentVariable("PUBLIC", _public);
     }
@@ -39,6 +41,17 @@ namespace AlcRec.Tests
       {
         Registry.LocalMachine.DeleteSubKeyTree(key, false);
       }
+    }
+
+    /// <summary>
+    /// Mono's static Registry.GetValue/SetValue (which RegistryClass uses) leave their keys open;
+    /// a finalizer closing one later drops Mono's cache of every open key of that name, so a read
+    /// or write in progress misses. Finalize them before the test touches the registry again.
+    /// </summary>
+    static void Settle()
+    {
+      GC.Collect();
+      GC.WaitForPendingFinalizers();
     }
 
     static void Set(string key, string name, string value)
@@ -85,6 +98,7 @@ namespace AlcRec.Tests
       thread.SetApartmentState(ApartmentState.STA);
       thread.Start();
       Assert.True(thread.Join(60000), "the window did not close");
+      Settle();
       if (error != null)
       {
         throw error;
