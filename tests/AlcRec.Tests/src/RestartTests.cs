@@ -14,11 +14,14 @@ namespace AlcRec.Tests
       File.Copy(Path.Combine(Programs.Bin, "ALCSD_LINK.exe"), Path.Combine(app, "RestartTarget.exe"));
       Programs.Run(Path.Combine(Programs.Bin, "Restart.exe"), app, "RestartTarget", log, "-r", "7");
       string args = Path.Combine(app, "ALCSD_LINK.args");
-      for (int i = 0; i < 300 && !File.Exists(args); i++)
+      // The started program runs on after Restart has ended: wait until it has written both lines.
+      string[] received = new string[0];
+      for (int i = 0; i < 600 && received.Length < 2; i++)
       {
         System.Threading.Thread.Sleep(100);
+        try { received = File.ReadAllLines(args); } catch (IOException) { }
       }
-      Assert.Equal(new[] { "-r", "7" }, File.ReadAllLines(args));
+      Assert.Equal(new[] { "-r", "7" }, received);
       Assert.Contains("-r 7起動成功:", File.ReadAllText(Path.Combine(log, "Restart.log"), Encoding.GetEncoding("Shift_JIS")));
     }
 
