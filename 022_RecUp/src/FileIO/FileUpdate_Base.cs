@@ -1,5 +1,4 @@
 using RecCore;
-using RecCore.ClassExtension;
 using System.Xml;
 using System;
 using System.Collections.Generic;
@@ -12,14 +11,13 @@ using System.Threading;
 using System.Threading.Tasks;
 using System.Windows.Forms;
 using System.Diagnostics;
-using VeltaRel.Global;
-using VeltaRel;
+using TDCore.Global;
 using RecUp.Object;
-using VeltaRel.FileIO;
+using TDCore.FileIO;
 using System.Text;
 using Microsoft.Win32;
 using ValleRix.Network;
-using ValleRix.FileIO;
+using TDUtil.FileIO;
 
 namespace RecUp.FileIO
 {
@@ -520,7 +518,7 @@ namespace RecUp.FileIO
                 }
                 return;
             }).Wait(5000);
-            if (task)
+            if (task && _IsGetOnlineTime)
             {
                 return true;
             }
@@ -955,7 +953,7 @@ namespace RecUp.FileIO
                 }
                 BackUpTargetInfo bkTargetInfo = new BackUpTargetInfo(fileInfo.Directory);
 
-                bkTargetInfo.App = this.PathApplicationDataFolder;
+                bkTargetInfo.App = this.PathInstallFolder;
                 bkTargetInfo.Data = this.PathApplicationDataFolder;
                 bkTargetInfo.Bak = backupPath;
                 if ((fileInfo.UpdateTarget) &&
@@ -980,7 +978,7 @@ namespace RecUp.FileIO
                     continue;
                 }
                 BackUpTargetInfo bkTargetInfo = new BackUpTargetInfo(delFileInfo.Directory);
-                bkTargetInfo.App = this.PathApplicationDataFolder;
+                bkTargetInfo.App = this.PathInstallFolder;
                 bkTargetInfo.Data = this.PathApplicationDataFolder;
                 bkTargetInfo.Bak = backupPath;
 

@@ -3,9 +3,7 @@ using System.Collections.Generic;
 using System.IO;
 using TDCore.FileIO;
 using TDCore.Global;
-using RecCore.Const;
 using RecFileIO.FileIO;
-using RecUp.Const;
 using RecUp.FileIO;
 
 namespace RecUp.Object

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using TDCore.FileIO;
-using RecUp.Const;
 using RecUp.FileIO;
 using System.Security.Cryptography;
 using TDCore;

@@ -1,6 +1,4 @@
 using System;
-using RecCore.Const;
-using RecUp.Const;
 
 namespace RecUp.Object
 {

@@ -4,8 +4,6 @@ using TDCore;
 using TDCore.FileIO;
 using TDCore.Global;
 using Microsoft.VisualBasic;
-using RecCore.Const;
-using RecUp.Const;
 
 namespace RecUp.Object
 {
