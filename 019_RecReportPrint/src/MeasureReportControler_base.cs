@@ -11,7 +11,6 @@ using TDCore.Global;
 using RecCore.Object;
 using RecDB.Object;
 using TDUtilLang;  //SLC
-using TDUtilLang.Resources;
 using JalvoRia.VBReport8; // for CellReport
 using RecCore.Common;
 using RecCore.Global;

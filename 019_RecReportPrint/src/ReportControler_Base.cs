@@ -4,14 +4,9 @@ using System.Windows.Forms;
 
 using JalvoRia.VBReport8;
 
-using RecCore.API;
-using RecCore.Const;
 using RecCore.Global;
-using RecCore.Log;
 using RecCore.Object;
 using RecDB;
-using RecDB.DaoBase;
-using RecDB.Logic;
 using RecReport.SubForm;
 using TDUtil.Print;
 

@@ -1,4 +1,3 @@
-using RecCore.API;
 using RecCore.Object;
 
 namespace RecReport.Print

@@ -3,9 +3,7 @@ using System.Data;
 using JalvoRia.VBReport8;
 using TDUtil;
 
-using RecCore.API;
 using RecCore.Global;
-using RecCore.Log;
 using RecCore.Object;
 
 namespace RecReport.Print

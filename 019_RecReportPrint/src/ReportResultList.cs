@@ -2,7 +2,6 @@ using System;
 using RecCore.Global;
 using RecCore.Object;
 using JalvoRia.VBReport8;
-using TDApp.Manager;
 
 namespace RecReport.Print
 {

@@ -1,9 +1,6 @@
 using System;
 using System.Linq;
 using System.Drawing;
-using TDApp.Manager;
-using TDApp.UtilLang;
-using TDApp.ComponentBase;
 using RecCore.Global;
 using RecCore.Object;
 using JalvoRia.VBReport8;

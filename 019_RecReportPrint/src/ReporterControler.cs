@@ -8,8 +8,6 @@ using RecCore.Global;
 using TDCore.Global;
 using TDCore.Const;
 using TDCore.FileIO;
-using TDUtil.DateTimeUtil;
-using TDUtil.Files;
 
 namespace RecReport.Print
 {

@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using RecCore.Global;
 
 namespace RecCore.Common
 {
@@ -19,6 +20,20 @@ namespace RecCore.Common
                 return null;
             }
             return Environment.ExpandEnvironmentVariables(Path.Combine(env, path));
+        }
+
+        /// <summary>
+        /// Full path of a check's picture: it lies in the data folder's "jpg" + yyMM folder (the first four
+        /// characters of its name, "yyMMddHHmmss" + ID + ".jpg"). Empty when there is no such file.
+        /// </summary>
+        public static string ConvertSerch_Sokutei_PicFile_FullPath(string picFileName)
+        {
+            if (picFileName == null || picFileName.Length <= 4)
+            {
+                return string.Empty;
+            }
+            string path = GlobalData.Setting.CommonSection.applicationDataFolder + "\\jpg" + picFileName.Substring(0, 4) + "\\" + picFileName;
+            return File.Exists(path) ? path : string.Empty;
         }
     }
 }

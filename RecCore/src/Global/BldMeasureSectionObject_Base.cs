@@ -6,6 +6,7 @@ namespace RecCore.Global
     public class BldMeasureSectionObject_Base
     {
         public bool isUseBld;
+        public bool isUseBldUseLicInfo;
         public bool isUseBldLinkedALCSystemMode;
         public bool isUseBldDataReceiveMode;
         public bool isUseBldLimitedMode;

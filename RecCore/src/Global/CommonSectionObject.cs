@@ -13,6 +13,7 @@ namespace RecCore.Global
         public bool isUsingPulseData;
         public bool isUsingICcardOnlyElnoria;
         public bool isUseingRegistLisence;
+        public bool isUseLicInfo;
         public string applicationDataFolder = GlobalData.DefaultDataPath;
     }
 }

@@ -10,6 +10,8 @@ namespace RecCore.Global
     {
         public static GlobalSettingClass Setting = new GlobalSettingClass();
         public static GlobalSettingObjClass SettingObj = new GlobalSettingObjClass();
+        /// <summary>The functions the activation files unlock (none until they are read).</summary>
+        public static GlobalActivationClass Activation = new GlobalActivationClass();
 
         /// <summary>
         /// The data folder used when none is set: %PUBLIC%\Documents\AlcRecData.

@@ -6,7 +6,7 @@ namespace RecCore.Object
     /// One alcohol check of a person.
     /// </summary>
     [Serializable]
-    public class AlcMeasureObject
+    public class AlcMeasureObject : AlcMeasureObject_Base
     {
         /// <summary>Time of the check.</summary>
         public DateTime sokutei_dateTime;
@@ -31,10 +31,5 @@ namespace RecCore.Object
         public string sokutei_picFileName;
         /// <summary>Days left until the driving licence expires.</summary>
         public int sokutei_licLimitDays;
-
-        public object Clone()
-        {
-            return MemberwiseClone();
-        }
     }
 }

@@ -1,0 +1,57 @@
+using System;
+using System.Drawing;
+using AlcRecLang.Object;
+
+namespace RecCore.Object
+{
+    /// <summary>
+    /// An alcohol check as the lists and reports show it: its texts and colours as the program hands them on,
+    /// and the names of the attendance items (by AttendanceLeavingSection.attendanceLeavingItemName).
+    /// </summary>
+    [Serializable]
+    public class AlcMeasureObject_Base
+    {
+        public static readonly string[] inOutNameArray = { AlcObject_Lang.JOMU, AlcObject_Lang.SYUKKIKO, AlcObject_Lang.SYUTTAIKIN, AlcObject_Lang.SHIGYOSYUGYO };
+        public static readonly string[] syukkoArray = { AlcObject_Lang.JOMUMAE, AlcObject_Lang.SYUKKO, AlcObject_Lang.SYUKKIN, AlcObject_Lang.SHIGYO };
+        public static readonly string[] kikoArray = { AlcObject_Lang.JOMUGO, AlcObject_Lang.KIKO, AlcObject_Lang.TAIKIN, AlcObject_Lang.SYUGYO };
+
+        /// <summary>The ID, padded with spaces in front to the list's width.</summary>
+        public string member_id_spAdd = string.Empty;
+        public string member_name = string.Empty;
+        public string member_kana = string.Empty;
+        public string sokutei_dateTime_str = string.Empty;
+        public string sokutei_result_str = string.Empty;
+        public string sokutei_hanteiLv_str = string.Empty;
+        public string sokutei_place_str = string.Empty;
+        public string sokutei_licLimitDays_str = string.Empty;
+        public string biko_str_detail = string.Empty;
+        public string kinmu_kubun_str = string.Empty;
+        public string group1_cd_Name = string.Empty;
+        public string group2_cd_Name = string.Empty;
+        public string car_no_str = string.Empty;
+        public string bld_str = string.Empty;
+        public string bld_pulse_str = string.Empty;
+        public string bld_taion_str = string.Empty;
+
+        public Color hanteiLv_amikake_fore = Color.Black;
+        public Color hanteiLv_amikake_back = Color.White;
+        public Color sokutei_result_amikake_fore = Color.Black;
+        public Color sokutei_place_fontColor = Color.Black;
+        public Color sokutei_place_backColor = Color.White;
+        public Color licLimitDays_amikake = Color.White;
+        public Color bld_amikake_back = Color.White;
+        public Color pulse_amikake_back = Color.White;
+        public Color bld_taion_amikake = Color.White;
+
+        /// <summary>The text colour of a cell that no level marks.</summary>
+        public Color amikake_fore_def()
+        {
+            return Color.Black;
+        }
+
+        public object Clone()
+        {
+            return MemberwiseClone();
+        }
+    }
+}

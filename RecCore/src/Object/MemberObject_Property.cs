@@ -1,0 +1,21 @@
+using System;
+
+namespace RecCore.Object
+{
+    /// <summary>
+    /// A member's personal data.
+    /// </summary>
+    [Serializable]
+    public class MemberObject_Property : MemberPKObject
+    {
+        public string member_name = string.Empty;
+        public string member_kana = string.Empty;
+        /// <summary>The remark the lists show.</summary>
+        public string biko_str = string.Empty;
+
+        public object Clone()
+        {
+            return MemberwiseClone();
+        }
+    }
+}
