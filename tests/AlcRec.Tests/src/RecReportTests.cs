@@ -1,0 +1,230 @@
+using System;
+using System.Collections.Generic;
+using System.Drawing;
+using System.Drawing.Imaging;
+using System.IO;
+using System.Linq;
+using System.Threading;
+using System.Windows.Forms;
+using JalvoRia.VBReport8;
+using NPOI.SS.UserModel;
+using NPOI.SS.Util;
+using NPOI.XSSF.UserModel;
+using RecCore.Global;
+using RecCore.Object;
+using RecReport.Print;
+using RecReport.SubForm;
+using Xunit;
+
+namespace AlcRec.Tests
+{
+  /// <summary>The printed reports of the main program: format files in a folder of the test's own.</summary>
+  public class RecReportTests : IDisposable
+  {
+    class ResultList : ReportResultList { public string Folder; protected override string GetFormatFolder() { return Folder; } }
+    class PhotoList : ReportResultPhotoList { public string Folder; protected override string GetFormatFolder() { return Folder; } }
+    class LicenseList : ReportLicenseList { public string Folder; protected override string GetFormatFolder() { return Folder; } }
+
+    readonly GlobalSettingClass _saved = GlobalData.Setting;
+    readonly string _folder = Programs.TempFolder() + Path.DirectorySeparatorChar;
+
+    public RecReportTests()
+    {
+      GlobalData.Setting = new GlobalSettingClass();
+      GlobalData.Setting.CommonSection.applicationDataFolder = Programs.TempFolder();
+    }
+
+    public void Dispose()
+    {
+      GlobalData.Setting = _saved;
+    }
+
+    /// <summary>A format file: the settings sheet (header, body, footer range, then the given cells) and the layout sheet.</summary>
+    void Format(string name, string header, string body, string[][] layout, params string[] settings)
+    {
+      var book = new XSSFWorkbook();
+      ISheet set = book.CreateSheet("設定");
+      string[] cells = new[] { "A2", header, "B2", body }.Concat(settings).ToArray();
+      for (int i = 0; i < cells.Length; i += 2)
+      {
+        var at = new CellReference(cells[i]);
+        (set.GetRow(at.Row) ?? set.CreateRow(at.Row)).CreateCell(at.Col).SetCellValue(cells[i + 1]);
+      }
+      ISheet sheet = book.CreateSheet("出力フォーマット");
+      for (int r = 0; r < layout.Length; r++)
+      {
+        for (int c = 0; c < layout[r].Length; c++)
+        {
+          (sheet.GetRow(r) ?? sheet.CreateRow(r)).CreateCell(c).SetCellValue(layout[r][c]);
+        }
+      }
+      using (FileStream fs = File.Create(_folder + name)) book.Write(fs);
+    }
+
+    /// <summary>Runs preview on a UI thread; the modal preview window is saved with save and closed, as a user would.</summary>
+    static bool Preview(Func<bool> preview, Action<ViewerControl> save)
+    {
+      bool ret = false;
+      Exception error = null;
+      var thread = new Thread(() =>
+      {
+        var timer = new System.Windows.Forms.Timer { Interval = 50 };
+        timer.Tick += (s, e) =>
+        {
+          foreach (Form_PrintViewer f in Application.OpenForms.OfType<Form_PrintViewer>().Where(f => f.Visible).ToArray())
+          {
+            try { save(f.Controls.OfType<ViewerControl>().Single()); } catch (Exception ex) { error = ex; }
+            f.Close();
+          }
+        };
+        timer.Start();
+        try { ret = preview(); } catch (Exception ex) { error = ex; }
+        timer.Dispose();
+      });
+      thread.SetApartmentState(ApartmentState.STA);
+      thread.Start();
+      Assert.True(thread.Join(60000), "the preview did not close");
+      if (error != null)
+      {
+        throw error;
+      }
+      return ret;
+    }
+
+    static string[][] Cells(string xlsx, int page)
+    {
+      using (FileStream fs = File.OpenRead(xlsx))
+      {
+        ISheet sheet = new XSSFWorkbook(fs).GetSheet(page.ToString());
+        return Enumerable.Range(0, sheet.LastRowNum + 1)
+          .Select(r => Enumerable.Range(0, 6).Select(c => sheet.GetRow(r)?.GetCell(c)?.ToString() ?? "").ToArray()).ToArray();
+      }
+    }
+
+    static AlcMeasureObject Measure(string id, string name, string result, string group1, string pic = null)
+    {
+      return new AlcMeasureObject
+      {
+        member_id = id.Trim(), member_id_spAdd = id, member_name = name, sokutei_result_str = result,
+        sokutei_hanteiLv_str = "Lv0", group1_cd_Name = group1, sokutei_picFileName = pic
+      };
+    }
+
+    [Fact]
+    public void ResultListPrintsTheCompanyStampPeriodFilterAndOneRowPerCheckIntoTheGroupFormat()
+    {
+      GlobalData.Setting.PrintSerction.resultListFormatCd = 10;
+      GlobalData.Setting.PrintSerction.coporationName = "テスト運輸";
+      GlobalData.Setting.PrintSerction.officeName = "本社";
+      GlobalData.Setting.PrintSerction.officeCode = "12";
+      GlobalData.Setting.PrintSerction.resultListAddStampNum = 1;
+      GlobalData.Setting.PrintSerction.resultListOuinRan1Name = "運行管理者";
+      GlobalData.Setting.PrintSerction.resultListAddLawSw = 1;
+      GlobalData.Setting.GroupSection.isUseGroup1 = true;
+      GlobalData.Setting.GroupSection.Group1Name = "営業所";
+      // group 1 on: the format number is 00001000 in binary, 008
+      Format("format_l008.xlsx", "A1:F4", "A5:F5", new[]
+      {
+        new[] { "**PrintName", "", "", "押印1", "押印2", "押印3" },
+        new[] { "**kikan", "**hourei", "", "", "", "" },
+        new[] { "**SyameiFull", "**Group1Header" },
+        new[] { "**Filter" },
+        new[] { "**No", "**ID", "**Name", "**Sokuteiti", "**Hantei", "**Group1" },
+      }, "A5", "F2", "B5", "E2", "C5", "D2");
+      var report = new ResultList { Folder = _folder, ModalWindow = true, FilterString = "ID 001-002" };
+      report.AMSO = new RecDB.Object.AlcMeasureSelectObject { sokutei_dateTime_from = new DateTime(2024, 4, 1), sokutei_dateTime_to = new DateTime(2024, 5, 1) };
+      var list = new List<AlcMeasureObject> { Measure("   001", "山田 太郎", "0.00", "東京"), Measure("   002", "鈴木 花子", "0.15", "大阪") };
+      string xlsx = _folder + "out.xlsx";
+
+      Assert.True(Preview(() => report.ReportPreview(MeasureReportControler_base.FORM_TYPE_SESRCH, list), v => v.SaveAs(xlsx, ExcelVersion.Xlsx)));
+
+      string[][] page = Cells(xlsx, 1);
+      Assert.Equal(" 測定結果一覧（検索） ", page[0][0]);
+      Assert.Equal(new[] { "", "", "運行管理者" }, page[1].Skip(3));
+      Assert.Equal(" " + new DateTime(2024, 4, 1).ToShortDateString() + " ～ " + new DateTime(2024, 4, 30).ToShortDateString() + " ", page[1][0]);
+      Assert.Equal(" 道路交通法　65条 ", page[1][1]);
+      Assert.Equal(new[] { " テスト運輸 本社-12 ", " 営業所 " }, page[2].Take(2));
+      Assert.Equal(" ※絞り込み：ID 001-002 ", page[3][0]);
+      Assert.Equal(new[] { " 1 ", " 001 ", " 山田 太郎 ", " 0.00 ", " Lv0 ", " 東京 " }, page[4]);
+      Assert.Equal(new[] { " 2 ", " 002 ", " 鈴木 花子 ", " 0.15 ", " Lv0 ", " 大阪 " }, page[5]);
+      Assert.Equal(6, page.Length);
+      Assert.Null(report.AMSO);
+    }
+
+    [Fact]
+    public void PhotoListPutsEachCheckWithItsPictureOnPagesOfMaxDetailRows()
+    {
+      GlobalData.Setting.PrintSerction.resultPhotoListFormatCd = 1;
+      string pics = Path.Combine(GlobalData.Setting.CommonSection.applicationDataFolder, "jpg2404");
+      Directory.CreateDirectory(pics);
+      string pic = "240401083000" + "00000001.jpg";
+      using (var bmp = new Bitmap(40, 30)) bmp.Save(Path.Combine(pics, pic), ImageFormat.Jpeg);
+      Format("format_pcus.xlsx", "A1:C1", "A2:C3", new[]
+      {
+        new[] { "**PrintName" },
+        new[] { "**No", "**Name", "**Image" },
+        new[] { "", "**ID" },
+      }, "D2", "C2:C3");
+      var report = new PhotoList { Folder = _folder, ModalWindow = true, MaxDetail = 2 };
+      var list = new List<AlcMeasureObject> { Measure("1", "山田", "0.00", "", pic), Measure("2", "鈴木", "0.00", "", "240401090000missing.jpg"), Measure("3", "佐藤", "0.00", "") };
+      string text = _folder + "out.txt";
+
+      Assert.True(Preview(() => report.ReportPreview(MeasureReportControler_base.FORM_TYPE_TODAY, list), v => v.SavePDF(text)));
+
+      string[] lines = File.ReadAllLines(text);
+      Assert.Equal(new[] { "page 1", "A1\t 測定結果一覧 ", "A2\t 1 ", "B2\t 山田 ", "B3\t 1 ", "A4\t 2 ", "B4\t 鈴木 ", "B5\t 2 ",
+        "image\t" + GlobalData.Setting.CommonSection.applicationDataFolder + "\\jpg2404\\" + pic,
+        "page 2", "A1\t 測定結果一覧 ", "A2\t 3 ", "B2\t 佐藤 ", "B3\t 3 " }, lines);
+    }
+
+    [Fact]
+    public void LicenseListMarksUnregisteredAndExpiredLicences()
+    {
+      Format("format_lic000.xlsx", "A1:D1", "A2:D2", new[]
+      {
+        new[] { "**Syamei" },
+        new[] { "**No", "**Name", "**Kigen", "**Biko" },
+      });
+      GlobalData.Setting.PrintSerction.coporationName = "テスト運輸";
+      var members = new List<MemberObject>
+      {
+        new MemberObject { member_name = "山田", lic_getDate = new DateTime(2015, 1, 5), lic_limDate = DateTime.Today.AddDays(-1) },
+        new MemberObject { member_name = "鈴木" },
+        new MemberObject { member_name = "佐藤", lic_getDate = new DateTime(2015, 1, 5), lic_limDate = DateTime.Today },
+      };
+      var report = new LicenseList { Folder = _folder, ModalWindow = true };
+      string xlsx = _folder + "out.xlsx";
+
+      Assert.True(Preview(() => report.ReportPreview(members), v => v.SaveAs(xlsx, ExcelVersion.Xlsx)));
+
+      string[][] page = Cells(xlsx, 1);
+      Assert.Equal(" テスト運輸 ", page[0][0]);
+      Assert.Equal(new[] { " 1 ", " 山田 ", " " + DateTime.Today.AddDays(-1).ToString("yyyy/MM/dd") + " ", " 免許証有効期限切れ " }, page[1].Take(4));
+      Assert.Equal(new[] { " 2 ", " 鈴木 ", "  ", " 免許証未登録 " }, page[2].Take(4));
+      Assert.Equal(new[] { " 3 ", " 佐藤 ", " " + DateTime.Today.ToString("yyyy/MM/dd") + " ", "  " }, page[3].Take(4));
+    }
+
+    [Fact]
+    public void MissingOrWrongFormatFilesFailWithTheirMessageAndShowNoPreview()
+    {
+      var list = new List<AlcMeasureObject> { Measure("1", "山田", "0.00", "") };
+      GlobalData.Setting.PrintSerction.resultListFormatCd = 1;
+      var report = new ResultList { Folder = _folder, ModalWindow = true };
+      Assert.False(Preview(() => report.ReportPreview(1, list), v => { }));
+      Assert.Equal(24002025, report.GetLastMsgObj().cd);
+      Assert.Equal(_folder + "format_lcus.xlsx", report.GetLastMsgObj().word[0]);
+
+      Format("format_lcus.xlsx", "A1:B1", "", new[] { new[] { "**PrintName" } });
+      Assert.False(Preview(() => report.ReportPreview(1, list), v => { }));
+      Assert.Equal(24002035, report.GetLastMsgObj().cd);
+      Assert.Equal("ボディ部", report.GetLastMsgObj().word[0]);
+
+      // a built-in format needs the stamp boxes' cells
+      GlobalData.Setting.PrintSerction.resultListFormatCd = 10;
+      Format("format_l000.xlsx", "A1:B1", "A2:B2", new[] { new[] { "**PrintName" } }, "A5", "E1", "B5", "5E");
+      Assert.False(Preview(() => report.ReportPreview(1, list), v => { }));
+      Assert.Equal(24002035, report.GetLastMsgObj().cd);
+      Assert.Equal("押印欄２", report.GetLastMsgObj().word[0]);
+    }
+  }
+}
