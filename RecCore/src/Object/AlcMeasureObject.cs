@@ -18,6 +18,8 @@ namespace RecCore.Object
         public bool isUseGroup2;
         /// <summary>How the check ended (0 normally).</summary>
         public short sokutei_endWay;
+        /// <summary>How the check was taken (22 to 25: comparing or queued checks, whose place text holds several names).</summary>
+        public short sokutei_way;
         /// <summary>Body temperature bound to the check: 0 none, -2 waiting for the thermometer.</summary>
         public float bld_taion;
         /// <summary>The temperature reading bound to the check.</summary>

@@ -32,6 +32,11 @@ namespace RecCore.Object
         public string bld_str = string.Empty;
         public string bld_pulse_str = string.Empty;
         public string bld_taion_str = string.Empty;
+        /// <summary>The place's name alone (empty when it has none).</summary>
+        public string sokutei_placeName = string.Empty;
+        public string bld_dateTime_prtStr = string.Empty;
+        public string bld_str_print = string.Empty;
+        public string bld_taion_str_print = string.Empty;
 
         public Color hanteiLv_amikake_fore = Color.Black;
         public Color hanteiLv_amikake_back = Color.White;

@@ -38,7 +38,11 @@ namespace TDUtil.Print
 
         protected abstract string GetFormatFile();
 
-        protected abstract bool ListEdit();
+        /// <summary>Edits the report's rows before they are laid out; false stops the report.</summary>
+        protected virtual bool ListEdit()
+        {
+            return true;
+        }
 
         protected abstract void ReportBody();
 

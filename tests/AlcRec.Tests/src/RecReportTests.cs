@@ -1,9 +1,11 @@
 using System;
 using System.Collections.Generic;
+using System.Diagnostics;
 using System.Drawing;
 using System.Drawing.Imaging;
 using System.IO;
 using System.Linq;
+using System.Text.RegularExpressions;
 using System.Threading;
 using System.Windows.Forms;
 using JalvoRia.VBReport8;
@@ -225,6 +227,47 @@ namespace AlcRec.Tests
       Assert.False(Preview(() => report.ReportPreview(1, list), v => { }));
       Assert.Equal(24002035, report.GetLastMsgObj().cd);
       Assert.Equal("押印欄２", report.GetLastMsgObj().word[0]);
+    }
+
+    /// <summary>CUPS with the receipt printer AlcThermal (tests/printer.sh, as root), started once.</summary>
+    static readonly Lazy<string> Printer = new Lazy<string>(() =>
+    {
+      using (Process p = Process.Start(new ProcessStartInfo("bash", "\"" + Path.Combine(Programs.Root, "tests", "printer.sh") + "\"") { UseShellExecute = false }))
+      {
+        p.WaitForExit();
+        Assert.True(p.ExitCode == 0, "tests/printer.sh failed");
+      }
+      return "/var/spool/cups-pdf/out";
+    });
+
+    [Fact]
+    public void ReceiptPrintsTheChosenItemsOfTheCheckOnTheThermalPrinter()
+    {
+      string spool = Printer.Value;
+      string[] before = Directory.GetFiles(spool);
+      GlobalData.Setting.MiniPrinterSection.thermalPrinterName = "AlcThermal";
+      GlobalData.Setting.MiniPrinterSection.thermalPriterFontSize = 9;
+      foreach (string item in new[] { "NO", "DATE", "TIME", "ID", "MEMBER", "GROUP1", "GROUP2", "VALUE", "LEVEL", "POINT", "LICLIM", "ATTENDANCELEAVING", "CARNo", "BLDDATETIME", "BLDVALUE", "PULSE", "TEMPERATURE" })
+      {
+        GlobalData.Setting.MiniPrinterSection.isThermalPrinterPrintItemDictionary[item] = new[] { "NO", "TIME", "ID" }.Contains(item);
+      }
+      var print = new PrintClass { todayTotalNum = 5 };
+
+      Assert.True(print.AlcMeasurePrint(new AlcMeasureObject { sokutei_dateTime = new DateTime(2024, 4, 1, 8, 30, 0), member_id = "001", member_name = "山田" }));
+
+      string pdf = null;
+      for (int i = 0; i < 200 && pdf == null; i++)
+      {
+        Thread.Sleep(100);
+        pdf = Directory.GetFiles(spool).Except(before).FirstOrDefault(f => f.EndsWith(".pdf") && new FileInfo(f).Length > 0);
+      }
+      Assert.NotNull(pdf);
+      Thread.Sleep(500);
+      var psi = new ProcessStartInfo("pdftotext", "-layout \"" + pdf + "\" -") { UseShellExecute = false, RedirectStandardOutput = true };
+      string text;
+      using (Process p = Process.Start(psi)) { text = p.StandardOutput.ReadToEnd(); p.WaitForExit(); }
+      string[] lines = text.Split('\n').Select(l => Regex.Replace(l, @"\s+", " ").Trim()).Where(l => l != "").ToArray();
+      Assert.Equal(new[] { "No. :5", "TIME :08:30:00", "ID :001" }, lines);
     }
   }
 }
