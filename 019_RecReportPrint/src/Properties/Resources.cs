@@ -7,9 +7,6 @@ namespace RecReport.Properties
     /// </summary>
     internal class Resources
     {
-        internal static Icon ALCRec
-        {
-            get { return Icon.FromHandle(new Bitmap(16, 16).GetHicon()); }
-        }
+        internal static Icon ALCRec { get; } = Icon.FromHandle(new Bitmap(16, 16).GetHicon());
     }
 }

@@ -1,4 +1,3 @@
-using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using JalvoRia.VBReport8;
@@ -7,7 +6,7 @@ namespace RecReport.SubForm
 {
     /// <summary>
     /// The print preview: the report engine's viewer (paging, zoom, print, save) over the whole window,
-    /// portrait or landscape. Closing a non-modal preview only hides it, so it can be shown again.
+    /// portrait or landscape. A user closing a non-modal preview only hides it, so it can be shown again.
     /// </summary>
     public class Form_PrintViewer : Form
     {
@@ -44,10 +43,10 @@ namespace RecReport.SubForm
             Hide();
         }
 
-        protected override void OnClosing(CancelEventArgs e)
+        protected override void OnFormClosing(FormClosingEventArgs e)
         {
-            base.OnClosing(e);
-            if (!Modal)
+            base.OnFormClosing(e);
+            if (!Modal && e.CloseReason == CloseReason.UserClosing)
             {
                 e.Cancel = true;
                 FormHide();
