@@ -1,6 +1,5 @@
 using JalvoRia.VBReport8;
 using System.Data.Common;
-using JalvoRia.VBReport8.Designer;
 
 using RecCore.Object;
 

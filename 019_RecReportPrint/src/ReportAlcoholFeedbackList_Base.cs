@@ -4,17 +4,13 @@ using System.Linq;
 using JalvoRia.VBReport8;
 using System.Data;
 using System.Data.Common;
-using JalvoRia.VBReport8.Designer;
 using System.Windows.Forms;
 using System.Diagnostics;
 
 using System.Drawing.Imaging;
 using System.Drawing.Drawing2D;
 
-using RecCore.Base;
 using RecCore.Object;
-using RecCore.ExtensionMethod;
-using RecCore.Event;
 using RecCore.Global;
 using RecCore.Common;
 

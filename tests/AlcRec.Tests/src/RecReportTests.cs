@@ -26,6 +26,7 @@ namespace AlcRec.Tests
     class ResultList : ReportResultList { public string Folder; protected override string GetFormatFolder() { return Folder; } }
     class PhotoList : ReportResultPhotoList { public string Folder; protected override string GetFormatFolder() { return Folder; } }
     class LicenseList : ReportLicenseList { public string Folder; protected override string GetFormatFolder() { return Folder; } }
+    class FeedbackList : ReportAlcoholFeedbackList { public string Folder; protected override string GetFormatFolder() { return Folder; } }
 
     readonly GlobalSettingClass _saved = GlobalData.Setting;
     readonly string _folder = Programs.TempFolder() + Path.DirectorySeparatorChar;
@@ -204,6 +205,34 @@ namespace AlcRec.Tests
       Assert.Equal(new[] { " 1 ", " 山田 ", " " + DateTime.Today.AddDays(-1).ToString("yyyy/MM/dd") + " ", " 免許証有効期限切れ " }, page[1].Take(4));
       Assert.Equal(new[] { " 2 ", " 鈴木 ", "  ", " 免許証未登録 " }, page[2].Take(4));
       Assert.Equal(new[] { " 3 ", " 佐藤 ", " " + DateTime.Today.ToString("yyyy/MM/dd") + " ", "  " }, page[3].Take(4));
+    }
+
+    [Fact]
+    public void FeedbackListShowsThePersonsFinishedChecksOfTheNext24HoursInTimeOrder()
+    {
+      GlobalData.Setting.UpdateSection.resultToTD_CompanyName = "テスト運輸";
+      Format("format_alc000.xlsx", "A1:B1", "A2:B10",
+        new[] { new[] { "**CompanyName", "**MemberName" } }.Concat(Enumerable.Range(0, 9).Select(i => new[] { "**SokuteiTime" + i, "**Sokuteiti" + i })).ToArray());
+      var at = new DateTime(2024, 4, 1, 8, 0, 0);
+      Func<string, string, int, string, short, short, AlcMeasureObject> check = (id, name, hours, result, way, endWay) =>
+        new AlcMeasureObject { member_id = id, member_name = name, sokutei_dateTime = at.AddHours(hours), sokutei_result_str = result, sokutei_way = way, sokutei_endWay = endWay };
+      AlcMeasureObject first = check("1", "山田", 0, "0.00", 1, 1);
+      var list = new List<AlcMeasureObject>
+      {
+        check("1", "山田", 24, "0.05", 1, 1), check("1", "山田", 25, "0.20", 1, 1), check("2", "鈴木", 1, "0.30", 1, 1),
+        check("1", "山田", 2, "0.40", 51, 1), check("1", "山田", 3, "0.50", 1, 0), first, check("1", "山田", -1, "0.60", 1, 1),
+      };
+      var report = new FeedbackList { Folder = _folder, ModalWindow = true };
+      string xlsx = _folder + "out.xlsx";
+
+      Assert.True(Preview(() => report.ReportPreview(first, list), v => v.SaveAs(xlsx, ExcelVersion.Xlsx)));
+
+      string[][] page = Cells(xlsx, 1);
+      Assert.Equal(new[] { " テスト運輸 ", " 山田 " }, page[0].Take(2));
+      Assert.Equal(new[] { " 2024/04/01 08:00:00 ", " 0.00 " }, page[1].Take(2));
+      Assert.Equal(new[] { " 2024/04/02 08:00:00 ", " 0.05 " }, page[2].Take(2));
+      Assert.All(page.Skip(3), row => Assert.Equal(new[] { "       /    /       :    :   ", "  " }, row.Take(2)));
+      Assert.Equal(10, page.Length);
     }
 
     [Fact]
