@@ -159,6 +159,11 @@ namespace TDUtil.Print
             _detail.Cell(name).Value = value;
         }
 
+        protected virtual void DetailSetImage(string name, Image image)
+        {
+            _detail.Cell(name).Drawing.AddImage(image);
+        }
+
         protected virtual void DetailSetFontColor(string name, Color color)
         {
             _detail.Cell(name).Attr.FontColor = color;

@@ -289,6 +289,9 @@ namespace JalvoRia.VBReport8
 		/// <summary>Puts the image file on the cell's page (the offsets are not kept).</summary>
 		public void AddImage(string fileName, double sx, double sy, double ex, double ey) { section.AddImage(fileName); }
 
+		/// <summary>Puts the image on the cell's page; the page lists it by its size ("image 400x200").</summary>
+		public void AddImage(System.Drawing.Image image) { section.AddImage("image " + image.Width + "x" + image.Height); }
+
 		public void Init() { }
 	}
 }

@@ -27,6 +27,7 @@ namespace AlcRec.Tests
     class PhotoList : ReportResultPhotoList { public string Folder; protected override string GetFormatFolder() { return Folder; } }
     class LicenseList : ReportLicenseList { public string Folder; protected override string GetFormatFolder() { return Folder; } }
     class FeedbackList : ReportAlcoholFeedbackList { public string Folder; protected override string GetFormatFolder() { return Folder; } }
+    class PersonalAnalyze : ReportBldPersonalAnalyze { public string Folder; protected override string GetFormatFolder() { return Folder; } }
 
     readonly GlobalSettingClass _saved = GlobalData.Setting;
     readonly string _folder = Programs.TempFolder() + Path.DirectorySeparatorChar;
@@ -233,6 +234,35 @@ namespace AlcRec.Tests
       Assert.Equal(new[] { " 2024/04/02 08:00:00 ", " 0.05 " }, page[2].Take(2));
       Assert.All(page.Skip(3), row => Assert.Equal(new[] { "       /    /       :    :   ", "  " }, row.Take(2)));
       Assert.Equal(10, page.Length);
+    }
+
+    [Fact]
+    public void PersonalAnalysisPrintsThePersonsMonthAndOneGraphPerPage()
+    {
+      Format("format_bldAnalyze001.xlsx", "A1:C2", "A3:C3", new[]
+      {
+        new[] { "**PrintName", "**OutPutYM", "**kikan" },
+        new[] { "**ID", "**Name" },
+        new[] { "**Image" },
+      });
+      var graphs = new List<RecReport.Object.BldPersonalAnalyzeResultObject>();
+      foreach (int width in new[] { 400, 300 })
+      {
+        using (var bmp = new Bitmap(width, 200))
+        using (var png = new MemoryStream())
+        {
+          bmp.Save(png, ImageFormat.Png);
+          graphs.Add(new RecReport.Object.BldPersonalAnalyzeResultObject { MemberId = "001", MemberName = "山田", OutputYearMonth = "2024年04月", ImageName = "血圧", ImageData = png.ToArray() });
+        }
+      }
+      var report = new PersonalAnalyze { Folder = _folder, ModalWindow = true, MaxDetail = 1 };
+      report.BMSO = new RecDB.Object.BldMeasureSelectObject { sokutei_dateTime_from = new DateTime(2024, 4, 1) };
+      string text = _folder + "out.txt";
+
+      Assert.True(Preview(() => report.ReportPreview(BldPersonalAnalyzeReportControler_Base.FORM_TYPE_PERSONALANALYZE, graphs), v => v.SavePDF(text)));
+
+      string header = "A1\t 個人分析結果(血圧) |B1\t 2024年04月 |C1\t " + new DateTime(2024, 4, 1).ToShortDateString() + " ～  |A2\t 001 |B2\t 山田 ";
+      Assert.Equal(("page 1|" + header + "|image\timage 400x200|page 2|" + header + "|image\timage 300x200").Split('|'), File.ReadAllLines(text));
     }
 
     [Fact]
