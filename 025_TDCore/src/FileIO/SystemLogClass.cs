@@ -23,6 +23,26 @@ namespace TDCore.FileIO
             ERROR = 45000004,
         }
 
+        /// <summary>
+        /// Message numbers by name (the number ends the name; its last digit is the level).
+        /// </summary>
+        public enum LogID
+        {
+            SYSTEM_INFO_14001021 = 14001021,
+            SYSTEM_INFO_81001011 = 81001011,
+            SOKUTEI_RESULT_MAIL_SEND_WARN_81003013 = 81003013,
+            SOKUTEI_RESULT_MAIL_SEND_WARN_81003023 = 81003023,
+            WARN_81003033 = 81003033,
+            SOKUTEI_RESULT_MAIL_SEND_WARN_81003043 = 81003043,
+            WARN_81004014 = 81004014,
+            WARN_81004024 = 81004024,
+            WARN_81004034 = 81004034,
+            ERROR_81005015 = 81005015,
+            FATAL_81601013 = 81601013,
+            ERROR_81601014 = 81601014,
+            FATAL_81601023 = 81601023,
+        }
+
         private const int LOG_DEBUG = 1;
         private const int LOG_INFO = 2;
         private const int LOG_WARN = 3;

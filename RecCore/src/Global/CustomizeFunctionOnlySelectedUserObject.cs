@@ -11,5 +11,6 @@ namespace RecCore.Global
         public bool isUseFunctionOnlyValdalioJidosya;
         public bool isUseFunctionOnlySolsarioButsuryu;
         public bool isUseFunctionOnlyValdalioDentetsuBus;
+        public bool isUseFunctionOnlyKokusai;
     }
 }

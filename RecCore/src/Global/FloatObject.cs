@@ -1,9 +1,12 @@
 namespace RecCore.Global
 {
     /// <summary>
-    /// One entry of a list in the settings; its values are added by the code that uses them.
+    /// One entry of a list of named values in the settings, such as a judgement level (its name
+    /// and the lowest reading it stands for).
     /// </summary>
     public class FloatObject
     {
+        public string name { get; set; } = string.Empty;
+        public float dataValue { get; set; }
     }
 }

@@ -4,12 +4,14 @@ using System.IO;
 namespace RecCore.Global
 {
     /// <summary>
-    /// Process-wide settings of the program: the sections read from and written to the settings files.
+    /// Process-wide settings of the program: the sections read from and written to the settings files,
+    /// and the masters read.
     /// </summary>
     public class GlobalData
     {
         public static GlobalSettingClass Setting = new GlobalSettingClass();
         public static GlobalSettingObjClass SettingObj = new GlobalSettingObjClass();
+        public static GlobalMasterClass Master = new GlobalMasterClass();
 
         /// <summary>
         /// The data folder used when none is set: %PUBLIC%\Documents\AlcRecData.

@@ -21,5 +21,6 @@ namespace RecCore.Global
         public string popBefore_Password = string.Empty;
         public int popBefore_Port;
         public bool isUseSMTPSSLServer;
+        public bool isUseEmailSending;
     }
 }

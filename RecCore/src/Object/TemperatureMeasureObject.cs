@@ -36,6 +36,12 @@ namespace RecCore.Object
         public string member_id;
         public bool isUseGroup1;
         public bool isUseGroup2;
+        /// <summary>Usual temperature the person gave with the reading.</summary>
+        public float heinetsu_sokuteizi;
+        public string sokutei_placeName = string.Empty;
+        /// <summary>When the alcohol or blood-pressure result the reading came with was received.</summary>
+        public DateTime alc_bld_receive_date;
+        public DateTime edit_datetime;
 
         public object Clone()
         {

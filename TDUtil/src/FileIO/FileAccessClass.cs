@@ -50,6 +50,36 @@ namespace TDUtil.FileIO
         }
 
         /// <summary>
+        /// Moves the file (replacing one of that name, making the folder), trying again up to 3
+        /// times 100 ms apart while it is in use; false when it could not be moved.
+        /// </summary>
+        public virtual bool RetryFileMove(string sourcePath, string destPath)
+        {
+            for (int i = 0; ; i++)
+            {
+                try
+                {
+                    Directory.CreateDirectory(Path.GetDirectoryName(destPath));
+                    if (File.Exists(destPath))
+                    {
+                        File.Delete(destPath);
+                    }
+                    File.Move(sourcePath, destPath);
+                    return true;
+                }
+                catch (Exception ex)
+                {
+                    if (i == 3)
+                    {
+                        SLC.Warn(FileAccessClass_LogConst.FILE_ACCESS_OUTPUT_WR_WARN, ex);
+                        return false;
+                    }
+                    System.Threading.Thread.Sleep(100);
+                }
+            }
+        }
+
+        /// <summary>
         /// Writes xmlDoc to the file in the encoding given, indented.
         /// </summary>
         public virtual bool WriteXMLFile(string filePath, Encoding encoding, XmlDocument xmlDoc)

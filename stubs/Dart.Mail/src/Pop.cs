@@ -1,5 +1,5 @@
 // Stand-in for Dart.Mail's Pop component, PopMessage and PopMessageCollection: connects, authenticates,
-// lists the mailbox (sizes, UIDs) and fetches messages through MailKit's Pop3Client.
+// lists the mailbox (sizes, UIDs), fetches and deletes messages through MailKit's Pop3Client.
 using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
@@ -33,6 +33,18 @@ namespace Dart.Mail
 		{
 			MimeMessage mime = ProtocolException.Run(() => bodyLines == 0 ? new MimeMessage(_client.GetMessageHeaders(_index)) : _client.GetMessage(_index));
 			Message = new MailMessage(mime);
+		}
+
+		/// <summary>Fetches the whole message.</summary>
+		public void Get()
+		{
+			Message = new MailMessage(ProtocolException.Run(() => _client.GetMessage(_index)));
+		}
+
+		/// <summary>Marks the message deleted; the server removes it when the session ends (Close).</summary>
+		public void Delete()
+		{
+			ProtocolException.Run(() => _client.DeleteMessage(_index));
 		}
 	}
 
