@@ -6,17 +6,12 @@ using System.Net.Mail;
 using System.Text;
 using System.Text.RegularExpressions;
 using AlcRecLang.Mail;
-using AlcUtil.Common;
 using Dart.Mail;
 using RecCore;
 using RecCore.Common;
 using RecCore.Global;
-using RecCore.IF_DB;
 using RecCore.Object;
 using RecFileIO.FileIO;
-using VeltaRel;
-using ValleRix.Common;
-using ValleRix.Object;
 using static AlcRecLang.Mail.Subject_Lang;
 using Attachment = Dart.Mail.Attachment;
 using MailMessage = Dart.Mail.MailMessage;
@@ -47,7 +42,7 @@ namespace RecMail.Mail {
             /// </summary>
             SendExcluded = 2,
         }
-        protected VeltaRel.Global.MsgObject _MsgMoniObj;
+        protected TDCore.Global.MsgObject _MsgMoniObj;
 
         /// <summary>
         /// The folder is read from settings when the object is built. Later setting changes take
@@ -66,7 +61,7 @@ namespace RecMail.Mail {
         /// <summary>ワーニングログデータ格納フォルダ名(パス表記)</summary>
         public const string FOLDER_NAME_WARNING_DATA_JPG = "jpg";
 
-        protected VeltaRel.FileIO.SystemLogClass _SLC = new VeltaRel.FileIO.SystemLogClass();
+        protected TDCore.FileIO.SystemLogClass _SLC = new TDCore.FileIO.SystemLogClass();
         protected SokuteiResultMailSendFileMake _SRM = new SokuteiResultMailSendFileMake();
 
         /// <summary>送信済みファイル格納パス</summary>
@@ -91,7 +86,7 @@ namespace RecMail.Mail {
             get { return Path.Combine(PathApplicationDataFolder, FOLDER_NAME_WARNING_DATA, "mailsend"); }
         }
 
-        protected VeltaRel.Global.MsgObject _MsgObj = new VeltaRel.Global.MsgObject();
+        protected TDCore.Global.MsgObject _MsgObj = new TDCore.Global.MsgObject();
 
         protected int _MonitorCd = 8;
 

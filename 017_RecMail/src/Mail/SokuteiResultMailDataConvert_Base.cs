@@ -2,22 +2,13 @@ using System;
 using System.IO;
 using System.Text;
 using System.Collections.Generic;
-using RecCore.Global.ProgramCollection;
-using RecCore.IO;
-using RecCore.Network;
 using RecCore.Object;
 using RecFileIO.FileIO;
 using RecMail.Network;
 using TDCore.Global;
-using TDCore.Network;
-using TDCore.Text;
-using TDCore.Text.NumberCheck;
 using TDUtil.Object;
-using AlcRecLang.Mail.Subject_Lang;
-using AlcRecLang.Mail.Text_Lang;
-using Dart.Mime;
+using static AlcRecLang.Mail.Subject_Lang;
 using Dart.Mail;
-using AlcUtil.File;
 using RecCore.Global;
 
 namespace RecMail.Mail

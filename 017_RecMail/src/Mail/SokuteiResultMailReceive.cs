@@ -1,6 +1,5 @@
 using Dart.Mail;
 using RecCore.Global;
-using RecCore.Global.ProgramCollection;
 using RecCore.Object;
 using RecFileIO.FileIO;
 using RecMail.Network;

@@ -1,13 +1,11 @@
 using System;
 using System.Collections.Generic;
 using RecCore.Global;
-using RecCore.Global.ProgramCollection;
 using RecCore.Object;
 using RecFileIO.FileIO;
 using RecMail.Network;
 using TDCore.FileIO;
 using TDUtil.Object;
-using TDUtilLang.File.ErrMsg_Lang;
 namespace RecMail.Mail
 {
     public class SokuteiResultMailReceive_Base : SokuteiResultMailCommon

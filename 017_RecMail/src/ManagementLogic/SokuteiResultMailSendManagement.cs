@@ -1,7 +1,5 @@
 namespace RecMail.ManagementLogic
 {
-    using RecMail.SendMail;
-
     /// <summary>
     /// Adds no members of its own; all behaviour comes from the base class.
     /// </summary>
