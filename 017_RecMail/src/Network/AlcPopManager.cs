@@ -22,13 +22,14 @@ namespace RecMail.Network
     {
         /// <summary>Mails were received: take them from recvMessage until it gives null.</summary>
         public event EventHandler MailRecieved;
-        /// <summary>A pass found no new mail.</summary>
+        /// <summary>A pass asked for by hand (IsManualReceived) found no new mail.</summary>
         public event EventHandler ZeroItemReceived;
         /// <summary>The pass that was running when Stop was called has ended.</summary>
         public event EventHandler StopComplete;
         /// <summary>A pass failed; MsgMoniObj tells why.</summary>
         public event EventHandler DisplayMessage;
 
+        /// <summary>Set by the caller for a pass asked for by hand; the pass clears it.</summary>
         public virtual bool IsManualReceived { get; set; }
 
         /// <summary>The message of the last pass (AlcPopManager_MsgConst).</summary>
@@ -118,7 +119,8 @@ namespace RecMail.Network
 
         /// <summary>
         /// One pass: receives the new mails into the queue (MailRecieved) or finds none
-        /// (ZeroItemReceived); a pass already running makes this one return at once.
+        /// (ZeroItemReceived, when asked for by hand); a pass already running makes this one return
+        /// at once.
         /// </summary>
         public virtual void RecvMail()
         {
@@ -176,7 +178,7 @@ namespace RecMail.Network
                     MsgMoniObj = new MsgObject(AlcPopManager_MsgConst.ALC_POP_RECIEVE_MAIL, new string[] { count.ToString() });
                     MailRecieved?.Invoke(this, EventArgs.Empty);
                 }
-                else
+                else if (IsManualReceived)
                 {
                     MsgMoniObj = new MsgObject(AlcPopManager_MsgConst.ALC_POP_NOT_RECIEVE_MAIL);
                     ZeroItemReceived?.Invoke(this, EventArgs.Empty);

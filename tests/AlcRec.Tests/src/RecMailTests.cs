@@ -219,6 +219,30 @@ namespace AlcRec.Tests
     }
 
     [Fact]
+    public void StartedReceivingTakesMailInEveryCheckSpan()
+    {
+      EmptyMailbox();
+      GlobalData.Setting.POPSection.isUseMailServerCheckSpanSecond = true;
+      GlobalData.Setting.POPSection.mailServerCheckSpanSecond = 1;
+      Incoming("alcrec@localhost", Result("106"));
+      var receive = new SokuteiResultMailReceive();
+      var received = new ManualResetEventSlim();
+      receive.RecvMailChangeValue += (s, e) => received.Set();
+
+      receive.AlcPopManagerStart();
+      try
+      {
+        Assert.True(received.Wait(10000));
+      }
+      finally
+      {
+        receive.AlcPopManagerStop();
+      }
+
+      Assert.Equal("106", receive.AlcMeaObjs.Single().member_id.Trim());
+    }
+
+    [Fact]
     public void MailsFromUnlistedSendersOrWithAChangedResultAreKeptAsideUnread()
     {
       EmptyMailbox();
