@@ -4,7 +4,8 @@ using System.IO;
 namespace RecCore.Global
 {
     /// <summary>
-    /// Process-wide settings of the program: the sections read from and written to the settings files.
+    /// Process-wide settings of the program: the sections read from and written to the settings files,
+    /// and the masters read.
     /// </summary>
     public class GlobalData
     {
@@ -12,6 +13,7 @@ namespace RecCore.Global
         public static GlobalSettingObjClass SettingObj = new GlobalSettingObjClass();
         /// <summary>The functions the activation files unlock (none until they are read).</summary>
         public static GlobalActivationClass Activation = new GlobalActivationClass();
+        public static GlobalMasterClass Master = new GlobalMasterClass();
 
         /// <summary>
         /// The data folder used when none is set: %PUBLIC%\Documents\AlcRecData.

@@ -13,6 +13,7 @@ namespace RecCore.Object
         public DateTime lic_limDate = TDUtilGlobalConstClass.CommonSection.MIN_DATE;
         public string group1_Name = string.Empty;
         public string group2_Name = string.Empty;
+        public string icCardNumber = string.Empty;
 
         /// <summary>The licence's date of issue ("yyyy/MM/dd"), empty when not registered.</summary>
         public string lic_getDate_str
