@@ -1,8 +1,9 @@
-// Stand-in for Dart.Ftp's Ftp component (session, listing, size, download with progress) and the types
-// it hands back: the work is done by FluentFTP's FtpClient.
+// Stand-in for Dart.Ftp's Ftp component (session with its TLS security, listing, size, download with
+// progress, upload) and the types it hands back: the work is done by FluentFTP's FtpClient.
 using System;
 using System.Collections.Generic;
 using System.Net;
+using System.Net.Security;
 using System.Text.RegularExpressions;
 using FluentFTP;
 
@@ -13,6 +14,18 @@ namespace Dart.Ftp
 	public enum Synchronize { None }
 
 	public enum CopyStatus { Transferring, Closing, Error }
+
+	/// <summary>How the control connection is secured: plain, or upgraded to TLS with AUTH TLS.</summary>
+	public enum EncryptControl { None, Explicit }
+
+	public class Security
+	{
+		public EncryptControl EncryptControl { get; set; }
+		/// <summary>Whether the data connections are encrypted too (with an encrypted control connection).</summary>
+		public bool EncryptData { get; set; }
+		/// <summary>Decides on the server's certificate; null takes FluentFTP's own check.</summary>
+		public RemoteCertificateValidationCallback ValidationCallback { get; set; }
+	}
 
 	public class IPEndPoint
 	{
@@ -25,6 +38,7 @@ namespace Dart.Ftp
 		public IPEndPoint RemoteEndPoint { get; } = new IPEndPoint();
 		public string Username { get; set; }
 		public string Password { get; set; }
+		public Security Security { get; } = new Security();
 		/// <summary>Bytes between Progress events; FluentFTP reports progress at its own pace.</summary>
 		public long ProgressSize { get; set; }
 	}
@@ -66,6 +80,14 @@ namespace Dart.Ftp
 		{
 			var credentials = string.IsNullOrEmpty(Session.Username) ? new NetworkCredential("anonymous", "anonymous") : new NetworkCredential(Session.Username, Session.Password);
 			_client = new FtpClient(Session.RemoteEndPoint.HostNameOrAddress, credentials, Session.RemoteEndPoint.Port);
+			Security security = Session.Security;
+			if (security.EncryptControl == EncryptControl.Explicit) {
+				_client.Config.EncryptionMode = FtpEncryptionMode.Explicit;
+				_client.Config.DataConnectionEncryption = security.EncryptData;
+				if (security.ValidationCallback != null) {
+					_client.ValidateCertificate += (c, e) => e.Accept = security.ValidationCallback(c, e.Certificate, e.Chain, e.PolicyErrors);
+				}
+			}
 			_client.Connect();
 		}
 
@@ -101,6 +123,12 @@ namespace Dart.Ftp
 				throw;
 			}
 			Raise(CopyStatus.Closing, 100);
+		}
+
+		/// <summary>Uploads localPath to remotePath; Synchronize.None overwrites what is there without comparing.</summary>
+		public void Put(string localPath, string remotePath, Synchronize synchronize)
+		{
+			_client.UploadFile(localPath, remotePath, FtpRemoteExists.Overwrite);
 		}
 
 		public void Close()
