@@ -1,5 +1,4 @@
 using RecCore.Global;
-using RecCore.Log;
 using TDCore.Global;
 using Microsoft.VisualBasic.FileIO;
 

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using RecCore.Global;
-using RecCore.Log;
 using System.IO;
 using TDCore.Global;
 using System.ComponentModel;
