@@ -13,7 +13,7 @@ namespace AlcRec.XXX
     /// at build time. If a value here changes, every module that uses it must be rebuilt, or the
     /// old number keeps showing up in the logs.
     /// </summary>
-    public class AllLogCombineClass_LogConst_Base : ValleRix.Global.MsgConstBasicClass
+    public class AllLogCombineClass_LogConst_Base : TDCore.Global.MsgConstBasicClass
     {
 
         #region エラー定義

@@ -6,7 +6,7 @@ using System.IO;
 using System.Text;
 using System.Text.RegularExpressions;
 using System.Windows.Forms;
-using ValleRix.Global;
+using TDCore.Global;
 
 namespace GalraTra.FormLogic
 {

@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Collections;
-using ValleRix.Global;
+using TDCore.Global;
 
 namespace GalraTra.Global
 {

@@ -1,4 +1,4 @@
-using ValleRix.Global;
+using TDCore.Global;
 
 namespace GalraTra.Global
 {

@@ -22,7 +22,7 @@ namespace GalraTra.Global
         public ArrayList GetMsgConstClassData()
         {
             ArrayList msgclsList = new ArrayList{
-               new QuabeFen.XXX.AllLogCombineClass_LogConst(),
+               new AlcRec.XXX.AllLogCombineClass_LogConst(),
             };
 
             return msgclsList;
