@@ -46,6 +46,7 @@ listen_address=127.0.0.1
 background=YES
 anonymous_enable=NO
 local_enable=YES
+write_enable=YES
 seccomp_sandbox=NO
 secure_chroot_dir=/var/run/vsftpd/empty
 pam_service_name=vsftpd
@@ -55,7 +56,8 @@ mkdir -p /var/run/vsftpd/empty
 (
   if pidof dovecot >/dev/null; then dovecot -c /etc/dovecot/alcrec.conf reload; else rm -f /run/dovecot/anvil-auth-penalty; dovecot -c /etc/dovecot/alcrec.conf; fi
   postfix reload || postfix start
-  pidof vsftpd >/dev/null || vsftpd /etc/vsftpd.alcrec.conf
+  # A running vsftpd rereads its configuration on SIGHUP (sent to its listener, the oldest).
+  if pidof vsftpd >/dev/null; then kill -HUP "$(pgrep -o -x vsftpd)"; else vsftpd /etc/vsftpd.alcrec.conf; fi
 ) </dev/null >>/var/log/alcrec-servers.log 2>&1
 for port in 25 110 21; do
   for i in $(seq 50); do (exec 3<>/dev/tcp/127.0.0.1/$port) 2>/dev/null && continue 2; sleep 0.1; done
