@@ -165,7 +165,7 @@ namespace RecMail.Network
                         }
                         count++;
                     }
-                    if (_reserveDay > 0 && message.Message.Date < keepFrom)
+                    if (_reserveDay > 0 && message.Message != null && message.Message.Date < keepFrom)
                     {
                         message.Delete();
                         _log.DebugFormat(AlcPopManager_LogConst.ALC_POP_TRACE_LOG, AlcPopSmtp_Lang.SERVERKARASAKUJO_UID + message.Uid);
