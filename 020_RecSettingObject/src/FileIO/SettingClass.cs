@@ -120,7 +120,9 @@ namespace RecSetting.FileIO
             }
             catch (Exception ex)
             {
-                SLC.Error(FILE_SETTING_WRITE_NG_ERROR, ex);
+                MsgMoniObj = new MsgObject(FILE_SETTING_WRITE_NG_ERROR, new string[] { filePath });
+                SLC.ErrorExceptionFormat(FILE_SETTING_WRITE_NG_ERROR, ex, filePath);
+                return false;
             }
             MsgMoniObj = new MsgObject(FILE_SETTING_WRITE_NG_ERROR, new string[] { filePath });
             SLC.ErrorFormat(FILE_SETTING_WRITE_NG_ERROR, filePath);

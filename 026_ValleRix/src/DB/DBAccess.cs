@@ -9,18 +9,14 @@ namespace ValleRix.DB {
     /// </summary>
     public class DBAccess {
         private readonly string _filePath;
-        private readonly string _password;
-        private readonly DBCommon.DBEngineType _engine;
 
         /// <summary>
-        /// The database in filePath. The password is kept but not applied: Debian's SQLite has no
+        /// The database in filePath. The password is not applied: Debian's SQLite has no
         /// encryption, so the database files here are plain.
         /// </summary>
         public DBAccess(string filePath, string password, DBCommon.DBEngineType engine) {
             // SQLite opens the file itself, outside Mono's mapping of Windows paths.
             _filePath = filePath.Replace('\\', Path.DirectorySeparatorChar);
-            _password = password;
-            _engine = engine;
         }
 
         /// <summary>
