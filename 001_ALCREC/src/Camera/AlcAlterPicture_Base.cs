@@ -4,18 +4,14 @@
 /////////////////////////////////////////////////////// 
 
 
-using TDUtil.Camera;
 
 using System.IO;
 
-using RecCore.Data.AlcMeasure;
 using RecCore.Object;
 using RecCore.Common;
 using TDCore.Global;
 using RecCore.Global;
-using TDCore.Define.FileLoad;
 using TDCore.FileIO;
-using TDUtil.Jpeg;
 
 namespace AlcRec.Camera
 {

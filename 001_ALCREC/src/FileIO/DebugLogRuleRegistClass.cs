@@ -8,7 +8,6 @@ using System.Collections.Generic;
 using TDUtil;
 using TDCore;
 using TDCore.Global;
-using TDCore.Define.FileLoad;
 
 namespace AlcRec.FileIO
 {

@@ -13,12 +13,8 @@ using System.Configuration.Assemblies;
 
 using TDCore.FileIO;
 using TDUtil;
-using TDUtil.Net;
 using RecReport;
-using RecDemoMode;
 using TDCore.Global;
-using TDCore.Define.FileLoad;
-using TDCore.Define.uLogSetting;
 
 namespace AlcRec.FileIO
 {

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using System.Windows.Forms.DataVisualization.Charting;
-using CustomComponent.Button;
 using System.Configuration;
 using System.Management;
 using System.Media;
@@ -15,21 +14,11 @@ using log4net;
 using AlcRec.MainForm;
 using RecBLD;
 using RecCore.Global;
-using RecCore.Enum;
 using RecCore.Object;
-using AlcRec.Function_Alcoholcheck;
 using TDCore;
 using TDUtil;
 using RecReport.Object;
-using RecReport.Function;
-using CustomComponent;
-using CustomComponent.Message;
-using RecCore.Utils;
-using RecFileIO.Utils;
-using AlcRec.Function_System;
-using AlcRec.Function_MasterLog;
 using RecDB;
-using AlcRec.Function;
 
 
 namespace AlcRec.FormControl

@@ -4,11 +4,7 @@ using System.Configuration;
 using System.Windows.Forms;
 using System.Drawing;
 using AlcRecLang.Common;
-using AlcRecLang.DataGridViewEnumColumn;
-using RecCore.Utility;
-using RecCore.Utility.CommonConversion;
 using RecCore.Global;
-using RecCore.FormControl;
 using RecFileIO;
 
 namespace AlcRec.FormControl

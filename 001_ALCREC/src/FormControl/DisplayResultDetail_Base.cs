@@ -2,8 +2,6 @@
 using RecCore;
 using RecCore.Object;
 using RecCore.Common;
-using RecCore.Device;
-using RecCore.IF;
 using RecCore.Constant;
 using RecCore.Global;
 using TDUtil.FormLogic;
@@ -14,7 +12,6 @@ using System.Runtime.InteropServices;
 using System.Windows.Forms;
 using System.Linq;
 using System.Collections.Generic;
-using AlcRecLang.Common.Common_Lang;
 #endregion
 
 namespace AlcRec.FormControl

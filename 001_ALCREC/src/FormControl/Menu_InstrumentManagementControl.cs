@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using TDUtil.Object;
 
 using RecCore.Global;
-using RecRegistry.Implementations;
 
 using AlcUtil.FormControl;
 

@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using TDCore.Global;
-using TDUtil.Utility;
 
 namespace AlcRec.FormControl
 {

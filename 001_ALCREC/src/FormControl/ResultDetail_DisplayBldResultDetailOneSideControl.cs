@@ -7,13 +7,10 @@ using System.Diagnostics;
 
 using RecCore;
 
-using CustomComponent.Common;
 
 using RecCore.Common;
-using RecCore.DBModel;
 using RecCore.Global;
 using RecCore.Object;
-using RecCore.Struct;
 using TDCore.Global;
 
 namespace AlcRec.FormControl

@@ -7,7 +7,6 @@ using System.Windows.Forms;
 
 using RecCore.Object;
 using RecCore.Constant;
-using RecCore.Struct;
 
 using TDUtil.FormLogic;
 using System.Runtime.InteropServices;

@@ -2,7 +2,6 @@ using System.Windows.Forms;
 
 using RecCore.Object;
 using RecCore.Constant;
-using RecCore.Struct;
 
 using TDUtil.FormLogic;
 

@@ -2,8 +2,6 @@
 using RecCore;
 using RecCore.Object;
 using RecCore.Common;
-using RecCore.Device;
-using RecCore.IF;
 using RecCore.Constant;
 using RecCore.Global;
 #endregion

@@ -4,51 +4,13 @@ using System.Linq.Expressions;
 using System.Windows.Forms;
 
 using AlcUtil;
-using TDCore.Utility;
 using AlcRec.Properties;
-using TDCore.AppSetting;
-using AlcRec.Util;
-using AlcRec.TDCore;
-using TDCore.ModeIF;
 using TDCore.FileIO;
 
 
 using TDUtil;
-using TDUtil.Ctrl;
-using TDUtil.Setting;
-using TDUtil.Log;
-using RecCore.ToCore;
-using RecCore.Tran;
-using RecCore.Log;
-using RecCore.Git;
-using TDCore.AppSetting.Key;
 using TDUtilLang;
-using TDUtilLang.Util;
-using RecCore.FormComponents;
-using RecCore.Constants.Setting;
-using RecCore.Constants.Type;
-using RecCore.Data.DBOperator;
-using RecCore.Constants.Common;
-using RecCore.Util;
-using AlcRec.Server.Core.Constants.Data.TcpDataMarge.MainForm;
-using RecCore.Constants.Movie;
-using TDCore.File;
-using AlcRec.Server.Core.Constants.CSV;
-using RecCore.UtilMapping;
-using RecCore.Constants.ScreenSetting;
-using RecCore.Constants.Screen;
-using TDUtilLang.ESSE.ErrWarn.Core;
 using System.Runtime.Remoting.Lifetime;
-using AlcRec.Server.Core.Constants.AppID;
-using TDUtilLang.ESSE.General;
-using TDUtilLang.ESSE.ErrWarn.SolutionNo;
-using TDUtilLang.ESSE.ErrWarn;
-using RecCore.UtilMapping.CSV;
-using RecCore.Constants.CSV;
-using TDCore.ComTypeCast;
-using RecCore.Constants.Setting.MediSys;
-using RecCore.Constants.Setting.OmissionCheckObj;
-using RecCore.Data.MemberMaster;
 
 namespace AlcRec.FormControl {
     public partial class setting_13_TCPDataMarge : UserControl {

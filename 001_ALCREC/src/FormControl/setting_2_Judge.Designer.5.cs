@@ -4,8 +4,6 @@ using System.Windows.Forms;
 
 using RecCore.Constants;
 using System.Media;
-using AlcRec.Constants;
-using AlcRec.Controls.FormBase;
 
 namespace AlcRec.FormControl
 {

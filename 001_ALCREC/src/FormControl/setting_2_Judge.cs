@@ -1,14 +1,7 @@
 using System.Windows.Forms;
-using AlcRec.BaseForm;
-using AlcRec.ComUtil;
-using AlcRec.CommonUtil;
-using AlcRec.FuncUtil;
 using AlcUtil;
-using AlcUtil.AlcoholValue;
-using CheckUtil;
 using RecFileIO;
 using RecSetting;
-using RecSetting.DisplayFormat;
 using TDCore;
 using static AlcUtil.AlcLogger;
 

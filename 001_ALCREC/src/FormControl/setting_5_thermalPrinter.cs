@@ -4,11 +4,8 @@ using System.Drawing;
 using System.Windows.Forms;
 
 using RecSetting;
-using RecCore.Functions;
 using RecVfdMonitor;
-using RecCore.Parts;
 using RecBLD;
-using RecDB.Classes;
 using AlcUtil;
 
 

@@ -1,7 +1,3 @@
-using BaseDB;
-using BaseForm;
-using BaseMethod;
-using BaseUI;
 using System.Windows.Forms;
 
 namespace AlcRec.FormLogic

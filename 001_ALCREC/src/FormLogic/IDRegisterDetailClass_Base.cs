@@ -8,14 +8,11 @@ using System.IO;
 using System.Globalization;
 
 using TDCore.Global;
-using TDCore.Common;
 using ValleRix.Global;
 
 using RecCore.Common;
-using RecCore.Struct;
 using RecCore.Object;
 using RecCore.Global;
-using RecCore.DataControll;
 using RecCore.SubForm;
 
 using RecDB.DB;

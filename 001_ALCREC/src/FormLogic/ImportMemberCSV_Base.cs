@@ -9,7 +9,6 @@ using System.Drawing;
 //共通クラス（メッセージ以外）
 using AlcUtil.Common;
 using RecCore.Common;
-using TDUtil.Common;
 
 //共通クラス（メッセージ）
 using TDCore.Global;

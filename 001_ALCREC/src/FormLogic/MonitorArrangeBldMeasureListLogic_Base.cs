@@ -7,7 +7,6 @@ using RecDB.Object;
 using RecCore.Object;
 using RecCore.Global;
 using RecCore.Common;
-using AlcRec.MainForm.DataGridView_Draw_BldMeasure_Common_Base;
 
 namespace AlcRec.FormLogic
 {

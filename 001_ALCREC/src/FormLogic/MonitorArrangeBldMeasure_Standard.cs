@@ -4,7 +4,6 @@ using RecDB.Object;
 using RecCore.Common;
 using RecCore.Object;
 using RecCore.Global;
-using AlcRec.MainForm.DataGridView_Draw_BldMeasure_Common_Base;
 
 namespace AlcRec.FormLogic
 {

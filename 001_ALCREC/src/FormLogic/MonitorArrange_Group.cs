@@ -1,6 +1,4 @@
-using AlcRec.MainForm.DataGridView_Draw_AlcMeasure_Common_Base;
 
-using CustomComponent;
 
 using RecCore.Common;
 using RecCore.Global;

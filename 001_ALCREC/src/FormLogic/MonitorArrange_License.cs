@@ -5,8 +5,6 @@ using log4net;
 
 using RecCore.Object;
 using RecCore.Constants;
-using RecCore.ValueObject;
-using RecCore.Class;
 
 using RecDB;
 
@@ -16,7 +14,6 @@ using RecBLD;
 using System.Windows.Forms;
 using System.Drawing;
 
-using RecSetting.FormLogic;
 
 
 namespace AlcRec.FormLogic

@@ -2,17 +2,10 @@ using System.Windows.Forms;
 using System.Data.SqlClient;
 using System.Data.OleDb;
 using RecCore;
-using RecCore.Base;
 using RecCore.Const;
-using RecCore.ControlObject;
-using RecCore.Struct;
 using TDCore;
-using TDCore.Base;
 using RecReport;
-using RecReport.Function;
 using AlcRecLang;
-using RecCore.Function;
-using AlcRec.CommonManagement;
 
 namespace AlcRec.FormLogic
 {

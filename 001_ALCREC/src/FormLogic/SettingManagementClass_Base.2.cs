@@ -1,43 +1,24 @@
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using RecCore.Class.SettingClass;
 using log4net;
 using log4net.Config;
-using RecCore.BaseClass.ApplicationLog;
 using RecCore.Const;
-using RecCore.DataBase;
 
-using RecCore.Functions;
-using AlcRec.DatabaseIntaractionClasses;
 using RecSetting;
 using RecCore;
 using RecMail;
 using RecDemo;
 using AlcRec.FormLogic;
 using RecBLD;
-using AlcRec.DatabaseIntaractionClasses.MainFormClass;
 using TDUtilLang;
-using RecReport.BaseClass;
-using AlcRec.DatabaseIntaractionClasses.FormManager;
 using RecReport;
-using AlcRec.DatabaseIntaractionClasses.DBClass;
 using TDUtil;
 using AlcRecLang;
-using AlcRec.DatabaseIntaractionClasses.ExternalConnection;
-using RecCore.Class.DBClass;
 using RecCore.Global;
-using CustomComponent;
-using AlcRec.DatabaseIntaractionClasses.MainFormClass.MeasurementModeController;
-using AlcRec.FormManager.SettingManagementClass.ClientSettingMemu;
-using AlcRec.UnitLogic;
-using RecCore.Class;
-using AlcUtil.GraphSetting;
-using AlcRec.DatabaseIntaractionClasses.MainFormClass.GenericAccessAPI;
 using RecVfdMonitor;
 using SelectDevice_Object = CustomComponent.SelectDevice_Object;
 
-using WcfServiceAccess;
 
 namespace AlcRec.FormLogic
 {

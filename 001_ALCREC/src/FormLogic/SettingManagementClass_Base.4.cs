@@ -1,14 +1,11 @@
 using RecCore.Constants;
-using RecCore.Functions;
 using System;
 using System.Windows.Forms;
-using RecCore.Extensions;
 using System.Drawing;
 using AlcRec.MainForm;
 using AlcRec.Properties;
 using RecCore;
 using RecCore.Global;
-using RecCore.Structure;
 
 namespace AlcRec.FormLogic
 {

@@ -9,8 +9,6 @@ using RecCore;
 using RecCore.Global;
 using RecCore.SubForm;
 
-using RecFileIO.ClassFileInterface.FileIO;
-using RecFileIO.ClassFileInterface.FileIO.Csv.Master;
 
 
 namespace AlcRec.FormLogic

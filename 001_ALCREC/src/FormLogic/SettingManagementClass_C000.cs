@@ -1,17 +1,10 @@
 using RecCore.Global;
 using AlcRec.Object;
-using AlcRec.SettingForm;
 using System.Drawing;
 using System.Windows.Forms;
 using AlcRec.ManagementLogic;
-using TDCore.ManagementLogic;
-using RecCore.SpecialIF;
 using RecDB.Object;
-using RecReport.Management;
 using RecReport;
-using AlcRecLang.Lang;
-using TDCore.LangSetting;
-using TDUtil.TDCommon;
 
 namespace AlcRec.FormLogic
 {

@@ -1,8 +1,5 @@
 using RecCore.Common;
-using RecCore.Common.enumMainForm;
-using RecCore.Common.enumOption;
 using RecCore.Const;
-using RecCore.Data;
 using RecCore.Global;
 using RecDemo;
 using RecIPC;

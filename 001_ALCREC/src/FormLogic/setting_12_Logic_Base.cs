@@ -9,7 +9,6 @@ using TDUtil.Object;
 
 using TDCore.Global;
 using TDUtilLang.Common;
-using TDCore.SubForm;
 
 using RecCore.Global;
 using RecCore.Object;

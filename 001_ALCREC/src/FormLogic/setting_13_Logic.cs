@@ -1,7 +1,4 @@
-using AlcRec.DataLogic;
 using AlcRec.MainForm;
-using AlcUtil.Network;
-using RecDB.Utility.DatabaseDbLib;
 using System.Data.SqlClient;
 
 namespace AlcRec.FormLogic

@@ -1,8 +1,6 @@
 using System.Windows.Forms;
 using AlcRec.Properties;
-using TDCore.Extensions;
 using TDUtil;
-using TDUtil.Extensions;
 
 namespace AlcRec.FormLogic
 {

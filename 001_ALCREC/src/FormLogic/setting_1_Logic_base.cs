@@ -10,15 +10,11 @@ using TDCore.Global;
 using TDUtil.Object;
 using static AlcRec.Properties.Resources;
 using static RecCore.Enum.GlobalEnum;
-using TDUtil.Extensions.Controls;
 using System.Windows.Forms;
-using AlcUtil.Common.common_const;
-using TDCore.ValueCheckUtil;
 using AlcRec.FormControl;
 using System.IO.Ports;
 using AlcRec.Camera;
 using AlcRec.MainForm;
-using AlcRec.LogicBase;
 
 namespace AlcRec.FormLogic
 {

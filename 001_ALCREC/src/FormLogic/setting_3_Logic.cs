@@ -2,12 +2,8 @@ using System.Windows.Forms;
 using System.IO.Ports;
 
 using TDUtil;
-using RecCore.MainForm;
 using RecCore.Constants;
-using RecDB.Classes;
-using AlcRec.Classes;
 using AlcRec.MainForm;
-using AlcRec.Classes.Setting;
 
 namespace AlcRec.FormLogic {
     /// <summary>

@@ -6,18 +6,12 @@ using System.IO.Ports;
 using log4net;
 
 using AlcUtil.Common;
-using AlcUtil.Logic;
 using AlcRec.Properties;
 using RecCore.Global;
-using RecDB.RecDbLink;
 using RecIPC;
-using TDCore.Component;
 using TDCore.Global;
 using TDUtil;
-using TDUtil.Message;
 using TDUtil.Object;
-using TDUtilLang.Language;
-using TDUtilLang.Const;
 using AlcRec.FormControl;
 using AlcRec.MainForm;
 using System.Windows.Forms.DataVisualization.Charting;

@@ -5,8 +5,6 @@ using System.Drawing.Printing;
 
 using RecSetting;
 using RecCore;
-using RecCore.Main;
-using RecCore.Commands;
 using RecCore.Object;
 using RecCore.Global;
 using RecCore.SubForm;

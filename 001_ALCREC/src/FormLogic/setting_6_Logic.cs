@@ -7,7 +7,6 @@ using System.Windows.Forms;
 
 using RecCore;
 using RecCore.Global;
-using RecCore.Utility;
 
 using AlcUtil;
 using AlcUtil.Common;

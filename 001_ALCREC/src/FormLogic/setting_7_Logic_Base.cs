@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using System.IO;
 using AlcUtil;
 using AlcUtil.Common;
-using AlcUtil.Refrection;
 using RecCore.Global;
 using RecCore.SubForm;
 using RecFileIO.FileIO;
@@ -16,7 +15,6 @@ using AlcRec.FormControl;
 using AlcRec.PurposeLogic;
 using AlcRec.MainForm;
 using AlcRec.SubForm;
-using TDUtil.File;
 using ValleRix.Network;
 using TDUtil;
 

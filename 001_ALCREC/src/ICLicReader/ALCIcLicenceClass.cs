@@ -1,16 +1,11 @@
 using System;
 using System.Timers;
 using AlcRec.SubForm;
-using TDCore.Def;
 using System.Windows.Forms;
-using RecCore.Def;
 using RecCore.Global;
-using RecCore.LogMail;
 using RecCore.Object;
 using TDCore.Global;
-using TDCore.Object;
 using TDUtil;
-using TDCore.Scheduler;
 using System.Drawing.Imaging;
 using System.Globalization;
 

@@ -8,10 +8,7 @@ using System.Windows.Forms;
 
 using RecCore.Object;
 using RecCore.Global;
-using TDApp.Define;
-using AlcUtil.DefaultValue;
 
-using TD.Util;
 using System.Drawing.Drawing2D;
 
 namespace AlcRec.MainForm

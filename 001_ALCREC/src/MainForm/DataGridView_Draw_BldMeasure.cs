@@ -1,15 +1,5 @@
 using System.Windows.Forms;
 using TDUtil;
-using TDUtil.TDExcelGeneral;
-using RecData.DataModel;
-using RecData.Definition;
-using AlcRec.BusinessLogic.Excel;
-using AlcRec.BusinessLogic.Log;
-using AlcRec.BusinessLogic.Server;
-using TDUtil.Import;
-using AlcUtil.CommonExcel;
-using AlcUtil.CommonLog;
-using AlcRec.Setting.Common;
 using AlcRec.FormLogic;
 
 namespace AlcRec.MainForm

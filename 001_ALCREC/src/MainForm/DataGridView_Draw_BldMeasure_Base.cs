@@ -10,14 +10,10 @@ using RecCore.Const;
 using RecCore.Object;
 using AlcRec.Properties;
 using AlcRec.FormLogic;
-using RecCore.ExceptionCore;
 using AlcRecLang;
 using AlcRecLang.Common;
 using RecCore.Global;
-using AlcRec.CustomComponent;
-using CommonUtil;
 using TDCore;
-using AlcUtil.UtilInspection;
 
 namespace AlcRec.MainForm
 {

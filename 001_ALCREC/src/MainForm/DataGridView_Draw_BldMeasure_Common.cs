@@ -1,7 +1,6 @@
 using RecCore.Object;
 using AlcRec.FormLogic;
 using RecCore.Const;
-using AlcRec.Language;
 
 namespace AlcRec.MainForm
 {

@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using RecCore.Object;
 using AlcRec.FormLogic;
 using RecCore.Const;
-using AlcRec.Language;
 
 namespace AlcRec.MainForm
 {

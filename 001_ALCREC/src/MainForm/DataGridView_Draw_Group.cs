@@ -1,13 +1,8 @@
-using RecCore.Utility;
 using RecCore.Object;
-using RecCore.Functions;
-using RecCore.FixedValue;
-using TD.SandDock;
 using System.Windows.Forms;
 using System.Timers;
 using RecCore.Global;
 using AlcRec.FormLogic;
-using RecCore.DB;
 using AlcUtil;
 
 namespace AlcRec.MainForm

@@ -1,8 +1,4 @@
-using RecCore.Utility;
 using RecCore.Object;
-using RecCore.Functions;
-using RecCore.FixedValue;
-using TD.SandDock;
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -13,7 +9,6 @@ using System.Windows.Forms;
 using System.Timers;
 using RecCore.Global;
 using AlcRec.FormLogic;
-using RecCore.DB;
 using AlcUtil;
 
 namespace AlcRec.MainForm

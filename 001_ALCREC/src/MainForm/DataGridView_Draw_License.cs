@@ -1,7 +1,5 @@
 using AlcRec.FormLogic;
-using AlcRecLang.Lng;
 using System.Windows.Forms;
-using AlcRec.UserControls;
 
 namespace AlcRec.MainForm
 {

@@ -1,9 +1,6 @@
 using AlcRec.FormLogic;
 using AlcRecLang.Common;
-using AlcRecLang.Common.Per.MemberList;
 using RecCore.Const;
-using RecCore.DataGridViewBase;
-using RecCore.Event.Delegate;
 using RecCore.Global;
 using RecCore.Object;
 using System;

@@ -8,27 +8,18 @@ using System.Drawing.Printing;
 using RecCore;
 using RecCore.Const;
 using RecCore.Object;
-using RecCore.Object.SearchObject;
 
 using RecDB.Object;
-using RecDB.Object.SearchObject;
 
-using RecUp.Const;
 
 using RecSetting;
 
 using AlcUtil;
 using AlcRec.FormLogic;
-using AlcRec.Logic;
 using TDCore.Global;
 using RecCore.Global;
-using RecCore.Manager;
-using AlcRec.Setting;
 using AlcUtil.Common;
-using TDUtil.Util;
-using TDUtil.Const;
 
-using TDUtilLang.Util;
 
 namespace AlcRec.MainForm
 {

@@ -1,14 +1,6 @@
 using System.Windows.Forms;
-using TDCore.Control;
 using RecCore.Common;
-using RecCore.ControlCommon;
-using RecCore.LogGuildManager;
-using RecCore.Struct;
-using AlcRec._Conf._Env;
 using AlcRec.FormLogic;
-using TDCore.Struct.General;
-using TDUplusControl.Control;
-using Common;
 
 namespace AlcRec.MainForm
 {

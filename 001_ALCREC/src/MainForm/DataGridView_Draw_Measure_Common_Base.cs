@@ -9,7 +9,6 @@ using log4net;
 using System.Reflection;
 using System.Drawing;
 using AlcRec.FormLogic;
-using RecFileIO.Common;
 
 namespace AlcRec.MainForm
 {

@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using System.Drawing;
 using RecCore.Object;
 using AlcRec.FormLogic;
-using AlcTracer;
 using AlcRecLang;
 using RecCore.Global;
 using Alc = RecCore.Object.AlcMeasureObject;

@@ -6,15 +6,10 @@ using System.Linq;
 using System.Windows.Forms;
 
 using RecCore.Object;
-using RecCore.Device;
 using RecCore.Constants;
-using RecCore.Log;
-using RecCore.Manager;
-using RecCore.ControlSetting.Button;
 using RecCore.Global;
 
 using AlcRec.FormLogic;
-using AlcRec.DeviceEvent;
 
 namespace AlcRec.MainForm
 {

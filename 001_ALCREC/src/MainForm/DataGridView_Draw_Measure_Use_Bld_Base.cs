@@ -6,10 +6,8 @@ using System.Linq;
 
 using RecCore;
 using RecCore.Constant;
-using RecCore.Functions;
 using RecCore.Global;
 using RecCore.Object;
-using RecCore.Struct;
 
 using RecSetting;
 

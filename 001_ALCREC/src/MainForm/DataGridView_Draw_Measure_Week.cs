@@ -3,17 +3,14 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using RecCore.Object;
-using RecCore.Struct;
 using T = RecCore.Utility.TDUtil.AlcRecUtilityClass;
 using RecCore.Const;
 using RecCore;
 using RecCore.Common;
 using AlcRec.FormLogic;
-using AlcRecLang.Common.Common_Lang;
 using System.Drawing;
 using dgCell = System.Windows.Forms.DataGridViewCell;
 using dgvColumn = System.Windows.Forms.DataGridViewColumn;
-using AlcRec.MainForm.Base;
 
 namespace AlcRec.MainForm
 {

@@ -6,16 +6,12 @@ using AlcRecLang = AlcRec.Lang.Lang_AlcRec;
 using RecCore.Common;
 using RecDB.Object;
 using TDCore.Global;
-using TDUtil.Fact.Resource;
 using TDUtil.Object;
 using Pub = TDUtil.Fact.Public.Out;
 
 using Global = RecCore.Global;
 using AlcRecUtilityClass = RecCore.Global.AlcRecUtilityClass;
-using RecCore.DB.DataAccess;
-using TDCore.DB.DataAccess;
 using AlcRec.Properties;
-using AlcUtil.Facade;
 using RecCore.Object;
 using TDUtil.FormLogic;
 using AlcRec.SubForm;

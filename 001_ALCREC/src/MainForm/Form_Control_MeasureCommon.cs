@@ -6,13 +6,11 @@ using System.Windows.Forms;
 using TDCore.Global;
 using TDUtil.FormLogic;
 using TDUtil.Object;
-using TDUtil.GlobalMethod;
 using ValleRix.Network;
 
 using RecCore.Global;
 using AlcRec.SubForm;
 using RecCore.Object;
-using AlcRec.Child_Component;
 using AlcRec.Properties;
 using System.Linq;
 

@@ -1,35 +1,16 @@
 using AlcRec.FormControl;
 using AlcRec.FormLogic;
-using AlcRec.FormProjectObject;
 using AlcRecLang;
 using RecCore.Global;
-using RecCore.IPC.WCF;
-using RecReport.Report;
-using RecReport.Report2;
-using RecReport.ReportClass;
-using RecReport.Template;
 using System;
 using System.Configuration;
 using System.Drawing;
 using System.Drawing.Drawing2D;
 using System.Windows.Forms;
 using TDCore.Global;
-using TDManager.SettingControl;
 using TDUtil.FormLogic;
-using TDUtil.LanguageResource;
-using TDUtil.LogManage;
-using TDUtil.Helpers;
 
-using RecCore.DataBase;
-using RecDB.AlcRecDataAccess;
 using System.Collections.Generic;
-using RecCore.LogMail;
-using TDCore.Global.LogManager;
-using RecCore.Mixer;
-using RecReport.Template.TemplateSetting;
-using RecCore.BaseCamera;
-using TDUtil.Camera;
-using AlcManager.FormControl;
 
 namespace AlcRec.MainForm {
 	/*

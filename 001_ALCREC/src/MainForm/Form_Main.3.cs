@@ -11,21 +11,13 @@ using TDCore.Global;
 using TDCore.FileIO;
 using RecCore.Object;
 using RecCore.FileIO;
-using RecCore.Excel;
-using RecCore.FileIO.CSVFileIO;
-using TDUtil.CommonDraw;
 using RecCore.Global;
 using RecCore.SubForm;
-using RecIPC.Client;
-using AlcUtil.Operation;
 using AlcRec.SubForm;
 
 using System.Net.NetworkInformation;
-using RecDB.Manager;
 using AlcRecLang;
-using AlcRec.Log;
 using System.ServiceModel;
-using RecCore.IPC.Client;
 
 namespace AlcRec.MainForm
 {

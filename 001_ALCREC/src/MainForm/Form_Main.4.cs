@@ -3,20 +3,11 @@ using System.Windows.Forms;
 
 using AlcUtil.FormControl;
 using AlcRec.FormControl;
-using AlcRec.MainForm.Event;
-using RecCore.FormControl;
-using RecCore.FormControl.Event;
 using RecCore.Object;
 using RecCore.Global;
-using RecCore.Util;
 using TDCore.Global;
-using TDCore.Util;
-using TDCore.Exception;
-using TDUtil.Util;
 using TDUtil.Object;
-using RecCore.FormControl.Object;
 
-using CustomComponent;
 using TDUtil;
 using RecCore;
 

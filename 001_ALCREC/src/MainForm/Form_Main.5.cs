@@ -1,7 +1,4 @@
-using AlcohlLib;
-using Equipment;
 using log4net;
-using Plugin;
 using System.Security.AccessControl;
 using System.Windows.Forms;
 

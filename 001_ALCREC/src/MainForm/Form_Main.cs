@@ -4,21 +4,13 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using System.Management;
 using TDCore;
-using TDCore.Network;
 using RecCore;
 using RecCore.Global;
-using RecCore.Utils;
 using RecCore.Object;
 using RecCore.SubForm;
-using RecCore.AlcInterface;
-using RecCore.ServiceControlUtil;
-using RecCore.PublicControl;
 using AlcUtil;
 using AlcUtil.FormControl;
 using AlcRec.FormControl;
-using RecFileIO.Utility;
-using TDCore.Diagnostics;
-using AlcRec.MainForm.LiveCamera;
 using log4net;
 
 namespace AlcRec.MainForm

@@ -4,10 +4,6 @@ using System.Drawing;
 using System.Data;
 using System.Text;
 using System.Windows.Forms;
-using ValleRix.DisplayControl;
-using ValleRix.FormLogic;
-using AlcUtil.Log;
-using AlcUtil.InfoProvider;
 
 namespace AlcRec.MainForm
 {

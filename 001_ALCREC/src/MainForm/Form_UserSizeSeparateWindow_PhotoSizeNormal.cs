@@ -4,21 +4,8 @@ using System.Drawing;
 using System.Collections.Concurrent;   // ConcurrentQueue
 
 using log4net;
-using RecCore.Struct;
 using RecCore;
-using RecCore.SpO2;
-using RecCore.Pulse;
-using RecCore.BloodPressure;
 using RecCore.Const;
-using RecCore.Communication;
-using RecCore.Functions;
-using RecCore.INI;
-using RecCore.Device.AirPump;
-using RecCore.Interface;
-using RecCore.Device.SpO2;
-using RecCore.FormDevice;
-using RecCore.Device.BloodPressure;
-using RecCore.Device.Temperatuer;
 using RecCore.Global;
 
 namespace AlcRec.MainForm

@@ -8,10 +8,7 @@ using RecCore.Object;
 using AlcRec.FormLogic;
 using AlcRec.SubForm;
 
-using ValleRix.FormLogic;
-using ValleRix.Object;
 
-using VeltaRel.Global;
 
 
 namespace AlcRec.MainForm

@@ -1,4 +1,3 @@
-using ALCRecBK.FormLogic;
 using AlcRec.FormLogic;
 using System.Collections.Generic;
 using System.ComponentModel;

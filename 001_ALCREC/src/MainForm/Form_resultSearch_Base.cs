@@ -6,11 +6,9 @@ using System.Windows.Forms;
 using TDCore.Global;
 using ValleRix.Global;
 using TDUtil.FormLogic;
-using AlcRec.Common;
 using AlcRec.FileIO;
 using TDUtil.Object;
 using RecCore.Global;
-using RecDB.Dac;
 
 #endregion
 

@@ -6,15 +6,10 @@ using System.Windows.Forms;
 using RecCore.Global;
 using RecCore.Const;
 using RecCore.Object;
-using RecCore.Method;
 using RecCore.SubForm;
-using RecCore.Data;
-using RecCore.Data.Report;
 using RecReport;
 
 using TDCore.Global;
-using TDCore.Method;
-using TDUtil.Method;
 using TDUtil.FormLogic;
 
 using AlcRec.FormLogic;

@@ -8,7 +8,6 @@ using TDCore.Global;
 using RecCore.Global;
 using RecCore.Object;
 using RecCore.SubForm;
-using RecDB.Table;
 using AlcRec.FormLogic;
 using AlcRec.MainForm;
 
@@ -17,18 +16,13 @@ using RecDB.Object;
 using RecFileIO.FileIO;
 using RecFileIO.Object;
 using AlcRec.BK;
-using AlcHouse;
-using RecReport.Util;
 using AlcRec.PurposeLogic;
 using AlcUtil.PurposeLogic;
 using AlcRec.FileIO;
-using RecMail.SmtpClient;
 
 using AlcRecLang;
 using rtnObjct = System.Collections.Generic.Dictionary<string, object>;
-using AlcRec.ServiceLogic;
 
-using RecRootFileIO.FileFTP.FTP;
 using RecUp;
 using RecUp.Object;
 

@@ -1,17 +1,9 @@
 namespace AlcRec.ManagementLogic
 {
-    using AlcRec.MainWindow;
     using AlcRecLang;
     using RecCore;
-    using RecCore.DataBase;
     using RecCore.Global;
-    using RecCore.Log;
     using RecCore.Object;
-    using RecCore.Report.Excel;
-    using RecCore.SMTP;
-    using RecDB.AccessDB.Communicate;
-    using RecDB.AccessDB.Member;
-    using RecDB.AccessDB.Setting;
     using RecFileIO.FileIO;
     using RecReport.Print;
     using RecSetting;

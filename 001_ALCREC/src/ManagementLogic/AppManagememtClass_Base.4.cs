@@ -7,35 +7,17 @@ using log4net;
 
 
 using AlcRec;
-using AlcRec.ALC_Log;
-using AlcRec.Common;
-using AlcRec.Config_Log;
-using AlcRec.Constant;
-using AlcRec.CountSoku;
 using AlcRec.FormLogic;
-using AlcRec.Management;
-using AlcRec.MesDisplayControl;
-using AlcRec.MeasureControl;
-using AlcRec.ALC_mesControl;
 
 using RecCore;
 using RecRegistry;
 using RecReport.Print;
-using RecReport.Report;
 using RecFileIO.FileIO;
-using RecCore.Define;
 using RecCore.Object;
 using RecCore.Global;
-using RecCore.Struct;
 using RecDB.DB;
 using RecDB.Object;
-using ValleRix.Print;
-using RecReport.Grid;
-using VeltaRel.Global;
-using VeltaRel.FileIO;
-using ValleRix.MessageBox;
 using RecDemo;
-using RecDemo.Management;
 
 using RecMail;
 
@@ -43,12 +25,9 @@ using AlcRec.MainForm;
 using RecTemperat;
 using RecVfdMonitor;
 using RecIPC;
-using RecDB.GridManager;
 using RecUp;
 using AlcRec.BK;
-using CustomComponent;
 
-using RecCore.Object.Setting;
 
 namespace AlcRec.ManagementLogic
 {

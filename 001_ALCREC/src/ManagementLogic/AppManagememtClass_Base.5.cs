@@ -16,12 +16,9 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.IO;
 using System.Windows.Forms;
-using TDBC;
-using TDCore.Common;
 using TDCore.FileIO;
 using TDCore.Global;
 using TDUtil;
-using TDUtil.Im;
 
 namespace AlcRec.ManagementLogic
 {

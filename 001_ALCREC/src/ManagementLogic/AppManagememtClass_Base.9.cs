@@ -12,31 +12,15 @@ using log4net;
 
 using RecCore.Object;
 using RecCore.SubForm;
-using RecCore.Define;
-using RecCore.IPC;
-using RecCore.KeepAlive;
 using RecCore.Global;
-using RecCore.Lang;
-using RecCore.Util;
 using RecDB.Object;
 using RecDB.DB;
 using RecBLD.ManagementLogic;
-using RecDemo.ManagementLogic;
 using RecFileIO.FileIO;
-using RecFileIO.Util;
 using RecMail.ManagementLogic;
-using RecIPC.Object;
-using RecIPC.IPCClient;
 using AlcRec.MainForm;
-using AlcRec.Dialog;
-using RecReport.Docment;
-using RecReport.ManagementLogic;
-using RecRegistry.Managementlogic;
-using RecSetting.SubForm;
 using RecTemperat.ManagementLogic;
-using RecUp.LogicClass;
 using RecUp.Object;
-using RecVfdMonitor.ManagementLogic;
 
 using AlcRec.FormLogic;
 using AlcRec.ManagementLogic;
@@ -47,7 +31,6 @@ using TDFileLog = TDUtil.FileLog;
 using TDFilePath = TDUtil.FilePath;
 using TDUtil;
 using TDCore.Global;
-using TDCore.Util;
 
 namespace AlcRec.ManagementLogic
 {

@@ -4,13 +4,11 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using System.Windows.Forms.Integration;
 using System.IO;
-using AlcRec.Logic;
 using RecCore.Object;
 using RecDB.DB;
 using RecCore.Global;
 using TDUtil.Object;
 using TDCore.Global;
-using TDUtil.Logic;
 
 namespace AlcRec.ManagementLogic
 {

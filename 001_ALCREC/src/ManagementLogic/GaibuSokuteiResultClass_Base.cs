@@ -4,12 +4,10 @@ using RecCore.Object;
 using RecCore.Global;
 using AlcUtil.Common;
 using AlcUtil.PurposeLogic;
-using Common;
 using TDCore.Global;
 using TDCore.FileIO;
 using RecFileIO.FileIO;
 using TDUtil;
-using TDUtil.Common;
 using RecMail.Mail;
 
 namespace AlcRec.ManagementLogic

@@ -10,7 +10,6 @@ using AlcRec.ICLicReader;
 using AlcRec.SystemCommunication;
 using AlcRec.Camera;
 using RecDB.DB;
-using RecIPC.IPC;
 
 namespace AlcRec.ManagementLogic
 {

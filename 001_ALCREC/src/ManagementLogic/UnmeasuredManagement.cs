@@ -4,17 +4,9 @@ using log4net;
 
 using TDUtil;
 using TDUtilLang;
-using TDCore.Generic;
 
-using RecCore.IF;
 using RecCore.Constants;
 using RecCore.Object;
-using RecCore.Methods;
-using RecCore.ExtensionMethod;
-using RecReport.Methods;
-using RecFileIO.ExtensionMethods;
-using RecMail.Methods;
-using RecRegistry.Methods;
 
 using AlcRecLang;
 

@@ -2,7 +2,6 @@ using System.Linq;
 
 using TDCore;
 using TDCore.FileIO;
-using TDCore.TDFile;
 using RecCore.Object;
 using RecCore.Global;
 

@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using TDCore;
 using TDCore.FileIO;
 using TDCore.Global;
-using TDUtil.Media;
 using RecCore.Global;
 
 namespace AlcRec.Media

@@ -2,7 +2,6 @@ using System.Windows.Forms;
 
 using TDCore.FileIO;
 using TDCore.Global;
-using TDUtil.Media;
 using RecCore.Global;
 using RecCore.Object;
 

@@ -5,7 +5,6 @@ using RecCore.Global;
 using RecCore.Object;
 using TDCore.FileIO;
 using TDCore.Global;
-using TDUtil.Media;
 
 namespace AlcRec.Media
 {

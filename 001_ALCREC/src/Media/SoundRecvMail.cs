@@ -2,7 +2,6 @@ using System.Windows.Forms;
 using RecCore.Global;
 using TDCore.FileIO;
 using TDCore.Global;
-using TDUtil.Media;
 
 namespace AlcRec.Media
 {

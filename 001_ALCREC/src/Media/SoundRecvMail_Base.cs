@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using RecCore.Global;
 using TDCore.FileIO;
 using TDCore.Global;
-using TDUtil.Media;
 
 namespace AlcRec.Media
 {

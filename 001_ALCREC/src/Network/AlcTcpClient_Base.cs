@@ -1,6 +1,4 @@
-using AlcRec.Util;
 using RecCore.Common;
-using RecCore.Define;
 using RecCore.Global;
 using RecCore.Object;
 using RecDB.DB;
@@ -13,11 +11,8 @@ using System.Text;
 using System.Threading;
 using System.Timers;
 using TDCore.Global;
-using TDCore.Log;
 using ValleRix.Network;
 using TDUtil.Object;
-using AlcRec.Language;
-using TDUtilLang.Object;
 using System.IO;
 using System.Net.NetworkInformation;
 using TDUtilLang.Common;

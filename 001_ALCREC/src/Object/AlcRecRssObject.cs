@@ -1,5 +1,4 @@
 using System;
-using TDCore.Object;
 
 namespace AlcRec.Object
 {

@@ -6,7 +6,6 @@ using System.Windows.Forms;
 
 using TDCore.Global;
 using TDCore.FileIO;
-using TDCore.Utility;
 
 using RecCore;
 using RecCore.Global;

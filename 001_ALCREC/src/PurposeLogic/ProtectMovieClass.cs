@@ -1,7 +1,6 @@
 using RecCore.Global;
 using RecFileIO.FileIO;
 using RecCore.Common;
-using RecCore.Logic;
 using RecCore.Object;
 using System;
 using System.Collections.Generic;

@@ -2,7 +2,6 @@ using System;
 using System.Reflection;
 using TDCore.Global;
 using TDCore.FileIO;
-using RecDB.FileIO;
 using log4net;
 using log4net.Config;
 using System.Diagnostics;

@@ -1,6 +1,5 @@
 using TDCore.Global;
 using log4net;
-using TDCore.Object;
 
 namespace AlcRec.Sample
 {

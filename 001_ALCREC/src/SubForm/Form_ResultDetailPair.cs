@@ -9,13 +9,11 @@ using log4net;
 
 using AlcRecLang.Common;
 using AlcRec.FormControl;
-using RecCore.BizLogic;
 using RecCore.Const;
 using RecCore.Object;
 using RecCore.Global;
 using RecCore.Constant;
 using RecDB;
-using RecDB.ClassObj.Trn;
 
 namespace AlcRec.SubForm
 {

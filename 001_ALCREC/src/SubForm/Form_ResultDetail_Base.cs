@@ -3,14 +3,12 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using System.Drawing;
 using TDUtil.FormLogic;
-using TDUtil.CSVLogic;
 //*--*--*--*--*--*--*--*--*
 // INs
 //*--*--*--*--*--*--*--*--*
 using RecCore.Const;
 using RecCore.Object;
 using AlcRec.FormControl;
-using TDUtil.Object.Cursolor;
 using AlcUtil.FormControl;
 
 namespace AlcRec.SubForm

@@ -4,14 +4,8 @@ using System.Drawing;
 using System.Windows.Forms;
 using RecCore.Global;
 using RecCore.Object;
-using RecCore.Lib;
-using RecDemo.Object;
-using TDUtil.FormLogic.SpecialFunction;
 using TDUtil.FormLogic;
-using RecDemo.Object.Bean;
 using System.Linq;
-using RecVfdMonitor.Object.Bean;
-using RecVfdMonitor.Object;
 
 namespace AlcRec.SubForm
 {

@@ -1,14 +1,9 @@
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using TDUtil.FormLogic.SpecialFunction;
 using TDUtil.FormLogic;
 using RecCore.Global;
 using RecCore.Object;
-using RecCore.Lib;
-using RecDemo.Object;
-using RecDemo.Object.Bean;
-using RecTemperat.Object;
 
 namespace AlcRec.SubForm
 {

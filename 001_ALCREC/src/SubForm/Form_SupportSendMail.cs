@@ -8,7 +8,6 @@ using System.Windows.Forms;
 
 using RecCore.Object;
 using TDUtil.FormLogic;
-using TDUtil.Utility;
 
 namespace AlcRec.SubForm
 {

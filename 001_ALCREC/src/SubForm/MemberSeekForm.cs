@@ -1,5 +1,4 @@
 using System.Windows.Forms;
-using RecCore.Forms.Base;
 using TDUtil;
 using AlcUtil;
 using RecDB;

@@ -5,18 +5,8 @@ using System.Windows.Forms;
 using TDCore.Global;
 using TDUtil;
 using ValleRix.Global;
-using TDUtil.Control; 
 using RecCore;
 using RecCore.Global;
-using RecReport.Report;
-using RecReport.Output;
-using RecReport.Output.OfficeReport;
-using RecDB.TableAdapters;
-using RecDB.Util;
-using RecSetting.Menu;
-using RecSetting.Agreement;
-using RecFileIO.DataOutPut;
-using RecFileIO.DataInPut;
 using RecDemo;
 
 namespace AlcRec.SystemCommunication {

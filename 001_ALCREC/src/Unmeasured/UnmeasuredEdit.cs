@@ -1,5 +1,4 @@
 using System.Windows.Forms;
-using RecReport.Report;
 
 namespace AlcRec.Unmeasured {
     /// <summary>
