@@ -10,6 +10,8 @@ namespace RecCore.Object
     {
         /// <summary>Time of the check.</summary>
         public DateTime sokutei_dateTime;
+        /// <summary>The check's index in the full list it was read in (the lists find marked checks by it).</summary>
+        public int monitor_order;
         /// <summary>Company of the person checked.</summary>
         public string company_cd;
         /// <summary>Person checked.</summary>

@@ -7,7 +7,7 @@ namespace RecCore.SubForm
     /// A question with the buttons Yes and No, a warning line and a box for details (shown when
     /// made visible): BtnValue is 1 after Yes, 2 after No.
     /// </summary>
-    public class Form_PopUp_YesNo : Form
+    public class Form_PopUp_YesNo : PopupBase
     {
         public Label label_Title = new Label();
         public Label label_Wrn_MSG = new Label();
@@ -16,11 +16,13 @@ namespace RecCore.SubForm
         public Button button_Yes = new Button();
         public Button button_No = new Button();
 
-        public string LblTitleName { get { return label_Title.Text; } set { label_Title.Text = value; } }
+        public override string LblTitleName { get { return label_Title.Text; } set { label_Title.Text = value; } }
 
-        public string txtDetail { get { return label_Detail.Text; } set { label_Detail.Text = value; } }
+        public override string txtDetail { get { return label_Detail.Text; } set { label_Detail.Text = value; } }
 
-        public int BtnValue { get; protected set; }
+        public override string YesButtonCaption { get { return button_Yes.Text; } set { button_Yes.Text = value; } }
+
+        public override string NoButtonCaption { get { return button_No.Text; } set { button_No.Text = value; } }
 
         public Form_PopUp_YesNo()
         {
@@ -39,8 +41,8 @@ namespace RecCore.SubForm
             button_No.SetBounds(360, 300, 90, 30);
             button_Yes.Text = "はい";
             button_No.Text = "いいえ";
-            button_Yes.Click += (s, e) => { BtnValue = 1; Close(); };
-            button_No.Click += (s, e) => { BtnValue = 2; Close(); };
+            button_Yes.Click += (s, e) => Answer((int)BtnCommand.CommandYes);
+            button_No.Click += (s, e) => Answer((int)BtnCommand.CommandNo);
             Controls.AddRange(new Control[] { label_Title, label_Wrn_MSG, label_Detail, richTextBox_info, button_Yes, button_No });
         }
     }
