@@ -1,10 +1,9 @@
 namespace RecCore.Global
 {
     /// <summary>
-    /// GlobalData.Setting.AbortMeasureManagementSection: the values of this section.
+    /// GlobalData.Setting.AbortMeasureManagementSection (its values stand in AbortMeasureManagementSectionObject_Base).
     /// </summary>
-    public class AbortMeasureManagementSectionObject
+    public class AbortMeasureManagementSectionObject : AbortMeasureManagementSectionObject_Base
     {
-        public bool isUseDisplayAbortMeasureData;
     }
 }

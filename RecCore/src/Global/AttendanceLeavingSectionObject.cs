@@ -1,18 +1,9 @@
 namespace RecCore.Global
 {
     /// <summary>
-    /// GlobalData.Setting.AttendanceLeavingSection: the values of this section.
+    /// GlobalData.Setting.AttendanceLeavingSection (its values stand in AttendanceLeavingSectionObject_Base).
     /// </summary>
-    public class AttendanceLeavingSectionObject
+    public class AttendanceLeavingSectionObject : AttendanceLeavingSectionObject_Base
     {
-        public bool isUseAttendanceLeaveing;
-        public bool isUseNoMeasureAttendanceLeavingData;
-        public bool isDisplayNoMeasureAttendanceLeavingData;
-        public bool isUseRegistAlowNoMeasureMember;
-        public short attendanceLeavingItemName;
-        public short attendanceLeavingLinkingSpan;
-        public bool isUsingCarNo;
-        public bool isLockAttendanceLeaving;
-        public short attendanceLeavingLockCode;
     }
 }

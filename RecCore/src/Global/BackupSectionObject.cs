@@ -1,16 +1,9 @@
 namespace RecCore.Global
 {
     /// <summary>
-    /// GlobalData.Setting.BackupSection: the values of this section.
+    /// GlobalData.Setting.BackupSection (its values stand in BackupSectionObject_Base).
     /// </summary>
-    public class BackupSectionObject
+    public class BackupSectionObject : BackupSectionObject_Base
     {
-        public bool isUsingPeriodicalBackup;
-        public short backupTiming;
-        public int backupTime;
-        public short backupSelectdayOfWeek;
-        public int backupDayOfManth;
-        public short backupSeverType;
-        public string backupFolder = string.Empty;
     }
 }

@@ -1,12 +1,9 @@
-using System.Collections.Generic;
-
 namespace RecCore.Global
 {
     /// <summary>
-    /// GlobalData.SettingObj.CSVSection: the values of this section.
+    /// GlobalData.SettingObj.CSVSection (its values stand in CSVSectionObjObject_Base).
     /// </summary>
-    public class CSVSectionObjObject
+    public class CSVSectionObjObject : CSVSectionObjObject_Base
     {
-        public List<MeasureCompletedCSVOutputObject> measureCompletedCSVOutputList = new List<MeasureCompletedCSVOutputObject>();
     }
 }

@@ -1,19 +1,9 @@
 namespace RecCore.Global
 {
     /// <summary>
-    /// GlobalData.Setting.CommonSection: the values of this section.
+    /// GlobalData.Setting.CommonSection (its values stand in CommonSectionObject_Base).
     /// </summary>
-    public class CommonSectionObject
+    public class CommonSectionObject : CommonSectionObject_Base
     {
-        public int appStartDelayStartTime;
-        public bool isUseingLocationData;
-        public bool isUseingICRData;
-        public bool isUseingBldData;
-        public short displayBldFormat;
-        public bool isUsingPulseData;
-        public bool isUsingICcardOnlyElnoria;
-        public bool isUseingRegistLisence;
-        public bool isUseLicInfo;
-        public string applicationDataFolder = GlobalData.DefaultDataPath;
     }
 }

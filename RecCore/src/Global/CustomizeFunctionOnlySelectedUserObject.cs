@@ -1,16 +1,9 @@
 namespace RecCore.Global
 {
     /// <summary>
-    /// GlobalData.Setting.CustomizeFunctionOnlySelectedUser: the values of this section.
+    /// GlobalData.Setting.CustomizeFunctionOnlySelectedUser (its values stand in CustomizeFunctionOnlySelectedUserObject_Base).
     /// </summary>
-    public class CustomizeFunctionOnlySelectedUserObject
+    public class CustomizeFunctionOnlySelectedUserObject : CustomizeFunctionOnlySelectedUserObject_Base
     {
-        public bool isUseFunctionOnlyElnoria;
-        public bool isUseFunctionOnlyIxsazo;
-        public bool isUseFunctionOnlyMobileLink;
-        public bool isUseFunctionOnlyValdalioJidosya;
-        public bool isUseFunctionOnlySolsarioButsuryu;
-        public bool isUseFunctionOnlyValdalioDentetsuBus;
-        public bool isUseFunctionOnlyKokusai;
     }
 }

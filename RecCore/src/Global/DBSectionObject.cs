@@ -1,11 +1,9 @@
 namespace RecCore.Global
 {
     /// <summary>
-    /// GlobalData.Setting.DBSection: the values of this section.
+    /// GlobalData.Setting.DBSection (its values stand in DBSectionObject_Base).
     /// </summary>
-    public class DBSectionObject
+    public class DBSectionObject : DBSectionObject_Base
     {
-        public bool isUseAutoRecoverForBrokenDB;
-        public string dbBackupFolder = string.Empty;
     }
 }

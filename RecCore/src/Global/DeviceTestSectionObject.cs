@@ -1,10 +1,9 @@
 namespace RecCore.Global
 {
     /// <summary>
-    /// GlobalData.Setting.DeviceTestSection: the values of this section.
+    /// GlobalData.Setting.DeviceTestSection (its values stand in DeviceTestSectionObject_Base).
     /// </summary>
-    public class DeviceTestSectionObject
+    public class DeviceTestSectionObject : DeviceTestSectionObject_Base
     {
-        public short isUseEnhanceDeviceTest;
     }
 }

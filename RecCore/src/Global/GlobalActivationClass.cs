@@ -1,10 +1,9 @@
 namespace RecCore.Global
 {
     /// <summary>
-    /// GlobalData.Activation: the sections of the activation files.
+    /// GlobalActivationClass (its values stand in GlobalActivationClass_Base).
     /// </summary>
-    public class GlobalActivationClass
+    public class GlobalActivationClass : GlobalActivationClass_Base
     {
-        public Phase01SectionObject Phase01Section = new Phase01SectionObject();
     }
 }

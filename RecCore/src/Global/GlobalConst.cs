@@ -5,6 +5,11 @@ namespace RecCore.Global
     /// </summary>
     public class GlobalConst
     {
+        /// <summary>The program's colours (as GlobalConstClass_Base.ColorSection).</summary>
+        public class ColorSection : GlobalConstClass_Base.ColorSection
+        {
+        }
+
         /// <summary>
         /// 使用フォルダ名関係設定
         /// </summary>

@@ -1,18 +1,9 @@
 namespace RecCore.Global
 {
     /// <summary>
-    /// GlobalData.Setting.ICRSection: the values of this section.
+    /// GlobalData.Setting.ICRSection (its values stand in ICRSectionObject_Base).
     /// </summary>
-    public class ICRSectionObject
+    public class ICRSectionObject : ICRSectionObject_Base
     {
-        public bool isUseICR;
-        public short icrCOMPort;
-        public short numberOfSameFreeAreaPeople;
-        public short displayLicenseTypeCd_1;
-        public short displayLicenseTypeCd_2;
-        public int IcLicAlertTimer;
-        public bool isMeaPermitWhenLicExpired;
-        public bool isUsePINAccess;
-        public bool isFreeAreaDupulitaionUser;
     }
 }

@@ -1,16 +1,9 @@
 namespace RecCore.Global
 {
     /// <summary>
-    /// GlobalData.Setting.InternationalSection: the values of this section.
+    /// GlobalData.Setting.InternationalSection (its values stand in InternationalSectionObject_Base).
     /// </summary>
-    public class InternationalSectionObject
+    public class InternationalSectionObject : InternationalSectionObject_Base
     {
-        public short kubun1Sign;
-        public string attendanceName = string.Empty;
-        public string attendanceName_s = string.Empty;
-        public string leavingName = string.Empty;
-        public string leavingName_s = string.Empty;
-        public string carNoTitleName = string.Empty;
-        public short alcoholUnitStatus;
     }
 }

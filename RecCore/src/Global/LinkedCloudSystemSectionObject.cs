@@ -1,12 +1,9 @@
 namespace RecCore.Global
 {
     /// <summary>
-    /// GlobalData.Setting.LinkedCloudSystemSection: the values of this section.
+    /// GlobalData.Setting.LinkedCloudSystemSection (its values stand in LinkedCloudSystemSectionObject_Base).
     /// </summary>
-    public class LinkedCloudSystemSectionObject
+    public class LinkedCloudSystemSectionObject : LinkedCloudSystemSectionObject_Base
     {
-        public bool isUseLinkedCloudSystemSection;
-        public bool isUseFaceRecognition;
-        public string linkedCloudSystemFolder = string.Empty;
     }
 }

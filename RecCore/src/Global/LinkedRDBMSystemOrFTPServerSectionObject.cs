@@ -1,17 +1,9 @@
 namespace RecCore.Global
 {
     /// <summary>
-    /// GlobalData.Setting.LinkedRDBMSystemOrFTPServerSection: the values of this section.
+    /// GlobalData.Setting.LinkedRDBMSystemOrFTPServerSection (its values stand in LinkedRDBMSystemOrFTPServerSectionObject_Base).
     /// </summary>
-    public class LinkedRDBMSystemOrFTPServerSectionObject
+    public class LinkedRDBMSystemOrFTPServerSectionObject : LinkedRDBMSystemOrFTPServerSectionObject_Base
     {
-        public bool isUseLinkedRDBMS;
-        public short RDBMSConnectMode;
-        public bool isUseLinkedFTP;
-        public short FTPConnectMode;
-        public short MemberMasterFileRegistMode;
-        public bool isUseMemberMasterFileAutoRegistTimingAppReboot;
-        public bool isUseMemberMasterFileAutoRegistTimingDailyChange;
-        public bool isUseMemberMasterFileAutoRegistTimingSettingChange;
     }
 }

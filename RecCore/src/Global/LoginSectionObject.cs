@@ -1,10 +1,9 @@
 namespace RecCore.Global
 {
     /// <summary>
-    /// GlobalData.Setting.LoginSection: the values of this section.
+    /// GlobalData.Setting.LoginSection (its values stand in LoginSectionObject_Base).
     /// </summary>
-    public class LoginSectionObject
+    public class LoginSectionObject : LoginSectionObject_Base
     {
-        public string ManagePass = string.Empty;
     }
 }

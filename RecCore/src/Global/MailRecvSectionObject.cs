@@ -1,13 +1,9 @@
 namespace RecCore.Global
 {
     /// <summary>
-    /// GlobalData.Setting.MailRecvSection: the values of this section.
+    /// GlobalData.Setting.MailRecvSection (its values stand in MailRecvSectionObject_Base).
     /// </summary>
-    public class MailRecvSectionObject
+    public class MailRecvSectionObject : MailRecvSectionObject_Base
     {
-        public short forwardEmailSendLimitNum;
-        public bool isUsePlayEmailReciveSound;
-        public bool isDefaultEmailReceiveSoundFile;
-        public string selectEmailReceiveSoundFile = string.Empty;
     }
 }

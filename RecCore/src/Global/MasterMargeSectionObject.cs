@@ -1,17 +1,9 @@
 namespace RecCore.Global
 {
     /// <summary>
-    /// GlobalData.Setting.MasterMargeSection: the values of this section.
+    /// GlobalData.Setting.MasterMargeSection (its values stand in MasterMargeSectionObject_Base).
     /// </summary>
-    public class MasterMargeSectionObject
+    public class MasterMargeSectionObject : MasterMargeSectionObject_Base
     {
-        public bool isUseTCPMasterMarge;
-        public short selectTCPMasterBaseOrExtension;
-        public string TCPDestinationIP = string.Empty;
-        public int TCPDestinationPortNumber;
-        public string selectMargeMasterFolder = string.Empty;
-        public bool isUseDownloadIDPhoto;
-        public int TCPBasePortNumber;
-        public short TCPMasterTimeout;
     }
 }

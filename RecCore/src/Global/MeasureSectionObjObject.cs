@@ -1,12 +1,9 @@
-using System.Collections.Generic;
-
 namespace RecCore.Global
 {
     /// <summary>
-    /// GlobalData.SettingObj.MeasureSection: the values of this section.
+    /// GlobalData.SettingObj.MeasureSection (its values stand in MeasureSectionObjObject_Base).
     /// </summary>
-    public class MeasureSectionObjObject
+    public class MeasureSectionObjObject : MeasureSectionObjObject_Base
     {
-        public List<testIDObject> testIDList = new List<testIDObject>();
     }
 }

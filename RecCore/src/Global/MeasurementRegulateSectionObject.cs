@@ -1,13 +1,9 @@
 namespace RecCore.Global
 {
     /// <summary>
-    /// GlobalData.Setting.MeasurementRegulateSection: the values of this section.
+    /// GlobalData.Setting.MeasurementRegulateSection (its values stand in MeasurementRegulateSectionObject_Base).
     /// </summary>
-    public class MeasurementRegulateSectionObject
+    public class MeasurementRegulateSectionObject : MeasurementRegulateSectionObject_Base
     {
-        public bool isUseMeasureRegulate;
-        public short measureLimit;
-        public bool isDisplayMeasureCountReset;
-        public short measureCountReset;
     }
 }

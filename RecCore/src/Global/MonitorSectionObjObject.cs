@@ -1,13 +1,9 @@
-using System.Collections.Generic;
-
 namespace RecCore.Global
 {
     /// <summary>
-    /// GlobalData.SettingObj.MonitorSection: the values of this section.
+    /// GlobalData.SettingObj.MonitorSection (its values stand in MonitorSectionObjObject_Base).
     /// </summary>
-    public class MonitorSectionObjObject
+    public class MonitorSectionObjObject : MonitorSectionObjObject_Base
     {
-        public List<FloatObject> decisionLvList = new List<FloatObject>();
-        public List<FloatObject> decisionBACLvList = new List<FloatObject>();
     }
 }

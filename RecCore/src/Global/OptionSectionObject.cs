@@ -1,12 +1,9 @@
-using System.Collections.Generic;
-
 namespace RecCore.Global
 {
     /// <summary>
-    /// GlobalData.SettingObj.OptionSection: the values of this section.
+    /// GlobalData.SettingObj.OptionSection (its values stand in OptionSectionObject_Base).
     /// </summary>
-    public class OptionSectionObject
+    public class OptionSectionObject : OptionSectionObject_Base
     {
-        public List<GuidanceMessage_Object> guidanceMessageList = new List<GuidanceMessage_Object>();
     }
 }

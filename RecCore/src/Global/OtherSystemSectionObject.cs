@@ -1,11 +1,9 @@
 namespace RecCore.Global
 {
     /// <summary>
-    /// GlobalData.Setting.OtherSystemSection: the values of this section.
+    /// GlobalData.Setting.OtherSystemSection (its values stand in OtherSystemSectionObject_Base).
     /// </summary>
-    public class OtherSystemSectionObject
+    public class OtherSystemSectionObject : OtherSystemSectionObject_Base
     {
-        public bool isUseOtherSystemDataLink;
-        public bool isUseIncludingEnglishID;
     }
 }

@@ -1,12 +1,9 @@
-using System.Collections.Generic;
-
 namespace RecCore.Global
 {
     /// <summary>
-    /// GlobalData.SettingObj.PatliteSection: the values of this section.
+    /// GlobalData.SettingObj.PatliteSection (its values stand in PatliteSectionObjObject_Base).
     /// </summary>
-    public class PatliteSectionObjObject
+    public class PatliteSectionObjObject : PatliteSectionObjObject_Base
     {
-        public List<PatliteSetting_Object> patliteSettingList = new List<PatliteSetting_Object>();
     }
 }

@@ -1,15 +1,9 @@
 namespace RecCore.Global
 {
     /// <summary>
-    /// GlobalData.Setting.PatliteSection: the values of this section.
+    /// GlobalData.Setting.PatliteSection (its values stand in PatliteSectionObject_Base).
     /// </summary>
-    public class PatliteSectionObject
+    public class PatliteSectionObject : PatliteSectionObject_Base
     {
-        public bool isUsePatlite;
-        public string patliteIP = string.Empty;
-        public int patlitePortNo;
-        public bool isRumblingMeasure;
-        public bool isRumblingPRO2EmailReceived;
-        public bool isRumblingMobileEmailReceived;
     }
 }

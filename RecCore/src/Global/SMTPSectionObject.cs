@@ -1,26 +1,9 @@
 namespace RecCore.Global
 {
     /// <summary>
-    /// GlobalData.Setting.SMTPSection: the values of this section.
+    /// GlobalData.Setting.SMTPSection (its values stand in SMTPSectionObject_Base).
     /// </summary>
-    public class SMTPSectionObject
+    public class SMTPSectionObject : SMTPSectionObject_Base
     {
-        public bool isUseSmtpAuthAuto;
-        public short smtpAuthentication;
-        public bool isUsePopBefore_AuthAuto;
-        public short popBefore_Authentication;
-        public short selectSmtpSslProtocols;
-        public string smtpServerHostName = string.Empty;
-        public string smtpServerAddress = string.Empty;
-        public int smtpServerPort;
-        public short smtpServerAuthCd;
-        public string smtpAccount = string.Empty;
-        public string smtpPassword = string.Empty;
-        public string popBefore_ServerHostName = string.Empty;
-        public string popBefore_Account = string.Empty;
-        public string popBefore_Password = string.Empty;
-        public int popBefore_Port;
-        public bool isUseSMTPSSLServer;
-        public bool isUseEmailSending;
     }
 }

@@ -1,11 +1,9 @@
 namespace RecCore.Global
 {
     /// <summary>
-    /// GlobalData.Setting.SensorSection: the values of this section.
+    /// GlobalData.Setting.SensorSection (its values stand in SensorSectionObject_Base).
     /// </summary>
-    public class SensorSectionObject
+    public class SensorSectionObject : SensorSectionObject_Base
     {
-        public short alcpro2_COMPortNum;
-        public short alcpro2_ROMVersion;
     }
 }

@@ -1,16 +1,9 @@
 namespace RecCore.Global
 {
     /// <summary>
-    /// GlobalData.Setting.TenkoSection: the values of this section.
+    /// GlobalData.Setting.TenkoSection (its values stand in TenkoSectionObject_Base).
     /// </summary>
-    public class TenkoSectionObject
+    public class TenkoSectionObject : TenkoSectionObject_Base
     {
-        public short useTenkoApplicationCd;
-        public short itTenkolTimingCd;
-        public bool isAutoTenkoApplicationExecute;
-        public short itTenkoClientStartTimeRangeHour;
-        public short itTenkoClientEndTimeRangeHour;
-        public short measureInFacingTenkoCd;
-        public short useGroupNameForTenko;
     }
 }

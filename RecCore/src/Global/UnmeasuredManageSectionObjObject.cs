@@ -1,12 +1,9 @@
-using System.Collections.Generic;
-
 namespace RecCore.Global
 {
     /// <summary>
-    /// GlobalData.SettingObj.UnmeasuredManageSection: the values of this section.
+    /// GlobalData.SettingObj.UnmeasuredManageSection (its values stand in UnmeasuredManageSectionObjObject_Base).
     /// </summary>
-    public class UnmeasuredManageSectionObjObject
+    public class UnmeasuredManageSectionObjObject : UnmeasuredManageSectionObjObject_Base
     {
-        public List<reasonObject> unmeasuredReasonList = new List<reasonObject>();
     }
 }

@@ -1,0 +1,18 @@
+namespace RecCore.Global
+{
+    /// <summary>
+    /// GlobalData.Setting.AttendanceLeavingSection: the values of this section.
+    /// </summary>
+    public class AttendanceLeavingSectionObject_Base
+    {
+        public bool isUseAttendanceLeaveing;
+        public bool isUseNoMeasureAttendanceLeavingData;
+        public bool isDisplayNoMeasureAttendanceLeavingData;
+        public bool isUseRegistAlowNoMeasureMember;
+        public short attendanceLeavingItemName;
+        public short attendanceLeavingLinkingSpan;
+        public bool isUsingCarNo;
+        public bool isLockAttendanceLeaving;
+        public short attendanceLeavingLockCode;
+    }
+}

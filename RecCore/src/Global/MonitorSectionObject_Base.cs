@@ -1,0 +1,30 @@
+using System.Drawing;
+
+namespace RecCore.Global
+{
+    /// <summary>
+    /// GlobalData.Setting.MonitorSection: the values of this section.
+    /// </summary>
+    public class MonitorSectionObject_Base
+    {
+        public Color fontColorOfMobileEmail;
+        public Color fontColorOfPRO2Email;
+        public short calibrationAlertNum;
+        public short displayResultFontSize;
+        public short displayMode_MeasurePointCd;
+        public short displayMode_ForEmailCd;
+        public short displayResultTotalRangeNum;
+        public short displayResultShiftTime_findOut;
+        public short displayMode_ALCResultListCd;
+        public bool isDisplayInformationOfTD;
+        public bool isUseMainWindowSeparate;
+        public short userSideWindowCameraSize;
+        public bool isUsingStripeList;
+        public bool isOutputMonitorExceptionMsg;
+        public short cautionLicensePeriodDay;
+        public short warningLicensePeriodDay;
+        public short emphasisDecisionLv;
+        public bool isAPPInitialState_OnlyMeasrue;
+        public bool isDisplayManageMenuUsePassword;
+    }
+}
