@@ -1,9 +1,15 @@
+using System;
+
 namespace RecCore.Global
 {
     /// <summary>
-    /// One entry of a list in the settings; its values are added by the code that uses them.
+    /// A guidance message shown after a check whose judgement level reaches guidanceMessageLevel.
     /// </summary>
+    [Serializable]
     public class GuidanceMessage_Object
     {
+        public bool isUseGuidanceMessage;
+        public short guidanceMessageLevel;
+        public string userInputMessage = string.Empty;
     }
 }

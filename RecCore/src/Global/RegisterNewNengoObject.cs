@@ -1,9 +1,15 @@
+using System;
+
 namespace RecCore.Global
 {
     /// <summary>
-    /// One entry of a list in the settings; its values are added by the code that uses them.
+    /// An era (年号) the licence reader knows: its code on the card, its name and its first day.
     /// </summary>
+    [Serializable]
     public class RegisterNewNengoObject
     {
+        public int newNengoCd;
+        public string newNengoName = string.Empty;
+        public DateTime newNengoStartDate;
     }
 }

@@ -9,11 +9,11 @@ namespace RecCore.Object
     [Serializable]
     public class AlcMeasureInOutObject
     {
-        public MeasureCommonObject Common = new MeasureCommonObject();
-        public MeasurePartObject Syukko = new MeasurePartObject();
-        public MeasurePartObject Kiko = new MeasurePartObject();
+        public MeasureCommonObject Common { get; set; } = new MeasureCommonObject();
+        public MeasurePartObject Syukko { get; set; } = new MeasurePartObject();
+        public MeasurePartObject Kiko { get; set; } = new MeasurePartObject();
         /// <summary>The pair's index in the list it was made in.</summary>
-        public int monitor_order;
+        public int monitor_order { get; set; }
 
         public AlcMeasureObject SyukkoMeasureObject { get { return Syukko.MeasureObject; } }
         public AlcMeasureObject KikoMeasureObject { get { return Kiko.MeasureObject; } }

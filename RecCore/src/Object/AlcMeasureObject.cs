@@ -9,82 +9,82 @@ namespace RecCore.Object
     public class AlcMeasureObject : AlcMeasureObject_Base
     {
         /// <summary>Time of the check.</summary>
-        public DateTime sokutei_dateTime;
+        public DateTime sokutei_dateTime { get; set; }
         /// <summary>The check's index in the full list it was read in (the lists find marked checks by it).</summary>
-        public int monitor_order;
+        public int monitor_order { get; set; }
         /// <summary>Company of the person checked.</summary>
-        public string company_cd;
+        public string company_cd { get; set; }
         /// <summary>Person checked.</summary>
-        public string member_id;
-        public bool isUseGroup1;
-        public bool isUseGroup2;
+        public string member_id { get; set; }
+        public bool isUseGroup1 { get; set; }
+        public bool isUseGroup2 { get; set; }
         /// <summary>How the check ended (0 normally).</summary>
-        public short sokutei_endWay;
+        public short sokutei_endWay { get; set; }
         /// <summary>How the check was taken (22 to 25: comparing or queued checks, whose place text holds several names).</summary>
-        public short sokutei_way;
+        public short sokutei_way { get; set; }
         /// <summary>Body temperature bound to the check: 0 none, -2 waiting for the thermometer.</summary>
-        public float bld_taion;
+        public float bld_taion { get; set; }
         /// <summary>The temperature reading bound to the check.</summary>
-        public TemperatureMeasureObject TemperatureMeasure;
+        public TemperatureMeasureObject TemperatureMeasure { get; set; }
 
         /// <summary>The alcohol reading.</summary>
-        public float sokutei_result;
+        public float sokutei_result { get; set; }
         /// <summary>Time of the check as text.</summary>
-        public string sokutei_time_str;
+        public string sokutei_time_str { get; set; }
         /// <summary>File name of the picture taken at the check.</summary>
-        public string sokutei_picFileName;
+        public string sokutei_picFileName { get; set; }
         /// <summary>Days left until the driving licence expires.</summary>
-        public int sokutei_licLimitDays;
+        public int sokutei_licLimitDays { get; set; }
 
         /// <summary>所属1/所属2 of the person ("0": none).</summary>
-        public string group1_cd = "0";
-        public string group2_cd = "0";
+        public string group1_cd { get; set; } = "0";
+        public string group2_cd { get; set; } = "0";
         /// <summary>Unit of sokutei_result (RecCore.SokuteiTaniSection).</summary>
-        public short sokutei_resultUnit;
-        public string sokutei_movieFileName = string.Empty;
+        public short sokutei_resultUnit { get; set; }
+        public string sokutei_movieFileName { get; set; } = string.Empty;
         /// <summary>What the check was linked with (RecCore.LinkCheckDataSection).</summary>
-        public short linkInfoCD;
+        public short linkInfoCD { get; set; }
         /// <summary>Latitude and longitude of the place (sexagesimal text).</summary>
-        public string sokutei_placeIdo = string.Empty;
-        public string sokutei_placeKeido = string.Empty;
-        public string sokutei_placeAddress = string.Empty;
-        public int sokutei_count;
+        public string sokutei_placeIdo { get; set; } = string.Empty;
+        public string sokutei_placeKeido { get; set; } = string.Empty;
+        public string sokutei_placeAddress { get; set; } = string.Empty;
+        public int sokutei_count { get; set; }
         /// <summary>Before or after work (RecCore.KinmuKubunSection).</summary>
-        public short kinmu_kubun;
-        public int car_no;
+        public short kinmu_kubun { get; set; }
+        public int car_no { get; set; }
         /// <summary>Reason given for not measuring.</summary>
-        public string misokutei_txt = string.Empty;
-        public short misokutei_generation;
-        public bool isMisokutei_Available;
-        public DateTime misokutei_create_datetime;
+        public string misokutei_txt { get; set; } = string.Empty;
+        public short misokutei_generation { get; set; }
+        public bool isMisokutei_Available { get; set; }
+        public DateTime misokutei_create_datetime { get; set; }
         /// <summary>Business day of sokutei_dateTime.</summary>
-        public DateTime sokutei_system_date;
-        public DateTime sokutei_startDateTime;
-        public DateTime daily_time;
-        public string sensor_cerial = string.Empty;
+        public DateTime sokutei_system_date { get; set; }
+        public DateTime sokutei_startDateTime { get; set; }
+        public DateTime daily_time { get; set; }
+        public string sensor_cerial { get; set; } = string.Empty;
         /// <summary>When the result was received, and its business day.</summary>
-        public DateTime receive_date;
-        public DateTime system_date;
-        public string icCardNumber = string.Empty;
+        public DateTime receive_date { get; set; }
+        public DateTime system_date { get; set; }
+        public string icCardNumber { get; set; } = string.Empty;
         /// <summary>POP account, UID and date of the mail the result came in.</summary>
-        public string recv_popAccount = string.Empty;
-        public string recv_popUID = string.Empty;
-        public DateTime recv_popRecvDatetime;
+        public string recv_popAccount { get; set; } = string.Empty;
+        public string recv_popUID { get; set; } = string.Empty;
+        public DateTime recv_popRecvDatetime { get; set; }
         /// <summary>File names of the received mail (and of its blood-pressure mail) as kept.</summary>
-        public string recv_maildataFileName = string.Empty;
-        public string bld_recv_maildataFileName = string.Empty;
+        public string recv_maildataFileName { get; set; } = string.Empty;
+        public string bld_recv_maildataFileName { get; set; } = string.Empty;
         /// <summary>How many times the result mail has been forwarded.</summary>
-        public short fw_count;
+        public short fw_count { get; set; }
         /// <summary>The blood-pressure reading bound to the check: values (mmHg, per minute) with
         /// their percentages, when and where it was taken.</summary>
-        public short bld_hi;
-        public short bld_low;
-        public short bld_pulse;
-        public short bld_hi_per;
-        public short bld_low_per;
-        public short bld_pulse_per;
-        public DateTime bld_date;
-        public string bld_place = string.Empty;
+        public short bld_hi { get; set; }
+        public short bld_low { get; set; }
+        public short bld_pulse { get; set; }
+        public short bld_hi_per { get; set; }
+        public short bld_low_per { get; set; }
+        public short bld_pulse_per { get; set; }
+        public DateTime bld_date { get; set; }
+        public string bld_place { get; set; } = string.Empty;
 
         /// <summary>
         /// 確認コード of the result mail: 0-9999 from the member ID, the reading, the time of the

@@ -16,37 +16,37 @@ namespace RecCore.Object
         public static readonly string[] kikoArray = { AlcObject_Lang.JOMUGO, AlcObject_Lang.KIKO, AlcObject_Lang.TAIKIN, AlcObject_Lang.SYUGYO };
 
         /// <summary>The ID, padded with spaces in front to the list's width.</summary>
-        public string member_id_spAdd = string.Empty;
-        public string member_name = string.Empty;
-        public string member_kana = string.Empty;
-        public string sokutei_dateTime_str = string.Empty;
-        public string sokutei_result_str = string.Empty;
-        public string sokutei_hanteiLv_str = string.Empty;
-        public string sokutei_place_str = string.Empty;
-        public string sokutei_licLimitDays_str = string.Empty;
-        public string biko_str_detail = string.Empty;
-        public string kinmu_kubun_str = string.Empty;
-        public string group1_cd_Name = string.Empty;
-        public string group2_cd_Name = string.Empty;
-        public string car_no_str = string.Empty;
-        public string bld_str = string.Empty;
-        public string bld_pulse_str = string.Empty;
-        public string bld_taion_str = string.Empty;
+        public string member_id_spAdd { get; set; } = string.Empty;
+        public string member_name { get; set; } = string.Empty;
+        public string member_kana { get; set; } = string.Empty;
+        public string sokutei_dateTime_str { get; set; } = string.Empty;
+        public string sokutei_result_str { get; set; } = string.Empty;
+        public string sokutei_hanteiLv_str { get; set; } = string.Empty;
+        public string sokutei_place_str { get; set; } = string.Empty;
+        public string sokutei_licLimitDays_str { get; set; } = string.Empty;
+        public string biko_str_detail { get; set; } = string.Empty;
+        public string kinmu_kubun_str { get; set; } = string.Empty;
+        public string group1_cd_Name { get; set; } = string.Empty;
+        public string group2_cd_Name { get; set; } = string.Empty;
+        public string car_no_str { get; set; } = string.Empty;
+        public string bld_str { get; set; } = string.Empty;
+        public string bld_pulse_str { get; set; } = string.Empty;
+        public string bld_taion_str { get; set; } = string.Empty;
         /// <summary>The place's name alone (empty when it has none).</summary>
-        public string sokutei_placeName = string.Empty;
-        public string bld_dateTime_prtStr = string.Empty;
-        public string bld_str_print = string.Empty;
-        public string bld_taion_str_print = string.Empty;
+        public string sokutei_placeName { get; set; } = string.Empty;
+        public string bld_dateTime_prtStr { get; set; } = string.Empty;
+        public string bld_str_print { get; set; } = string.Empty;
+        public string bld_taion_str_print { get; set; } = string.Empty;
 
-        public Color hanteiLv_amikake_fore = Color.Black;
-        public Color hanteiLv_amikake_back = Color.White;
-        public Color sokutei_result_amikake_fore = Color.Black;
-        public Color sokutei_place_fontColor = Color.Black;
-        public Color sokutei_place_backColor = Color.White;
-        public Color licLimitDays_amikake = Color.White;
-        public Color bld_amikake_back = Color.White;
-        public Color pulse_amikake_back = Color.White;
-        public Color bld_taion_amikake = Color.White;
+        public Color hanteiLv_amikake_fore { get; set; } = Color.Black;
+        public Color hanteiLv_amikake_back { get; set; } = Color.White;
+        public Color sokutei_result_amikake_fore { get; set; } = Color.Black;
+        public Color sokutei_place_fontColor { get; set; } = Color.Black;
+        public Color sokutei_place_backColor { get; set; } = Color.White;
+        public Color licLimitDays_amikake { get; set; } = Color.White;
+        public Color bld_amikake_back { get; set; } = Color.White;
+        public Color pulse_amikake_back { get; set; } = Color.White;
+        public Color bld_taion_amikake { get; set; } = Color.White;
 
         /// <summary>The text colour of a cell that no level marks.</summary>
         public Color amikake_fore_def()

@@ -9,6 +9,6 @@ namespace RecCore.Object
     [Serializable]
     public class AlcMeasureWeeklyObject
     {
-        public List<AlcMeasureObject> MeasureObjectDayList = new List<AlcMeasureObject>();
+        public List<AlcMeasureObject> MeasureObjectDayList { get; set; } = new List<AlcMeasureObject>();
     }
 }

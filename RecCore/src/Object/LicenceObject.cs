@@ -10,76 +10,81 @@ namespace RecCore.Object
     [Serializable]
     public class LicenceObject
     {
-        public string member_id = string.Empty;
+        public string member_id { get; set; } = string.Empty;
         /// <summary>暗証番号1/2 as stored (PIN 1 encrypted with the member's key).</summary>
-        public string lic_pin1 = string.Empty;
-        public string lic_pin2 = string.Empty;
-        public DateTime lic_birthday = TDUtilGlobalConstClass.CommonSection.MIN_DATE;
-        public string lic_address = string.Empty;
+        public string lic_pin1 { get; set; } = string.Empty;
+        public string lic_pin2 { get; set; } = string.Empty;
+        public DateTime lic_birthday { get; set; } = TDUtilGlobalConstClass.CommonSection.MIN_DATE;
+        public string lic_address { get; set; } = string.Empty;
         /// <summary>交付日 and 有効期限.</summary>
-        public DateTime lic_getDate = TDUtilGlobalConstClass.CommonSection.MIN_DATE;
-        public DateTime lic_limDate = TDUtilGlobalConstClass.CommonSection.MIN_DATE;
-        public string lic_no = string.Empty;
+        public DateTime lic_getDate { get; set; } = TDUtilGlobalConstClass.CommonSection.MIN_DATE;
+        public DateTime lic_limDate { get; set; } = TDUtilGlobalConstClass.CommonSection.MIN_DATE;
+        public string lic_no { get; set; } = string.Empty;
         /// <summary>免許の条件等.</summary>
-        public string lic_conditions1 = string.Empty;
-        public string lic_conditions2 = string.Empty;
-        public string lic_conditions3 = string.Empty;
-        public string lic_conditions4 = string.Empty;
+        public string lic_conditions1 { get; set; } = string.Empty;
+        public string lic_conditions2 { get; set; } = string.Empty;
+        public string lic_conditions3 { get; set; } = string.Empty;
+        public string lic_conditions4 { get; set; } = string.Empty;
         /// <summary>Read from the IC licence (not to be edited by hand).</summary>
-        public bool isLicData_notEdit;
+        public bool isLicData_notEdit { get; set; }
         /// <summary>大型: held, and since when.</summary>
-        public bool isLicKubun_dai;
-        public DateTime getDateLicKubun_dai = TDUtilGlobalConstClass.CommonSection.MIN_DATE;
+        public bool isLicKubun_dai { get; set; }
+        public DateTime getDateLicKubun_dai { get; set; } = TDUtilGlobalConstClass.CommonSection.MIN_DATE;
         /// <summary>中型: held, and since when.</summary>
-        public bool isLicKubun_tyu;
-        public DateTime getDateLicKubun_tyu = TDUtilGlobalConstClass.CommonSection.MIN_DATE;
+        public bool isLicKubun_tyu { get; set; }
+        public DateTime getDateLicKubun_tyu { get; set; } = TDUtilGlobalConstClass.CommonSection.MIN_DATE;
         /// <summary>準中型: held, and since when.</summary>
-        public bool isLicKubun_zyuntyu;
-        public DateTime getDateLicKubun_zyuntyu = TDUtilGlobalConstClass.CommonSection.MIN_DATE;
+        public bool isLicKubun_zyuntyu { get; set; }
+        public DateTime getDateLicKubun_zyuntyu { get; set; } = TDUtilGlobalConstClass.CommonSection.MIN_DATE;
         /// <summary>普通: held, and since when.</summary>
-        public bool isLicKubun_futsu;
-        public DateTime getDateLicKubun_futsu = TDUtilGlobalConstClass.CommonSection.MIN_DATE;
+        public bool isLicKubun_futsu { get; set; }
+        public DateTime getDateLicKubun_futsu { get; set; } = TDUtilGlobalConstClass.CommonSection.MIN_DATE;
         /// <summary>大特: held, and since when.</summary>
-        public bool isLicKubun_daitoku;
-        public DateTime getDateLicKubun_daitoku = TDUtilGlobalConstClass.CommonSection.MIN_DATE;
+        public bool isLicKubun_daitoku { get; set; }
+        public DateTime getDateLicKubun_daitoku { get; set; } = TDUtilGlobalConstClass.CommonSection.MIN_DATE;
         /// <summary>小特: held, and since when.</summary>
-        public bool isLicKubun_syotoku;
-        public DateTime getDateLicKubun_syotoku = TDUtilGlobalConstClass.CommonSection.MIN_DATE;
+        public bool isLicKubun_syotoku { get; set; }
+        public DateTime getDateLicKubun_syotoku { get; set; } = TDUtilGlobalConstClass.CommonSection.MIN_DATE;
         /// <summary>大自二: held, and since when.</summary>
-        public bool isLicKubun_dainirin;
-        public DateTime getDateLicKubun_dainirin = TDUtilGlobalConstClass.CommonSection.MIN_DATE;
+        public bool isLicKubun_dainirin { get; set; }
+        public DateTime getDateLicKubun_dainirin { get; set; } = TDUtilGlobalConstClass.CommonSection.MIN_DATE;
         /// <summary>普自二: held, and since when.</summary>
-        public bool isLicKubun_futsunirin;
-        public DateTime getDateLicKubun_futsunirin = TDUtilGlobalConstClass.CommonSection.MIN_DATE;
+        public bool isLicKubun_futsunirin { get; set; }
+        public DateTime getDateLicKubun_futsunirin { get; set; } = TDUtilGlobalConstClass.CommonSection.MIN_DATE;
         /// <summary>原付: held, and since when.</summary>
-        public bool isLicKubun_gentsuki;
-        public DateTime getDateLicKubun_gentsuki = TDUtilGlobalConstClass.CommonSection.MIN_DATE;
+        public bool isLicKubun_gentsuki { get; set; }
+        public DateTime getDateLicKubun_gentsuki { get; set; } = TDUtilGlobalConstClass.CommonSection.MIN_DATE;
         /// <summary>けん引: held, and since when.</summary>
-        public bool isLicKubun_kenin;
-        public DateTime getDateLicKubun_kenin = TDUtilGlobalConstClass.CommonSection.MIN_DATE;
+        public bool isLicKubun_kenin { get; set; }
+        public DateTime getDateLicKubun_kenin { get; set; } = TDUtilGlobalConstClass.CommonSection.MIN_DATE;
         /// <summary>大二: held, and since when.</summary>
-        public bool isLicKubun_dai2syu;
-        public DateTime getDateLicKubun_dai2syu = TDUtilGlobalConstClass.CommonSection.MIN_DATE;
+        public bool isLicKubun_dai2syu { get; set; }
+        public DateTime getDateLicKubun_dai2syu { get; set; } = TDUtilGlobalConstClass.CommonSection.MIN_DATE;
         /// <summary>中二: held, and since when.</summary>
-        public bool isLicKubun_tyu2syu;
-        public DateTime getDateLicKubun_tyu2syu = TDUtilGlobalConstClass.CommonSection.MIN_DATE;
+        public bool isLicKubun_tyu2syu { get; set; }
+        public DateTime getDateLicKubun_tyu2syu { get; set; } = TDUtilGlobalConstClass.CommonSection.MIN_DATE;
         /// <summary>普二: held, and since when.</summary>
-        public bool isLicKubun_futsu2syu;
-        public DateTime getDateLicKubun_futsu2syu = TDUtilGlobalConstClass.CommonSection.MIN_DATE;
+        public bool isLicKubun_futsu2syu { get; set; }
+        public DateTime getDateLicKubun_futsu2syu { get; set; } = TDUtilGlobalConstClass.CommonSection.MIN_DATE;
         /// <summary>大特二: held, and since when.</summary>
-        public bool isLicKubun_daitoku2syu;
-        public DateTime getDateLicKubun_daitoku2syu = TDUtilGlobalConstClass.CommonSection.MIN_DATE;
+        public bool isLicKubun_daitoku2syu { get; set; }
+        public DateTime getDateLicKubun_daitoku2syu { get; set; } = TDUtilGlobalConstClass.CommonSection.MIN_DATE;
         /// <summary>け引二: held, and since when.</summary>
-        public bool isLicKubun_kenin2syu;
-        public DateTime getDateLicKubun_kenin2syu = TDUtilGlobalConstClass.CommonSection.MIN_DATE;
+        public bool isLicKubun_kenin2syu { get; set; }
+        public DateTime getDateLicKubun_kenin2syu { get; set; } = TDUtilGlobalConstClass.CommonSection.MIN_DATE;
         /// <summary>その他: held, and since when.</summary>
-        public bool isLicKubun_hoka;
-        public DateTime getDateLicKubun_hoka = TDUtilGlobalConstClass.CommonSection.MIN_DATE;
-        public DateTime user_registDateTime;
-        public DateTime user_editDateTime;
+        public bool isLicKubun_hoka { get; set; }
+        public DateTime getDateLicKubun_hoka { get; set; } = TDUtilGlobalConstClass.CommonSection.MIN_DATE;
+        public DateTime user_registDateTime { get; set; }
+        public DateTime user_editDateTime { get; set; }
         /// <summary>false once the member is retired.</summary>
-        public bool isMenber_life = true;
+        public bool isMenber_life { get; set; } = true;
         /// <summary>The PC (TCP client) the record came from.</summary>
-        public string guid = string.Empty;
+        public string guid { get; set; } = string.Empty;
+
+        public object Clone()
+        {
+            return MemberwiseClone();
+        }
     }
 }

@@ -9,14 +9,14 @@ namespace RecCore.Object
     public class MeasureCommonObject
     {
         /// <summary>The row's number in the pair list (from 1).</summary>
-        public int monitor_idx;
-        public string member_id = string.Empty;
-        public string member_name = string.Empty;
-        public string car_no_str = string.Empty;
-        public string sokutei_licLimitDays_str = string.Empty;
-        public DateTime sokutei_system_date;
+        public int monitor_idx { get; set; }
+        public string member_id { get; set; } = string.Empty;
+        public string member_name { get; set; } = string.Empty;
+        public string car_no_str { get; set; } = string.Empty;
+        public string sokutei_licLimitDays_str { get; set; } = string.Empty;
+        public DateTime sokutei_system_date { get; set; }
         /// <summary>備考 of the row.</summary>
-        public string biko_str = string.Empty;
+        public string biko_str { get; set; } = string.Empty;
 
         public virtual void SetAlcMeasureObject(AlcMeasureObject alcMeasureObject)
         {

@@ -9,10 +9,10 @@ namespace RecCore.Object
     [Serializable]
     public class MeasurePartObject
     {
-        public AlcMeasureObject MeasureObject;
+        public AlcMeasureObject MeasureObject { get; set; }
         /// <summary>The check's monitor_order (-1 when the side has no check).</summary>
-        public int monitor_order = -1;
-        public string sokutei_picFileName = string.Empty;
+        public int monitor_order { get; set; } = -1;
+        public string sokutei_picFileName { get; set; } = string.Empty;
 
         public virtual void SetAlcMeasureObject(AlcMeasureObject alcMeasureObject)
         {

@@ -8,10 +8,10 @@ namespace RecCore.Object
     [Serializable]
     public class MemberObject_Property : MemberPKObject
     {
-        public string member_name = string.Empty;
-        public string member_kana = string.Empty;
+        public string member_name { get; set; } = string.Empty;
+        public string member_kana { get; set; } = string.Empty;
         /// <summary>The remark the lists show.</summary>
-        public string biko_str = string.Empty;
+        public string biko_str { get; set; } = string.Empty;
 
         public object Clone()
         {

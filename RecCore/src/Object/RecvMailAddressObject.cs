@@ -5,7 +5,9 @@ namespace RecCore.Object
     /// </summary>
     public class RecvMailAddressObject
     {
-        public bool isUsed_address;
-        public string mail_address = string.Empty;
+        public bool isUsed_address { get; set; }
+        public string mail_address { get; set; } = string.Empty;
+        /// <summary>The row's number in the list shown.</summary>
+        public int monitor_idx { get; set; }
     }
 }
