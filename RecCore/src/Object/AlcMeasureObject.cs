@@ -1,4 +1,9 @@
 using System;
+using System.Collections.Generic;
+using System.Drawing;
+using RecCore.Common;
+using RecCore.Global;
+using TDCore.Global;
 
 namespace RecCore.Object
 {
@@ -52,11 +57,8 @@ namespace RecCore.Object
         /// <summary>Before or after work (RecCore.KinmuKubunSection).</summary>
         public short kinmu_kubun { get; set; }
         public int car_no { get; set; }
-        /// <summary>Reason given for not measuring.</summary>
-        public string misokutei_txt { get; set; } = string.Empty;
         public short misokutei_generation { get; set; }
         public bool isMisokutei_Available { get; set; }
-        public DateTime misokutei_create_datetime { get; set; }
         /// <summary>Business day of sokutei_dateTime.</summary>
         public DateTime sokutei_system_date { get; set; }
         public DateTime sokutei_startDateTime { get; set; }
@@ -83,7 +85,7 @@ namespace RecCore.Object
         public short bld_hi_per { get; set; }
         public short bld_low_per { get; set; }
         public short bld_pulse_per { get; set; }
-        public DateTime bld_date { get; set; }
+        public DateTime bld_date { get { return bld_dateTime; } set { bld_dateTime = value; } }
         public string bld_place { get; set; } = string.Empty;
 
         /// <summary>
@@ -120,6 +122,242 @@ namespace RecCore.Object
                 return (short)KinmuKubunSection.WorkEnd;
             }
             return (short)KinmuKubunSection.Non;
+        }
+
+        /// <summary>勤務区分 as kinmu_kubun holds it: no attendance link, going out (出勤), coming back (退勤).</summary>
+        public enum KinmuKubunEnum
+        {
+            Ippan = 0,
+            Syukkin = 1,
+            Tai = 2,
+        }
+
+        /// <summary>The member must also take the blood pressure with this check.</summary>
+        public bool CheckReqBld { get; set; }
+
+        /// <summary>Ended abnormally (中断: end ways 2 to 5).</summary>
+        public bool isInterruption
+        {
+            get { return sokutei_endWay >= 2 && sokutei_endWay <= 5; }
+        }
+
+        /// <summary>An entry for a check not taken (未測定: made with way 51 or 52 and end way 6).</summary>
+        public bool isMisokutei
+        {
+            get { return sokutei_endWay == 6 && (sokutei_way == 51 || sokutei_way == 52); }
+        }
+
+        /// <summary>A result mailed in from a phone (ways 22 to 25).</summary>
+        public bool isMobile
+        {
+            get { return sokutei_way >= 22 && sokutei_way <= 25; }
+        }
+
+        /// <summary>No reading was taken (and it is neither a 未測定 entry nor an interrupted check).</summary>
+        public bool isNoMeasure
+        {
+            get { return sokutei_result < 0 && !isMisokutei && !isInterruption; }
+        }
+
+        /// <summary>Alcohol was detected (a judgement level above 0).</summary>
+        public bool isDetection
+        {
+            get { return sokutei_hanteiLv > 0; }
+        }
+
+        /// <summary>1 when the bound blood pressure's upper value reaches the settings' limit, else 0.</summary>
+        public int JudgeBldHiValue
+        {
+            get
+            {
+                BldMeasureSectionObject_Base bld = GlobalData.Setting.BldMeasureSection;
+                return HasBld && bld.isUseBldValuDecision && bld_hi >= bld.bldHighValueDecision ? 1 : 0;
+            }
+        }
+
+        /// <summary>1 when the lower value reaches the settings' limit, else 0.</summary>
+        public int JudgeBldLowValue
+        {
+            get
+            {
+                BldMeasureSectionObject_Base bld = GlobalData.Setting.BldMeasureSection;
+                return HasBld && bld.isUseBldValuDecision && bld_low >= bld.bldLowValueDecision ? 1 : 0;
+            }
+        }
+
+        /// <summary>1 when the pulse is outside the settings' range, else 0.</summary>
+        public int JudgePulseValue
+        {
+            get
+            {
+                BldMeasureSectionObject_Base bld = GlobalData.Setting.BldMeasureSection;
+                return HasBld && bld.isUsePulseDecision && (bld_pulse > bld.pulseValueDecisionHigh || bld_pulse < bld.pulseValueDecisionLow) ? 1 : 0;
+            }
+        }
+
+        public bool isBldNormalRange
+        {
+            get { return JudgeBldHiValue == 0 && JudgeBldLowValue == 0 && JudgePulseValue == 0; }
+        }
+
+        private bool HasBld
+        {
+            get { return bld_dateTime != TDUtilGlobalConstClass.CommonSection.MAX_DATE; }
+        }
+
+        public string sokutei_date_str
+        {
+            get { return sokutei_dateTime.ToString("yyyy/MM/dd"); }
+        }
+
+        /// <summary>When the 未測定理由 was entered (empty when it was not).</summary>
+        public string misokutei_date_str
+        {
+            get { return misokutei_create_datetime == DateTime.MinValue ? string.Empty : misokutei_create_datetime.ToString("yyyy/MM/dd"); }
+        }
+
+        public string misokutei_time_str
+        {
+            get { return misokutei_create_datetime == DateTime.MinValue ? string.Empty : misokutei_create_datetime.ToString("HH:mm:ss"); }
+        }
+
+        /// <summary>When the blood pressure was taken: the date in the first 10 characters, then the time (empty with none).</summary>
+        public string bld_dateTime_str
+        {
+            get { return HasBld ? bld_dateTime.ToString("yyyy/MM/dd HH:mm:ss") : string.Empty; }
+        }
+
+        public string bld_hi_per_str
+        {
+            get { return HasBld ? bld_hi_per + "%" : string.Empty; }
+        }
+
+        public string bld_low_per_str
+        {
+            get { return HasBld ? bld_low_per + "%" : string.Empty; }
+        }
+
+        public string bld_pulse_per_str
+        {
+            get { return HasBld ? bld_pulse_per + "%" : string.Empty; }
+        }
+
+        public string bld_licLimitDays_str
+        {
+            get { return sokutei_licLimitDays_str; }
+        }
+
+        public string bld_placeName_Str
+        {
+            get { return bld_place; }
+        }
+
+        public Color bld_place_fontColor
+        {
+            get { return sokutei_place_fontColor; }
+        }
+
+        /// <summary>The temperature as the result shows it.</summary>
+        public string bld_taion_Normal
+        {
+            get { return bld_taion_str; }
+        }
+
+        /// <summary>The background of an interrupted check's cells; other checks keep the row's.</summary>
+        public Color amikake_interrupt_back(int monitorOrder)
+        {
+            return isInterruption ? GlobalConstClass_Base.ColorSection.GRAY_300 : amikake_back(monitorOrder);
+        }
+
+        public Color amikake_back_def()
+        {
+            return amikake_back_def(GlobalConstClass_Base.ColorSection.WHITE);
+        }
+
+        /// <summary>The given background, or the interrupted check's.</summary>
+        public Color amikake_back_def(Color back)
+        {
+            return isInterruption ? GlobalConstClass_Base.ColorSection.GRAY_300 : back;
+        }
+
+        public Color hanteiLv_amikake_back_def()
+        {
+            return amikake_back_def(hanteiLv_amikake_back);
+        }
+
+        public Color licLimitDays_amikake_def()
+        {
+            return amikake_back_def(licLimitDays_amikake_def_without_isInterruptionCheck(GlobalConstClass_Base.ColorSection.WHITE));
+        }
+
+        /// <summary>The licence days' colour when it marks them, else the given background.</summary>
+        public Color licLimitDays_amikake_def_without_isInterruptionCheck(Color back)
+        {
+            return licLimitDays_amikake == Color.White || licLimitDays_amikake == Color.Empty ? back : licLimitDays_amikake;
+        }
+
+        /// <summary>The background of the blood-pressure values (0 upper, 1 lower): marked when out of range.</summary>
+        public Color bld_amikake_back_detail(int index)
+        {
+            int judge = index == 0 ? JudgeBldHiValue : JudgeBldLowValue;
+            return judge > 0 ? GlobalConstClass_Base.ColorSection.BROWN_75 : amikake_back_def();
+        }
+
+        public Color pulse_amikake_back_detail(int index)
+        {
+            return JudgePulseValue > 0 ? GlobalConstClass_Base.ColorSection.BROWN_75 : amikake_back_def();
+        }
+
+        public Color bld_licLimitDays_amikake(int index)
+        {
+            return licLimitDays_amikake_def();
+        }
+
+        public Color bld_taion_amikake_back(int index)
+        {
+            return bld_taion_amikake;
+        }
+
+        /// <summary>The same check: the same member at the same time.</summary>
+        public bool EasyCompare(AlcMeasureObject other)
+        {
+            return other != null && member_id == other.member_id && sokutei_dateTime == other.sokutei_dateTime;
+        }
+
+        /// <summary>The check's group of the given level (1 or 2) as it stood at the check, or null.</summary>
+        public GroupObject GetGroup(int groupType)
+        {
+            string groupCd = groupType == 1 ? group1_cd : group2_cd;
+            List<GroupObject> groups = groupType == 1 ? GlobalData.Master.AllGroup1MasterDataList : GlobalData.Master.AllGroup2MasterDataList;
+            return groups.Find(g => g.group_cd == groupCd && g.start_date <= sokutei_dateTime && sokutei_dateTime <= g.end_date)
+                ?? groups.Find(g => g.group_cd == groupCd);
+        }
+
+        /// <summary>
+        /// Makes the texts the lists show from the values: the time, the reading (with its judgement level),
+        /// the 勤務区分, the car number and the blood pressure and temperature.
+        /// </summary>
+        public virtual void DataRefresh()
+        {
+            member_id_spAdd = (member_id ?? string.Empty).PadLeft(8);
+            sokutei_dateTime_str = sokutei_dateTime.ToString("yyyy/MM/dd HH:mm:ss");
+            sokutei_time_str = sokutei_dateTime.ToString("HH:mm:ss");
+            if (sokutei_result >= 0)
+            {
+                sokutei_hanteiLv = ConvertUtil.ConvertSokutei_resultToHanteiLv(sokutei_result);
+                sokutei_result_str = sokutei_result.ToString(sokutei_resultUnit == (short)SokuteiTaniSection.Bac ? "0.000" : "0.00");
+                sokutei_hanteiLv_str = sokutei_hanteiLv.ToString();
+            }
+            else
+            {
+                sokutei_result_str = string.Empty;
+                sokutei_hanteiLv_str = string.Empty;
+            }
+            kinmu_kubun_str = KinmuKubunName(kinmu_kubun);
+            car_no_str = car_no > 0 ? car_no.ToString() : string.Empty;
+            bld_str = HasBld ? bld_hi + "/" + bld_low : string.Empty;
+            bld_pulse_str = HasBld ? bld_pulse.ToString() : string.Empty;
+            bld_taion_str = bld_taion > 0 ? bld_taion.ToString("0.0") : string.Empty;
         }
 
         public object Clone()
