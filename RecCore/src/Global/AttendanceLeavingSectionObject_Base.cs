@@ -14,5 +14,7 @@ namespace RecCore.Global
         public bool isUsingCarNo;
         public bool isLockAttendanceLeaving;
         public short attendanceLeavingLockCode;
+        /// <summary>The attendance lock is released for the next check only.</summary>
+        public bool isAttendLeavLocKOnceSwitch;
     }
 }

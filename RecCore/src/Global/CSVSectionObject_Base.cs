@@ -32,5 +32,9 @@ namespace RecCore.Global
         public string MemberMasterCSVOutPutFormatCd = string.Empty;
         public string MemberMasterCSVOutPutObjectCd = string.Empty;
         public string MemberMasterCSVOutPutOptionalCd = string.Empty;
+        /// <summary>The folders the member and group CSV files were last taken from.</summary>
+        public string defaultCrewListCSVFolder = string.Empty;
+        public string defaultGroup1ListCSVFolder = string.Empty;
+        public string defaultGroup2ListCSVFolder = string.Empty;
     }
 }

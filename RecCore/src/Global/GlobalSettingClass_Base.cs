@@ -41,6 +41,9 @@ namespace RecCore.Global
         public InternationalSectionObject InternationalSection = new InternationalSectionObject();
         public CustomizeFunctionOnlySelectedUserObject CustomizeFunctionOnlySelectedUser = new CustomizeFunctionOnlySelectedUserObject();
         public RelatedElnoriaKougyouSectionObject RelatedElnoriaKougyouSection = new RelatedElnoriaKougyouSectionObject();
+        /// <summary>Other names the code reads and writes RelatedElnoriaKougyouSection by.</summary>
+        public RelatedElnoriaKougyouSectionObject RelatedElnoriaSyraviaSection { get { return RelatedElnoriaKougyouSection; } }
+        public RelatedElnoriaKougyouSectionObject RelatedBranoViaSection { get { return RelatedElnoriaKougyouSection; } }
         public LinkedRDBMSystemOrFTPServerSectionObject LinkedRDBMSystemOrFTPServerSection = new LinkedRDBMSystemOrFTPServerSectionObject();
         public TemperatureSectionObject TemperatureSection = new TemperatureSectionObject();
         public OldSystemObject OldSystem = new OldSystemObject();

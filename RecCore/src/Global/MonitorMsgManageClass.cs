@@ -16,6 +16,9 @@ namespace RecCore.Global
 
         protected static MsgCDClass _msgCD;
 
+        /// <summary>The type most messages are added with: the main window's message list.</summary>
+        public const int DefaultButton = 2;
+
         /// <summary>
         /// Adds a message for the screens of the given type.
         /// </summary>
@@ -29,6 +32,24 @@ namespace RecCore.Global
                 }
                 _monitorMsgQueue[type].Enqueue(msg);
             }
+        }
+
+        /// <summary>
+        /// Takes the oldest waiting message of the given type, as text and level; null when none waits.
+        /// </summary>
+        public static MsgMonitorObject GetMonitorMsg(int type)
+        {
+            MsgObject msg;
+            lock (_monitorMsgQueue)
+            {
+                Queue<MsgObject> queue;
+                if (!_monitorMsgQueue.TryGetValue(type, out queue) || queue.Count == 0)
+                {
+                    return null;
+                }
+                msg = queue.Dequeue();
+            }
+            return ConvertMonitorMsg(msg);
         }
 
         public static void InitializeDataSet(MsgCDClass msgCD)

@@ -26,5 +26,7 @@ namespace RecCore.Global
         public short emphasisDecisionLv;
         public bool isAPPInitialState_OnlyMeasrue;
         public bool isDisplayManageMenuUsePassword;
+        /// <summary>Only the measurement window is shown (no main window).</summary>
+        public bool isOnlyMeasureWindow;
     }
 }

@@ -7,5 +7,6 @@ namespace RecCore.Global
     {
         public bool isUseOtherSystemDataLink;
         public bool isUseIncludingEnglishID;
+        public bool isUseOtherSystemLinkMode;
     }
 }

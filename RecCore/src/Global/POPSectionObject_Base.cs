@@ -28,5 +28,7 @@ namespace RecCore.Global
         public int popPort;
         public short emailServerReserveDay;
         public bool isUsePOPSSLServer;
+        /// <summary>Results are received by mail (POP).</summary>
+        public bool isUseEmailReceive;
     }
 }

@@ -1,13 +1,10 @@
 namespace RecCore.Global
 {
     /// <summary>
-    /// GlobalData.Setting.RelatedElnoriaKougyouSection: the values of this section.
+    /// GlobalData.Setting.RelatedElnoriaKougyouSection: the section the code also names RelatedElnoriaSyraviaSection
+    /// and RelatedBranoViaSection (one object; its values stand in RelatedElnoriaSyraviaSectionObject_Base).
     /// </summary>
-    public class RelatedElnoriaKougyouSectionObject_Base
+    public class RelatedElnoriaKougyouSectionObject_Base : RelatedElnoriaSyraviaSectionObject_Base
     {
-        public bool isUseICcardOnlyElnoria;
-        public short iCcardOnlyElnoriaCOMport;
-        public bool isUseSpecialDisplayOnlyElnoria;
-        public short specialDisplayOnlyElnoriaCOMport;
     }
 }

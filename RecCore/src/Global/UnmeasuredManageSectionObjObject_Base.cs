@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Linq;
 
 namespace RecCore.Global
 {
@@ -8,5 +9,11 @@ namespace RecCore.Global
     public class UnmeasuredManageSectionObjObject_Base
     {
         public List<reasonObject> unmeasuredReasonList = new List<reasonObject>();
+
+        /// <summary>How many of the reasons are offered.</summary>
+        public int unmeasuredReasonUseCount
+        {
+            get { return unmeasuredReasonList.Count(r => r.useItem); }
+        }
     }
 }

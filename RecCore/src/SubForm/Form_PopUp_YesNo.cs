@@ -16,6 +16,8 @@ namespace RecCore.SubForm
         public Button button_Yes = new Button();
         public Button button_No = new Button();
 
+        public Label MessageLabel { get { return label_Detail; } }
+
         public override string LblTitleName { get { return label_Title.Text; } set { label_Title.Text = value; } }
 
         public override string txtDetail { get { return label_Detail.Text; } set { label_Detail.Text = value; } }
