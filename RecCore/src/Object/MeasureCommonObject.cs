@@ -12,6 +12,14 @@ namespace RecCore.Object
         public int monitor_idx { get; set; }
         public string member_id { get; set; } = string.Empty;
         public string member_name { get; set; } = string.Empty;
+        public string member_kana { get; set; } = string.Empty;
+        /// <summary>所属1/所属2 of the member ("0": none) and their names.</summary>
+        public string group1_cd { get; set; } = "0";
+        public string group2_cd { get; set; } = "0";
+        public string group1_cd_Name { get; set; } = string.Empty;
+        public string group2_cd_Name { get; set; } = string.Empty;
+        /// <summary>false when the member is no longer in the master.</summary>
+        public bool isMemberPresence { get; set; } = true;
         public string car_no_str { get; set; } = string.Empty;
         public string sokutei_licLimitDays_str { get; set; } = string.Empty;
         public DateTime sokutei_system_date { get; set; }
@@ -22,6 +30,12 @@ namespace RecCore.Object
         {
             member_id = alcMeasureObject.member_id;
             member_name = alcMeasureObject.member_name;
+            member_kana = alcMeasureObject.member_kana;
+            group1_cd = alcMeasureObject.group1_cd;
+            group2_cd = alcMeasureObject.group2_cd;
+            group1_cd_Name = alcMeasureObject.group1_cd_Name;
+            group2_cd_Name = alcMeasureObject.group2_cd_Name;
+            isMemberPresence = alcMeasureObject.isMemberPresence;
             car_no_str = alcMeasureObject.car_no_str;
             sokutei_licLimitDays_str = alcMeasureObject.sokutei_licLimitDays_str;
             sokutei_system_date = alcMeasureObject.sokutei_system_date;
