@@ -171,7 +171,7 @@ namespace RecCore.FileIO
         {
             if (type.IsEnum)
             {
-                return Enum.Parse(type, text);
+                return System.Enum.Parse(type, text);
             }
             return Convert.ChangeType(text, type, CultureInfo.InvariantCulture);
         }

@@ -15,8 +15,6 @@ namespace RecCore.Object
     {
         /// <summary>Time of the check.</summary>
         public DateTime sokutei_dateTime { get; set; }
-        /// <summary>The check's index in the full list it was read in (the lists find marked checks by it).</summary>
-        public int monitor_order { get; set; }
         /// <summary>Company of the person checked.</summary>
         public string company_cd { get; set; }
         /// <summary>Person checked.</summary>
@@ -46,7 +44,6 @@ namespace RecCore.Object
         public string group2_cd { get; set; } = "0";
         /// <summary>Unit of sokutei_result (RecCore.SokuteiTaniSection).</summary>
         public short sokutei_resultUnit { get; set; }
-        public string sokutei_movieFileName { get; set; } = string.Empty;
         /// <summary>What the check was linked with (RecCore.LinkCheckDataSection).</summary>
         public short linkInfoCD { get; set; }
         /// <summary>Latitude and longitude of the place (sexagesimal text).</summary>
@@ -58,7 +55,6 @@ namespace RecCore.Object
         public short kinmu_kubun { get; set; }
         public int car_no { get; set; }
         public short misokutei_generation { get; set; }
-        public bool isMisokutei_Available { get; set; }
         /// <summary>Business day of sokutei_dateTime.</summary>
         public DateTime sokutei_system_date { get; set; }
         public DateTime sokutei_startDateTime { get; set; }

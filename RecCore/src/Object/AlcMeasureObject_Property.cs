@@ -44,5 +44,9 @@ namespace RecCore.Object
         public string acthionBtnName { get; set; } = string.Empty;
         /// <summary>false when the member is no longer in the master.</summary>
         public bool isMemberPresence { get; set; } = true;
+        /// <summary>The check's index in the full list it was read in (the lists find marked checks by it).</summary>
+        public int monitor_order { get; set; }
+        public string sokutei_movieFileName { get; set; } = string.Empty;
+        public bool isMisokutei_Available { get; set; }
     }
 }
