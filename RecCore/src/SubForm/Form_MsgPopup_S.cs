@@ -13,6 +13,11 @@ namespace RecCore.SubForm
         {
         }
 
+        public Form_MsgPopup_S(POP_MODE mode, string msg, string title)
+            : base(mode, msg, title, new Size(360, 170))
+        {
+        }
+
         /// <param name="sizeType">the window size the caller asks for</param>
         public Form_MsgPopup_S(PopupMsgSizeType sizeType, string msg, string title)
             : base(POP_MODE.OK, msg, title, sizeType == PopupMsgSizeType.SIZE_300x200 ? new Size(300, 200) : new Size(360, 170))
