@@ -35,5 +35,27 @@ namespace RecCore.Global
             }
             return string.Join(".", parts);
         }
+
+        /// <summary>A latitude with its orientation in front: N for north (positive), S for south; empty stays empty.</summary>
+        public static string ConvertOrientationIdo(string ido)
+        {
+            return Orientation(ido, "N", "S");
+        }
+
+        /// <summary>A longitude with its orientation in front: E for east (positive), W for west; empty stays empty.</summary>
+        public static string ConvertOrientationKeido(string keido)
+        {
+            return Orientation(keido, "E", "W");
+        }
+
+        private static string Orientation(string value, string positive, string negative)
+        {
+            if (string.IsNullOrWhiteSpace(value))
+            {
+                return string.Empty;
+            }
+            string text = value.Trim();
+            return text.StartsWith("-") ? negative + text.Substring(1) : positive + text;
+        }
     }
 }

@@ -79,5 +79,7 @@ namespace RecCore.Object
                 return KikoMeasureObject.sokutei_hanteiLv > SyukkoMeasureObject.sokutei_hanteiLv ? KikoMeasureObject : SyukkoMeasureObject;
             }
         }
+        public string syukko_pulse_str { get { return SyukkoMeasureObject == null ? string.Empty : SyukkoMeasureObject.bld_pulse_str; } }
+        public string kiko_pulse_str { get { return KikoMeasureObject == null ? string.Empty : KikoMeasureObject.bld_pulse_str; } }
     }
 }

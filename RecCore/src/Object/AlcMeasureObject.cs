@@ -356,6 +356,22 @@ namespace RecCore.Object
             bld_taion_str = bld_taion > 0 ? bld_taion.ToString("0.0") : string.Empty;
         }
 
+        /// <summary>The name of the judgement level of the reading (the settings' level names); empty without a reading.</summary>
+        public string sokutei_hanteiLv_if_str
+        {
+            get
+            {
+                List<FloatObject> levels = GlobalData.Setting.InternationalSection.alcoholUnitStatus == (short)AlcoholUnitStatusSection.Bac
+                    ? GlobalData.SettingObj.MonitorSection.decisionBACLvList
+                    : GlobalData.SettingObj.MonitorSection.decisionLvList;
+                if (sokutei_result < 0 || sokutei_hanteiLv < 0 || sokutei_hanteiLv >= levels.Count)
+                {
+                    return string.Empty;
+                }
+                return levels[sokutei_hanteiLv].name;
+            }
+        }
+
         public object Clone()
         {
             return MemberwiseClone();

@@ -52,6 +52,8 @@ namespace RecCore.Object
         public Color alcMeasure_foreColor_01 { get { return alcMeasure_foreColor(0); } }
         public Color alcMeasure_backColor_01 { get { return alcMeasure_backColor(0, false); } }
         public Color alcBldMeasure_ForeColor_01 { get { return alcBldMeasure_ForeColor(0); } }
+        public Color alcBldMeasure_BackColor_01 { get { return alcBldMeasure_BackColor(0, false); } }
+        public Color alcTaion_backColor_01 { get { return alcTaionMeasure_BackColor(0, false); } }
 
         public string kinmu_kubun_column_02 { get { return KinmuKubunText(1); } }
         public string alcMeasure_column_02 { get { return ResultText(1); } }
@@ -62,6 +64,8 @@ namespace RecCore.Object
         public Color alcMeasure_foreColor_02 { get { return alcMeasure_foreColor(1); } }
         public Color alcMeasure_backColor_02 { get { return alcMeasure_backColor(1, false); } }
         public Color alcBldMeasure_ForeColor_02 { get { return alcBldMeasure_ForeColor(1); } }
+        public Color alcBldMeasure_BackColor_02 { get { return alcBldMeasure_BackColor(1, false); } }
+        public Color alcTaion_backColor_02 { get { return alcTaionMeasure_BackColor(1, false); } }
 
         public string kinmu_kubun_column_03 { get { return KinmuKubunText(2); } }
         public string alcMeasure_column_03 { get { return ResultText(2); } }
@@ -72,6 +76,8 @@ namespace RecCore.Object
         public Color alcMeasure_foreColor_03 { get { return alcMeasure_foreColor(2); } }
         public Color alcMeasure_backColor_03 { get { return alcMeasure_backColor(2, false); } }
         public Color alcBldMeasure_ForeColor_03 { get { return alcBldMeasure_ForeColor(2); } }
+        public Color alcBldMeasure_BackColor_03 { get { return alcBldMeasure_BackColor(2, false); } }
+        public Color alcTaion_backColor_03 { get { return alcTaionMeasure_BackColor(2, false); } }
 
         public string kinmu_kubun_column_04 { get { return KinmuKubunText(3); } }
         public string alcMeasure_column_04 { get { return ResultText(3); } }
@@ -82,6 +88,8 @@ namespace RecCore.Object
         public Color alcMeasure_foreColor_04 { get { return alcMeasure_foreColor(3); } }
         public Color alcMeasure_backColor_04 { get { return alcMeasure_backColor(3, false); } }
         public Color alcBldMeasure_ForeColor_04 { get { return alcBldMeasure_ForeColor(3); } }
+        public Color alcBldMeasure_BackColor_04 { get { return alcBldMeasure_BackColor(3, false); } }
+        public Color alcTaion_backColor_04 { get { return alcTaionMeasure_BackColor(3, false); } }
 
         public string kinmu_kubun_column_05 { get { return KinmuKubunText(4); } }
         public string alcMeasure_column_05 { get { return ResultText(4); } }
@@ -92,6 +100,8 @@ namespace RecCore.Object
         public Color alcMeasure_foreColor_05 { get { return alcMeasure_foreColor(4); } }
         public Color alcMeasure_backColor_05 { get { return alcMeasure_backColor(4, false); } }
         public Color alcBldMeasure_ForeColor_05 { get { return alcBldMeasure_ForeColor(4); } }
+        public Color alcBldMeasure_BackColor_05 { get { return alcBldMeasure_BackColor(4, false); } }
+        public Color alcTaion_backColor_05 { get { return alcTaionMeasure_BackColor(4, false); } }
 
         public string kinmu_kubun_column_06 { get { return KinmuKubunText(5); } }
         public string alcMeasure_column_06 { get { return ResultText(5); } }
@@ -102,6 +112,8 @@ namespace RecCore.Object
         public Color alcMeasure_foreColor_06 { get { return alcMeasure_foreColor(5); } }
         public Color alcMeasure_backColor_06 { get { return alcMeasure_backColor(5, false); } }
         public Color alcBldMeasure_ForeColor_06 { get { return alcBldMeasure_ForeColor(5); } }
+        public Color alcBldMeasure_BackColor_06 { get { return alcBldMeasure_BackColor(5, false); } }
+        public Color alcTaion_backColor_06 { get { return alcTaionMeasure_BackColor(5, false); } }
 
         public string kinmu_kubun_column_07 { get { return KinmuKubunText(6); } }
         public string alcMeasure_column_07 { get { return ResultText(6); } }
@@ -112,6 +124,8 @@ namespace RecCore.Object
         public Color alcMeasure_foreColor_07 { get { return alcMeasure_foreColor(6); } }
         public Color alcMeasure_backColor_07 { get { return alcMeasure_backColor(6, false); } }
         public Color alcBldMeasure_ForeColor_07 { get { return alcBldMeasure_ForeColor(6); } }
+        public Color alcBldMeasure_BackColor_07 { get { return alcBldMeasure_BackColor(6, false); } }
+        public Color alcTaion_backColor_07 { get { return alcTaionMeasure_BackColor(6, false); } }
 
         /// <summary>Puts a check in its day's column (0-6) and takes the columns' indexes again.</summary>
         public virtual void SetAlcMeasureColumn(AlcMeasureObject measureObject, int day)

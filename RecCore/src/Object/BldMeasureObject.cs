@@ -134,25 +134,25 @@ namespace RecCore.Object
             return AlcMeasureObject_Base.amikake_back(monitorOrder);
         }
 
-        /// <summary>The background of the blood pressure: marked when out of the limits, else the row's (isStripe) or white.</summary>
-        public Color bld_amikake_back(int monitorOrder, bool isStripe)
+        /// <summary>The background of the blood pressure: marked when out of the limits, else the row's (row number color, striped with ColorFlg) or white.</summary>
+        public Color bld_amikake_back(int color, bool ColorFlg)
         {
             BldMeasureSectionObject_Base bld = GlobalData.Setting.BldMeasureSection;
             if (bld.isUseBldValuDecision && (bld_hi >= bld.bldHighValueDecision || bld_low >= bld.bldLowValueDecision))
             {
                 return GlobalConstClass_Base.ColorSection.BROWN_75;
             }
-            return isStripe ? amikake_back(monitorOrder) : GlobalConstClass_Base.ColorSection.WHITE;
+            return ColorFlg ? amikake_back(color) : GlobalConstClass_Base.ColorSection.WHITE;
         }
 
-        public Color pulse_amikake_back(int monitorOrder, bool isStripe)
+        public Color pulse_amikake_back(int color, bool ColorFlg)
         {
             BldMeasureSectionObject_Base bld = GlobalData.Setting.BldMeasureSection;
             if (bld.isUsePulseDecision && (bld_pulse > bld.pulseValueDecisionHigh || bld_pulse < bld.pulseValueDecisionLow))
             {
                 return GlobalConstClass_Base.ColorSection.BROWN_75;
             }
-            return isStripe ? amikake_back(monitorOrder) : GlobalConstClass_Base.ColorSection.WHITE;
+            return ColorFlg ? amikake_back(color) : GlobalConstClass_Base.ColorSection.WHITE;
         }
 
         /// <summary>The licence days' background: red within the warning period, orange within the caution period.</summary>

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Drawing;
 using RecCore.Global;
 using TDCore.Global;
@@ -98,6 +99,62 @@ namespace RecCore.Object
         public string isTaion_alcBld_hissusya_str
         {
             get { return isTaion_alcBld_hissusya ? "必須" : string.Empty; }
+        }
+
+        /// <summary>The member list's texts: 有 when a PIN or a photo is registered.</summary>
+        public string lic_pin1_str
+        {
+            get { return string.IsNullOrEmpty(Licence == null ? null : Licence.lic_pin1) ? string.Empty : "有"; }
+        }
+
+        public string member_picFileName_str
+        {
+            get { return string.IsNullOrEmpty(member_picFileName) ? string.Empty : "有"; }
+        }
+
+        /// <summary>
+        /// The licence's classes held (at most MemberObjectSetting.licKubun_strMaxNum) and its conditions, as one text of at
+        /// most MemberObjectSetting.licKubunConditionsStrLen characters (no limit when it is 0).
+        /// </summary>
+        public string licKubunConditions_str
+        {
+            get
+            {
+                LicenceObject licence = Licence;
+                if (licence == null)
+                {
+                    return string.Empty;
+                }
+                string[] names = { "大型", "中型", "準中型", "普通", "大特", "大自二", "普自二", "小特", "原付", "け引", "大二", "中二", "普二", "大特二", "け引二", "その他" };
+                bool[] held = { licence.isLicKubun_dai, licence.isLicKubun_tyu, licence.isLicKubun_zyuntyu, licence.isLicKubun_futsu, licence.isLicKubun_daitoku,
+                    licence.isLicKubun_dainirin, licence.isLicKubun_futsunirin, licence.isLicKubun_syotoku, licence.isLicKubun_gentsuki, licence.isLicKubun_kenin,
+                    licence.isLicKubun_dai2syu, licence.isLicKubun_tyu2syu, licence.isLicKubun_futsu2syu, licence.isLicKubun_daitoku2syu, licence.isLicKubun_kenin2syu,
+                    licence.isLicKubun_hoka };
+                List<string> parts = new List<string>();
+                for (int i = 0; i < names.Length; i++)
+                {
+                    if (held[i] && (MemberObjectSetting.licKubun_strMaxNum <= 0 || parts.Count < MemberObjectSetting.licKubun_strMaxNum))
+                    {
+                        parts.Add(names[i]);
+                    }
+                }
+                string text = string.Join("・", parts);
+                foreach (string condition in new[] { licence.lic_conditions1, licence.lic_conditions2, licence.lic_conditions3, licence.lic_conditions4 })
+                {
+                    if (!string.IsNullOrEmpty(condition))
+                    {
+                        text += " " + condition;
+                    }
+                }
+                int maxLength = MemberObjectSetting.licKubunConditionsStrLen;
+                return maxLength > 0 && text.Length > maxLength ? text.Substring(0, maxLength) : text;
+            }
+        }
+
+        /// <summary>The member's licence in the licence master (the one in force), or null.</summary>
+        private LicenceObject Licence
+        {
+            get { return GlobalData.Master.LicenceMasterDataList.Find(l => l.member_id == member_id && l.isMenber_life); }
         }
 
         /// <summary>
