@@ -2,6 +2,7 @@ using System;
 using System.Windows.Forms;
 using System.Diagnostics;
 using System.Collections.Generic;
+using System.Linq;
 using System.IO;
 using RecRegistry.SystemIO;
 using RecCore.SubForm;
@@ -380,7 +381,8 @@ namespace AlcRec.ManagementLogic {
         protected virtual void CheckAnotherWorkingProcess() {
 			try {
 				// 複数プロセスのチェック
-				if (Process.GetProcessesByName(Process.GetCurrentProcess().ProcessName).Length > 1) {
+				string self = ProgramName(Process.GetCurrentProcess());
+				if (Process.GetProcesses().Count(p => ProgramName(p) == self) > 1) {
 					_isMultiProc = true;
 				}
 			}
@@ -403,11 +405,12 @@ namespace AlcRec.ManagementLogic {
 					// プロセスの情報からALCの起動状況を確認していたが
 					// 開発環境だった場合はプロセスの情報が変わってしまうため一致しない処理があった。
 					// 実開発環境でここにブレークポイントを外す設定をして起動確認するのが一番良さそう
-					if (process.ProcessName.Equals("ProgramPlacement.vshost") ||
-						process.ProcessName.Equals("ProgramPlacement")) {
+					string name = ProgramName(process);
+					if (name.Equals("ProgramPlacement.vshost") ||
+						name.Equals("ProgramPlacement")) {
 						// アップデート起動中
 						_isUpdateProc = true;
-					} else if (process.ProcessName.Equals("ALCRecDsds")) {
+					} else if (name.Equals("ALCRecDsds")) {
 						// ALCRecDsds起動中
 						_isAssocProc = true;
 					}
@@ -418,6 +421,19 @@ namespace AlcRec.ManagementLogic {
 			}
 		}
         #endregion
+
+        /// <summary>
+        /// Under Mono every program's process is named "mono": the program is then the first .exe on
+        /// its command line (/proc); elsewhere the process name.
+        /// </summary>
+        protected static string ProgramName(Process process) {
+			try {
+				string exe = File.ReadAllText("/proc/" + process.Id + "/cmdline").Split('\0').FirstOrDefault(a => a.EndsWith(".exe", StringComparison.OrdinalIgnoreCase));
+				if (exe != null) return Path.GetFileNameWithoutExtension(exe.Replace('\\', '/'));
+			}
+			catch (Exception) { }
+			return process.ProcessName;
+		}
 
         #region CheckLasting()
         /// <summary>
