@@ -1,5 +1,12 @@
 using System;
 using System.Collections.Generic;
+using System.Drawing;
+using System.Globalization;
+using System.Linq;
+using System.Text;
+using AlcRec.FileIO;
+using AlcRecLang.FileIO;
+using RecCore.Global;
 using RecCore.Object;
 using RecFileIO.Object;
 using TDCore.FileIO;
@@ -11,10 +18,39 @@ namespace RecFileIO.FileIO
     /// 測定者CSV取込: reads a member CSV (the layout OutPutCrewInformationCsvClass writes) into
     /// rows, checks them against the registered members in the chosen way of taking them in (0 add,
     /// 1 and 2 update, 3 and 4 replace; 1 and 3 keep the registered values where the CSV leaves an
-    /// item empty), and gives the members and licences to write and those to retire.
+    /// item empty), and gives the members to write and those to retire.
     /// </summary>
     public class InPutCrewInformationClass
     {
+        // AlcRecLang.AlcRec.FileIO.LOGID_InPutCrewInformationClass_LogConst
+        protected const int FILE_CREW_IFNO_INPUT_SUCCESS = 65304042;
+        protected const int FILE_CREW_IFNO_INPUT_NON_TARGET_WARN = 65303013;
+        protected const int FILE_CREW_IFNO_INPUT_APPEND_WARN = 65303023;
+        protected const int FILE_CREW_IFNO_INPUT_REPLACE_WARN = 65303033;
+        protected const int FILE_CREW_IFNO_INPUT_NG_ERROR = 65304014;
+        protected const int FILE_CREW_IFNO_BLANK_NG_ERROR = 65304024;
+        protected const int FILE_CREW_IFNO_DIGIT_OVER_NG_ERROR = 65304034;
+        protected const int FILE_CREW_IFNO_TESTID_ERROR = 65304044;
+        protected const int FILE_CREW_IFNO_ID_DUPLICATE_ERROR = 65304054;
+        protected const int FILE_CREW_IFNO_SURROGATE_WARN = 65304064;
+        protected const int FILE_CREW_IFNO_ID_INMASTER_ERROR = 65304084;
+        protected const int FILE_CREW_IFNO_DATETIME_FORMAT_ERROR = 65304104;
+        protected const int FILE_CREW_IFNO_ALPHABET_ERROR = 65304124;
+        protected const int FILE_CREW_IFNO_ITEM_COUNT_ERROR = 65304134;
+        protected const int FILE_CREW_IFNO_ALPHANUMERIC_ERROR = 65304154;
+
+        /// <summary>Items of a row (the columns OutPutCrewInformationCsvClass writes).</summary>
+        public const int ITEM_COUNT = 12;
+        /// <summary>登録可能なIDの桁数</summary>
+        protected const int ID_MAX_LENGTH = 20;
+        /// <summary>登録可能な名前の文字数</summary>
+        protected const int NAME_MAX_LENGTH = 50;
+
+        /// <summary>The colour of a cell whose item refuses its row.</summary>
+        protected static readonly Color ERROR_COLOR = Color.Pink;
+        /// <summary>The colour of a cell whose item was changed to be taken in.</summary>
+        protected static readonly Color WARN_COLOR = Color.Yellow;
+
         /// <summary>Members to add or update.</summary>
         public List<MemberObject> UpDateMemberObject = new List<MemberObject>();
 
@@ -25,38 +61,301 @@ namespace RecFileIO.FileIO
         public MsgObject MsgMoniObj = new MsgObject();
 
         protected SystemLogClass _SLC = new SystemLogClass();
+        /// <summary>The texts of the messages (a refused row's remark).</summary>
+        protected InPutCrewInformationClass_LogConst _text = new InPutCrewInformationClass_LogConst();
 
         /// <summary>
-        /// 測定者CSV読込: reads the rows of path into list (a heading line is skipped).
+        /// 測定者CSV読込: reads the rows of path into list (a heading line, its first item "ID", is
+        /// skipped). A row with fewer items than a member has is kept refused.
         /// </summary>
         /// <returns>false when the file cannot be read</returns>
         public virtual bool InPutCrewInformation(List<InPutCrewInformationObject> list, string path)
         {
+            List<string[]> rows;
             try
             {
-                foreach (string[] row in OutPutMasterCsvBase.ReadCsv(path))
-                {
-                    InPutCrewInformationObject obj = new InPutCrewInformationObject();
-                    obj.CrewInformationID = row.Length > 0 ? row[0].Trim() : string.Empty;
-                    list.Add(obj);
-                }
+                rows = OutPutMasterCsvBase.ReadCsv(path);
             }
             catch (Exception ex)
             {
-                MsgMoniObj = new MsgObject(65304014);
-                _SLC.ErrorExceptionFormat(65304014, ex, path);
+                MsgMoniObj = new MsgObject(FILE_CREW_IFNO_INPUT_NG_ERROR);
+                _SLC.ErrorExceptionFormat(FILE_CREW_IFNO_INPUT_NG_ERROR, ex, path);
                 return false;
             }
+            for (int r = 0; r < rows.Count; r++)
+            {
+                string[] row = rows[r];
+                if (r == 0 && row.Length > 0 && row[0].Trim() == InputCrewInformation_Lang.ID)
+                {
+                    continue;
+                }
+                string[] items = new string[ITEM_COUNT];
+                for (int i = 0; i < ITEM_COUNT; i++)
+                {
+                    items[i] = i < row.Length ? row[i].Trim() : string.Empty;
+                }
+                InPutCrewInformationObject obj = new InPutCrewInformationObject();
+                obj.CrewInformationID = items[0];
+                obj.CrewInformationName = items[1];
+                obj.CrewInformationNameKana = items[2];
+                obj.LicenseNumber = items[3];
+                obj.LicenseGetDate = items[4];
+                obj.LicenseTimeLimit = items[5];
+                obj.GroupCode1 = items[6];
+                obj.GroupCode2 = items[7];
+                obj.AlcHissu = items[8];
+                obj.UnMeasure = items[9];
+                obj.BldHissu = items[10];
+                obj.ICCardNumber = items[11];
+                if (row.Length < ITEM_COUNT)
+                {
+                    Refuse(obj, Text(FILE_CREW_IFNO_ITEM_COUNT_ERROR, InputCrewInformation_Lang.SOKUTEISYA, (r + 1).ToString(), (row.Length + 1).ToString(), string.Empty));
+                }
+                list.Add(obj);
+            }
+            MsgMoniObj = new MsgObject(FILE_CREW_IFNO_INPUT_SUCCESS);
             return true;
         }
 
         /// <summary>
-        /// 測定者CSVチェック: checks the rows against the registered members.
+        /// 測定者CSVチェック: checks the rows against the registered members and fills the members to
+        /// write (UpDateMemberObject) and to retire (DeleteMemberObject).
         /// </summary>
         /// <returns>0 every row taken in, 1 some rows refused, -1 no row to take in</returns>
         public virtual short CheckCrewInformation(List<InPutCrewInformationObject> list, short mode)
         {
-            return -1;
+            UpDateMemberObject = new List<MemberObject>();
+            DeleteMemberObject = new List<MemberObject>();
+            List<MemberObject> current = GlobalData.Master.CurrentMemberMasterDataList;
+            bool keepCurrent = mode == 1 || mode == 3;
+            HashSet<string> seen = new HashSet<string>();
+
+            for (int r = 0; r < list.Count; r++)
+            {
+                InPutCrewInformationObject obj = list[r];
+                string line = (r + 1).ToString();
+                if (obj.IsUpDateTarget != InputCrewInformation_Lang.BATSU)
+                {
+                    CheckRow(obj, line, mode, current, seen);
+                }
+                seen.Add(obj.CrewInformationID);
+                if (obj.IsUpDateTarget == InputCrewInformation_Lang.BATSU)
+                {
+                    continue;
+                }
+                obj.IsUpDateTarget = InputCrewInformation_Lang.MARU;
+
+                MemberObject registered = current.FirstOrDefault(x => x.member_id == obj.CrewInformationID);
+                MemberObject mem = registered != null ? (MemberObject)registered.Clone() : new MemberObject();
+                mem.member_id = obj.CrewInformationID;
+                mem.member_id_spAdd = obj.CrewInformationID_spAdd;
+                mem.member_name = Take(obj.CrewInformationName, mem.member_name, keepCurrent);
+                mem.member_kana = Take(obj.CrewInformationNameKana, mem.member_kana, keepCurrent);
+                mem.icCardNumber = Take(obj.ICCardNumber, mem.icCardNumber, keepCurrent);
+                mem.lic_getDate = TakeDate(obj.LicenseGetDate, mem.lic_getDate, keepCurrent);
+                mem.lic_limDate = TakeDate(obj.LicenseTimeLimit, mem.lic_limDate, keepCurrent);
+                if (registered != null)
+                {
+                    obj.CrewInformationInherit = InputCrewInformation_Lang.HIKITSUGI;
+                    obj.CrewInfotmation = InputCrewInformation_Lang.SOKUTEISHA_JOHO_HIKITSUGI;
+                    if (registered.member_name != mem.member_name)
+                    {
+                        obj.CrewInformationNameOld = registered.member_name;
+                    }
+                }
+                UpDateMemberObject.Add(mem);
+            }
+
+            // 入替: the registered members the file does not take in (absent, or on a refused row) are retired.
+            if (mode == 3 || mode == 4)
+            {
+                foreach (MemberObject mem in current)
+                {
+                    if (!UpDateMemberObject.Exists(x => x.member_id == mem.member_id))
+                    {
+                        DeleteMemberObject.Add(mem);
+                    }
+                }
+            }
+
+            bool anyRefused = list.Exists(x => x.IsUpDateTarget == InputCrewInformation_Lang.BATSU);
+            if (UpDateMemberObject.Count == 0)
+            {
+                MsgMoniObj = new MsgObject(FILE_CREW_IFNO_INPUT_NON_TARGET_WARN);
+                return -1;
+            }
+            if (anyRefused)
+            {
+                MsgMoniObj = new MsgObject(mode == 3 || mode == 4 ? FILE_CREW_IFNO_INPUT_REPLACE_WARN : FILE_CREW_IFNO_INPUT_APPEND_WARN);
+                return 1;
+            }
+            MsgMoniObj = new MsgObject(FILE_CREW_IFNO_INPUT_SUCCESS);
+            return 0;
+        }
+
+        /// <summary>The checks of a row's items; a failed one refuses the row and colours its cell.</summary>
+        protected virtual void CheckRow(InPutCrewInformationObject obj, string line, short mode, List<MemberObject> current, HashSet<string> seen)
+        {
+            string id = obj.CrewInformationID;
+            if (id.Length == 0)
+            {
+                obj.IdColorSetting = ERROR_COLOR;
+                Refuse(obj, Text(FILE_CREW_IFNO_BLANK_NG_ERROR, InputCrewInformation_Lang.ID, line, "1", id));
+                return;
+            }
+            if (!id.All(c => (c >= '0' && c <= '9') || (c >= 'A' && c <= 'Z') || (c >= 'a' && c <= 'z')))
+            {
+                obj.IdColorSetting = ERROR_COLOR;
+                Refuse(obj, Text(FILE_CREW_IFNO_ALPHANUMERIC_ERROR, InputCrewInformation_Lang.ID, line, "1", id));
+                return;
+            }
+            if (id.Any(c => c >= 'a' && c <= 'z'))
+            {
+                obj.IdColorSetting = ERROR_COLOR;
+                Refuse(obj, Text(FILE_CREW_IFNO_ALPHABET_ERROR, line, "1", id));
+                return;
+            }
+            if (id.Length > ID_MAX_LENGTH)
+            {
+                obj.IdColorSetting = ERROR_COLOR;
+                Refuse(obj, Text(FILE_CREW_IFNO_DIGIT_OVER_NG_ERROR, ID_MAX_LENGTH.ToString(), line, "1", id));
+                return;
+            }
+            if (IsTestId(id))
+            {
+                obj.IdColorSetting = ERROR_COLOR;
+                Refuse(obj, Text(FILE_CREW_IFNO_TESTID_ERROR, line, "1", id));
+                return;
+            }
+            if (seen.Contains(id))
+            {
+                obj.IdColorSetting = ERROR_COLOR;
+                Refuse(obj, Text(FILE_CREW_IFNO_ID_DUPLICATE_ERROR, id));
+                return;
+            }
+            if (mode == 0 && current.Exists(x => x.member_id == id))
+            {
+                obj.IdColorSetting = ERROR_COLOR;
+                Refuse(obj, Text(FILE_CREW_IFNO_ID_INMASTER_ERROR, line, "1", id));
+                return;
+            }
+            if (obj.CrewInformationName.Length == 0 && !(mode == 1 || mode == 3) || (obj.CrewInformationName.Length == 0 && !current.Exists(x => x.member_id == id)))
+            {
+                obj.NameColorSetting = ERROR_COLOR;
+                Refuse(obj, Text(FILE_CREW_IFNO_BLANK_NG_ERROR, InputCrewInformation_Lang.NAMAE, line, "2", obj.CrewInformationName));
+                return;
+            }
+            if (obj.CrewInformationName.Length > NAME_MAX_LENGTH)
+            {
+                obj.NameColorSetting = ERROR_COLOR;
+                Refuse(obj, Text(FILE_CREW_IFNO_DIGIT_OVER_NG_ERROR, NAME_MAX_LENGTH.ToString(), line, "2", obj.CrewInformationName));
+                return;
+            }
+            if (!IsDate(obj.LicenseGetDate))
+            {
+                obj.LicenseGetDateColorSetting = ERROR_COLOR;
+                Refuse(obj, Text(FILE_CREW_IFNO_DATETIME_FORMAT_ERROR, InputCrewInformation_Lang.KOFUBI, line, "5", obj.LicenseGetDate));
+                return;
+            }
+            if (!IsDate(obj.LicenseTimeLimit))
+            {
+                obj.LicenseTimeLimitColorSetting = ERROR_COLOR;
+                Refuse(obj, Text(FILE_CREW_IFNO_DATETIME_FORMAT_ERROR, InputCrewInformation_Lang.MENKYO_KIGEN, line, "6", obj.LicenseTimeLimit));
+                return;
+            }
+            // 使用できない文字 (surrogate pairs) in the names become ● and the row is taken in.
+            string name = ReplaceSurrogates(obj.CrewInformationName);
+            if (name != obj.CrewInformationName)
+            {
+                obj.NameColorSetting = WARN_COLOR;
+                obj.RemarksInfo = Text(FILE_CREW_IFNO_SURROGATE_WARN, line, "2", obj.CrewInformationName);
+                obj.CrewInformationName = name;
+            }
+            string kana = ReplaceSurrogates(obj.CrewInformationNameKana);
+            if (kana != obj.CrewInformationNameKana)
+            {
+                obj.NameKanaColorSetting = WARN_COLOR;
+                obj.RemarksInfo = Text(FILE_CREW_IFNO_SURROGATE_WARN, line, "3", obj.CrewInformationNameKana);
+                obj.CrewInformationNameKana = kana;
+            }
+        }
+
+        /// <summary>Whether id lies in the settings' test ID range.</summary>
+        protected virtual bool IsTestId(string id)
+        {
+            long value;
+            if (!long.TryParse(id, out value))
+            {
+                return false;
+            }
+            foreach (testIDObject test in GlobalData.SettingObj.MeasureSection.testIDList)
+            {
+                long min, max;
+                if (test.isUseTestID && long.TryParse(test.testIDRange_min, out min)
+                    && long.TryParse(test.testIDRange_max.Length == 0 ? test.testIDRange_min : test.testIDRange_max, out max)
+                    && value >= min && value <= max)
+                {
+                    return true;
+                }
+            }
+            return false;
+        }
+
+        /// <summary>An empty item, or a date written yyyyMMdd.</summary>
+        protected static bool IsDate(string text)
+        {
+            DateTime date;
+            return text.Length == 0 || DateTime.TryParseExact(text, "yyyyMMdd", CultureInfo.InvariantCulture, DateTimeStyles.None, out date);
+        }
+
+        protected static string ReplaceSurrogates(string text)
+        {
+            StringBuilder sb = new StringBuilder();
+            for (int i = 0; i < text.Length; i++)
+            {
+                if (char.IsHighSurrogate(text[i]) && i + 1 < text.Length && char.IsLowSurrogate(text[i + 1]))
+                {
+                    sb.Append('●');
+                    i++;
+                }
+                else
+                {
+                    sb.Append(text[i]);
+                }
+            }
+            return sb.ToString();
+        }
+
+        /// <summary>The CSV's item, or where it is empty and the way keeps them, the registered value.</summary>
+        protected static string Take(string csv, string registered, bool keepCurrent)
+        {
+            return csv.Length == 0 && keepCurrent ? registered : csv;
+        }
+
+        protected static DateTime TakeDate(string csv, DateTime registered, bool keepCurrent)
+        {
+            if (csv.Length == 0)
+            {
+                return keepCurrent ? registered : TDUtilGlobalConstClass.CommonSection.MIN_DATE;
+            }
+            return DateTime.ParseExact(csv, "yyyyMMdd", CultureInfo.InvariantCulture);
+        }
+
+        /// <summary>A message's text with its words.</summary>
+        protected virtual string Text(int cd, params string[] words)
+        {
+            return string.Format(_text.msgDic[cd].msg, words);
+        }
+
+        /// <summary>Marks the row refused (✕) with why.</summary>
+        protected virtual void Refuse(InPutCrewInformationObject obj, string why)
+        {
+            obj.IsUpDateTarget = InputCrewInformation_Lang.BATSU;
+            obj.RemarksInfo = why;
+            if (obj.IdErrorInfo.Length == 0)
+            {
+                obj.IdErrorInfo = why;
+            }
         }
     }
 }

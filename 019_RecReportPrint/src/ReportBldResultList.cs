@@ -1,5 +1,4 @@
 using JalvoRia.VBReport8;
-using JalvoRia.VBReport8.Designer;
 
 namespace RecReport.Print
 {

@@ -1,14 +1,10 @@
 using System;
 using JalvoRia.VBReport8;
 using System.Data.Common;
-using JalvoRia.VBReport8.Designer;
 using System.Windows.Forms;
 using System.Diagnostics;
 
 using RecCore.Object;
-using RecCore.Base;
-using RecCore.ExtensionMethod;
-using RecCore.Event;
 using RecCore.Global;
 
 namespace RecReport.Print

@@ -4,7 +4,6 @@ using System.Drawing;
 using JalvoRia.VBReport8;
 using RecCore.Global;
 using RecCore.Object;
-using TDApp.Manager;
 
 namespace RecReport.Print
 {
