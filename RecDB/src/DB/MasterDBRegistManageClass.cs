@@ -1,0 +1,164 @@
+using System;
+using System.Collections.Generic;
+using Mono.Data.Sqlite;
+using RecCore.Global;
+using RecCore.Object;
+
+namespace RecDB.DB
+{
+    /// <summary>
+    /// マスターの登録 (membermaster_main.accdb): members, licences, groups and their alarm
+    /// addresses. A member or group is never removed: retiring clears its life flag
+    /// (isMenber_life, isGroup_life), so that its past results keep their names.
+    /// </summary>
+    public class MasterDBRegistManageClass : RecDBManager_Base
+    {
+        /// <summary>同期モード: the records come from another PC and keep their own edit times.</summary>
+        public bool isSynchroMode;
+
+        protected virtual bool Write(Action<SqliteConnection, SqliteTransaction> work)
+        {
+            try
+            {
+                RecDBAccess.MemberMaster.InTransaction(work);
+                return true;
+            }
+            catch (Exception ex)
+            {
+                return WriteFailed(ex);
+            }
+        }
+
+        protected static void Run(SqliteConnection con, SqliteTransaction tran, string sql, Dictionary<string, object> p)
+        {
+            using (SqliteCommand cmd = RecDBAccess.Command(con, tran, sql, p))
+            {
+                cmd.ExecuteNonQuery();
+            }
+        }
+
+        /// <summary>
+        /// The registration and edit times of a record written into table: the registration
+        /// time it had (now for a new one), and now as its edit time unless keepEditDate or
+        /// isSynchroMode (then the record's own, else now).
+        /// </summary>
+        protected virtual Dictionary<string, object> Stamps(SqliteConnection con, SqliteTransaction tran, string table, string memberId, object obj, bool keepEditDate)
+        {
+            DateTime now = AlcRecUtilityClass.NowDateTime();
+            Dictionary<string, object> stamps = new Dictionary<string, object>();
+            using (SqliteCommand cmd = RecDBAccess.Command(con, tran, "SELECT user_registDateTime FROM " + table + " WHERE member_id = @id",
+                new Dictionary<string, object> { { "@id", memberId } }))
+            {
+                object regist = cmd.ExecuteScalar();
+                stamps["user_registDateTime"] = regist == null || regist is DBNull ? (object)now : regist;
+            }
+            System.Reflection.FieldInfo edit = obj.GetType().GetField("user_editDateTime");
+            if (!(keepEditDate || isSynchroMode) || edit == null)
+            {
+                stamps["user_editDateTime"] = now;
+            }
+            return stamps;
+        }
+
+        /// <summary>測定者の登録・変更: the member is written (replacing the stored one of its ID).</summary>
+        public virtual bool MemberUpdateWrite(MemberObject obj, bool keepEditDate)
+        {
+            return Write((con, tran) => RecDBAccess.InsertOrReplace(con, tran, "M_Member", obj, Stamps(con, tran, "M_Member", obj.member_id, obj, keepEditDate)));
+        }
+
+        protected virtual bool MemberLifeWrite(MemberObject obj, bool life)
+        {
+            return Write((con, tran) =>
+            {
+                Dictionary<string, object> p = new Dictionary<string, object>
+                {
+                    { "@life", life }, { "@now", AlcRecUtilityClass.NowDateTime() }, { "@id", obj.member_id },
+                };
+                Run(con, tran, "UPDATE M_Member SET isMenber_life = @life, user_editDateTime = @now WHERE member_id = @id", p);
+                Run(con, tran, "UPDATE M_Licence SET isMenber_life = @life, user_editDateTime = @now WHERE member_id = @id", p);
+            });
+        }
+
+        /// <summary>測定者の削除 (退職): the member and its licence are marked retired.</summary>
+        public virtual bool MemberDelWrite(MemberObject obj)
+        {
+            return MemberLifeWrite(obj, false);
+        }
+
+        /// <summary>測定者の復活: a retired member and its licence are live again.</summary>
+        public virtual bool MemberRevivalWrite(MemberObject obj)
+        {
+            return MemberLifeWrite(obj, true);
+        }
+
+        /// <summary>
+        /// 所属の登録・変更: the group is written with its alarm address mail (none when empty).
+        /// </summary>
+        public virtual bool GroupUpdateWrite(GroupObject obj, string mail, bool keepEditDate)
+        {
+            return Write((con, tran) => GroupWrite(con, tran, obj.group_type, obj, mail, null, keepEditDate));
+        }
+
+        protected virtual void GroupWrite(SqliteConnection con, SqliteTransaction tran, int groupType, GroupObject obj, string mail,
+            SendMailAddressObject address, bool keepEditDate)
+        {
+            Dictionary<string, object> extra = new Dictionary<string, object> { { "group_type", groupType }, { "mail_address", mail ?? string.Empty } };
+            if (!(keepEditDate || isSynchroMode))
+            {
+                extra["edit_dateTime"] = AlcRecUtilityClass.NowDateTime();
+            }
+            RecDBAccess.InsertOrReplace(con, tran, "M_Group", obj, extra);
+            Run(con, tran, "DELETE FROM M_SendMailAddressGroup WHERE group_type = @type AND group_cd = @cd",
+                new Dictionary<string, object> { { "@type", groupType }, { "@cd", obj.group_cd } });
+            if (!string.IsNullOrEmpty(mail))
+            {
+                RecDBAccess.InsertOrReplace(con, tran, "M_SendMailAddressGroup", (object)address ?? new SendMailAddressObject(),
+                    new Dictionary<string, object> { { "group_type", groupType }, { "group_cd", obj.group_cd }, { "mail_address", mail } });
+            }
+        }
+
+        /// <summary>所属の削除: the group is marked as no longer used.</summary>
+        public virtual bool GroupDelWrite(GroupObject obj)
+        {
+            return Write((con, tran) => Run(con, tran,
+                "UPDATE M_Group SET isGroup_life = 0, edit_dateTime = @now WHERE group_type = @type AND group_cd = @cd",
+                new Dictionary<string, object> { { "@now", AlcRecUtilityClass.NowDateTime() }, { "@type", obj.group_type }, { "@cd", obj.group_cd } }));
+        }
+
+        /// <summary>
+        /// 所属の追加登録 (CSV): the groups are written into the groups of groupType, each with
+        /// its alarm address (mail_address) and the sending options of that address in addresses.
+        /// </summary>
+        public virtual bool GroupAddListWrite(int groupType, List<GroupObject> groups, List<SendMailAddressObject> addresses)
+        {
+            return Write((con, tran) => GroupsWrite(con, tran, groupType, groups, addresses));
+        }
+
+        protected virtual void GroupsWrite(SqliteConnection con, SqliteTransaction tran, int groupType, List<GroupObject> groups, List<SendMailAddressObject> addresses)
+        {
+            foreach (GroupObject obj in groups ?? new List<GroupObject>())
+            {
+                SendMailAddressObject address = (addresses ?? new List<SendMailAddressObject>()).Find(a => a.mail_address == obj.mail_address);
+                GroupWrite(con, tran, groupType, obj, obj.mail_address, address, false);
+            }
+        }
+
+        /// <summary>
+        /// 所属の置き換え登録 (CSV): the groups in deleted are removed (with their alarm
+        /// addresses), then the groups are written as GroupAddListWrite does, in one transaction.
+        /// </summary>
+        public virtual bool GroupListWrite(int groupType, List<GroupObject> deleted, List<GroupObject> groups, List<SendMailAddressObject> addresses)
+        {
+            return Write((con, tran) =>
+            {
+                foreach (GroupObject obj in deleted ?? new List<GroupObject>())
+                {
+                    Dictionary<string, object> p = new Dictionary<string, object> { { "@type", groupType }, { "@cd", obj.group_cd } };
+                    Run(con, tran, "DELETE FROM M_Group WHERE group_type = @type AND group_cd = @cd", p);
+                    Run(con, tran, "DELETE FROM M_SendMailAddressGroup WHERE group_type = @type AND group_cd = @cd", p);
+                }
+                GroupsWrite(con, tran, groupType, groups, addresses);
+            });
+        }
+    }
+}
