@@ -108,9 +108,10 @@ namespace AlcRec.Camera
                 }
                 int micIndex = isUseMovie && GlobalData.Setting.CameraSection.isUseALCSound ? microphoneNames.IndexOf(GlobalData.Setting.CameraSection.usbMicName) : -1;
                 int dev;
-                int ret = _manager.Open(camIndex, cameraWidth, cameraHeight, frameRate, videoEncorder,
+                // フレーム間隔は 100ns 単位
+                int ret = _manager.Open(camIndex, cameraWidth, cameraHeight, 10000000 / Math.Max(1, (int)frameRate), videoEncorder,
                     micIndex, 44100, 16, GlobalData.Setting.CameraSection.alcMovieAudioCompactionType,
-                    isUseMovie ? GlobalData.Setting.CameraSection.recMovieRangeSec_FROM + GlobalData.Setting.CameraSection.recMovieRangeSec_TO : 0,
+                    isUseMovie ? GlobalData.Setting.CameraSection.recMovieRangeSec_FROM + GlobalData.Setting.CameraSection.recMovieRangeSec_TO : 1,
                     out dev);
                 if (ret != 0)
                 {

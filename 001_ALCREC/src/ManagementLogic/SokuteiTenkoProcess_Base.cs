@@ -342,6 +342,8 @@ namespace AlcRec.ManagementLogic
                         break;
 
                     case AlcSerialComm_Base.PostCommand.SHOT:
+                        // 撮影タイミング＝息吹き開始
+                        if (tempAlcMeasObj != null && sokuteiStatus == SOKUTEI_WAIT) _SetSokuteiStatus(SOKUTEI_BLOW);
                         _ShotPicture();
                         break;
 
@@ -573,6 +575,12 @@ namespace AlcRec.ManagementLogic
             obj.sokutei_dateTime_str = now.ToString("yyyy/MM/dd HH:mm:ss");
             obj.TemperatureMeasure = lastTemperatureObj;
             obj.fw_count = (short)_ASC.alcTimes;
+            if (_endWay == AlcSokuteiEndWay.Normal && _WCM != null && _WCM.isUseMovie)
+            {
+                // 測定の前後の動画（保存完了は MovieSaveComp で 90 を通知）
+                string movieName = now.ToString("yyMMddHHmmss") + obj.member_id.Trim();
+                if (_WCM.SaveMovie(movieName)) obj.sokutei_movieFileName = movieName;
+            }
             if (_endWay != AlcSokuteiEndWay.Normal)
             {
                 // 中断は停止要求を送る
