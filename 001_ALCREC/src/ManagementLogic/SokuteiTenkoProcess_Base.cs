@@ -292,8 +292,9 @@ namespace AlcRec.ManagementLogic
                 _lastMsgObj = new MsgObject(SokuteiTenkoManagement_MsgConst.ALC_SKT_NOT_FOUND_TENKO);
                 return false;
             }
-            bldStartID = _bldId;
-            return _BMG.MeasureStart(_bldId) == 0;
+            // 空の ID は受け付け済みの bldStartID（IC カード・画面）で始める
+            if (!string.IsNullOrEmpty(_bldId)) bldStartID = _bldId;
+            return _BMG.MeasureStart(bldStartID) == 0;
         }
 
         /// <summary>血圧測定中止</summary>
