@@ -17,7 +17,6 @@ using TDUtil;
 using AlcRecLang;
 using RecCore.Global;
 using RecVfdMonitor;
-using SelectDevice_Object = CustomComponent.SelectDevice_Object;
 
 
 namespace AlcRec.FormLogic

@@ -8,7 +8,6 @@ using AlcRec.FormLogic;
 using AlcRecLang;
 using RecCore.Global;
 using Alc = RecCore.Object.AlcMeasureObject;
-using MsgLang = AlcRecLang.MessageLang.DataGridView_Draw_AlcMeasureList_Lang;
 
 namespace AlcRec.MainForm
 {

@@ -2,12 +2,10 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using AlcRec.FileIO;
-using AlcRecLang = AlcRec.Lang.Lang_AlcRec;
 using RecCore.Common;
 using RecDB.Object;
 using TDCore.Global;
 using TDUtil.Object;
-using Pub = TDUtil.Fact.Public.Out;
 
 using Global = RecCore.Global;
 using AlcRecUtilityClass = RecCore.Global.AlcRecUtilityClass;

@@ -23,9 +23,7 @@ using System.Reflection;
 using System.Windows.Forms;
 using TDCore.Global;
 using TDUtil.Object;
-using GUtil = TDUtil.TDUtilGlobal;
 using LGlobalC = TDCore.Global.TDUtilGlobalConstClass;
-using SLC = TDUtil.SystemLogging.SystemLoggingClass;
 
 namespace AlcRec.ManagementLogic
 {

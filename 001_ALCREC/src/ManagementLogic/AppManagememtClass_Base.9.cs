@@ -26,9 +26,6 @@ using AlcRec.FormLogic;
 using AlcRec.ManagementLogic;
 using AlcUtil;
 
-using TDFile = TDUtil.File;
-using TDFileLog = TDUtil.FileLog;
-using TDFilePath = TDUtil.FilePath;
 using TDUtil;
 using TDCore.Global;
 

@@ -1,0 +1,6 @@
+namespace TDCore.Global
+{
+    public class SoundControler
+    {
+    }
+}

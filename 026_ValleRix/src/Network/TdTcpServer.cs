@@ -1,0 +1,6 @@
+namespace ValleRix.Network
+{
+    public class TdTcpServer
+    {
+    }
+}

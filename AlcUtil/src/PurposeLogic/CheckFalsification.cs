@@ -1,0 +1,6 @@
+namespace AlcUtil.PurposeLogic
+{
+    public class CheckFalsification
+    {
+    }
+}

@@ -1,0 +1,8 @@
+using System.Windows.Forms;
+
+namespace AlcUtil.PurposeLogic
+{
+    public class ZoomPictureBox : PictureBox
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace TDUtil.Patlite
+{
+    public class Patlite_Base
+    {
+    }
+}
