@@ -30,7 +30,7 @@ namespace AlcRec.ManagementLogic
         /// <summary>
         /// タイマーコールバック
         /// </summary>
-        protected virtual void OnTimerEvent(Object source, System.EventArgs e)
+        protected virtual void OnTimerEvent(object source, System.EventArgs e)
         {
             /////////////////////////////////////////
             // 各タイマーイベント

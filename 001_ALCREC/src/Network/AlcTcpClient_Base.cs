@@ -886,7 +886,7 @@ namespace AlcRec.Network
         /// </summary>
         /// <param name="sender">object</param>
         /// <param name="e">BoolEventArgs</param>
-        protected virtual void _OnConnect(Object sender, CdNumberEventArgs e)
+        protected virtual void _OnConnect(object sender, CdNumberEventArgs e)
         {
             // The base client reports 0 for a finished attempt, which _ConnectEvent treats as
             // failure. A successful link is declared later by the "I" exchange.
@@ -914,7 +914,7 @@ namespace AlcRec.Network
         /// </summary>
         /// <param name="sender">object</param>
         /// <param name="e">EventArgs</param>
-        protected virtual void _OnDisconnect(Object sender, EventArgs e)
+        protected virtual void _OnDisconnect(object sender, EventArgs e)
         {
             if (((TCPDataMargeSectionObject)((GlobalSettingClass)GlobalData.Setting).TCPDataMargeSection).isTCPLogOutput) _LNW.WriteNetWorkLog(401, $"{"[サーバーからの切断割込]"}");
             _DisconnectProc();
@@ -967,7 +967,7 @@ namespace AlcRec.Network
         /// <param name="sender"></param>
         /// <param name="e">ReadEventArgs</param>
         /// <remarks></remarks>
-        protected virtual void _OnDataReceived(Object sender, EventArgs e)
+        protected virtual void _OnDataReceived(object sender, EventArgs e)
         {
             int _len = this.ReadData.Length;
             byte[] _buff = this.ReadData;
