@@ -17,6 +17,15 @@ namespace AlcRec.ManagementLogic
         /// </summary>
         protected delegate void ClearRSSDelegate();
 
+        /// <summary>デザイナのコンテナ（Dispose で解放）</summary>
+        private System.ComponentModel.IContainer lp = null;
+        /// <summary>デザイナのラベル</summary>
+        private Label lq;
+        /// <summary>出退勤区分の固定（ロック）コード</summary>
+        protected short _ohjiFixdKinmuKubunCd;
+        /// <summary>DDC デバッグ表示の要求</summary>
+        protected bool _isDDCDebag = false;
+
         /// <summary>
         /// データ連携：測定PCから受けたアルコール測定結果を登録し、一覧とメールに反映する
         /// </summary>

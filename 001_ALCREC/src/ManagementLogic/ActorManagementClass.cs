@@ -1,0 +1,14 @@
+namespace AlcRec.ManagementLogic
+{
+    /// <summary>検索結果画面の種類</summary>
+    public class ActorManagementClass
+    {
+        /// <summary>表示形式と同じ値</summary>
+        public enum RESULT_MODE_CD
+        {
+            MODE_DISPLAY_LIST = 0,
+            MODE_DISPLAY_WEEK = 1,
+            MODE_DISPLAY_LIST_PAIR = 2,
+        }
+    }
+}
