@@ -253,7 +253,7 @@ namespace AlcRec.ManagementLogic
         /// </summary>
         /// <param name="selectObj"></param>
         /// <param name="msgObj"></param>
-        protected virtual void DrowSearchData(List<AlcMeasureObject> selectObj, MsgObject msgObj)
+        protected virtual void DrowSearchData(List<AlcMeasureObject> selectObj, MsgObject msgObj = null)
         {
             // Redraws already-held data without reading. It uses the same form selection as
             // DataSearchProcess, so the two must be kept in step.

@@ -131,7 +131,7 @@ namespace AlcRec.ManagementLogic
         /// or forgotten hold. When mesObj is null, the held object is taken from taionMange. The
         /// order is mail file, temperature DB, alcohol DB, then display.
         /// </summary>
-        protected virtual void QueueLogic_DelayTaionFinish(bool isSuccess, AlcMeasureObject mesObj)
+        protected virtual void QueueLogic_DelayTaionFinish(bool isSuccess, AlcMeasureObject mesObj = null)
         {
             AlcMeasureWriteManager dbManage = new AlcMeasureWriteManager();
             // 温度計連携モードの種類判定
