@@ -36,7 +36,7 @@ namespace RecMail.Network
         public virtual MsgObject MsgMoniObj { get; protected set; }
 
         protected Queue<RecvMailMessageObject> _recvQueue = new Queue<RecvMailMessageObject>();
-        protected UidManager _uidManager = new UidManager();
+        protected RecvMailUidManager _uidManager = new RecvMailUidManager();
         protected SystemLogClass _log = new SystemLogClass();
         protected System.Timers.Timer _timer = new System.Timers.Timer();
         protected object _passLock = new object();
@@ -83,6 +83,10 @@ namespace RecMail.Network
             isPopSsl = pop.isUsePOPSSLServer;
             selPopSslProtocols = pop.selectPopSslProtocols;
             _reserveDay = pop.emailServerReserveDay;
+            // The UIDs of the mails taken in before (kept with their results in the database) are
+            // known again, so that a restart does not take a mail twice: those of the days the
+            // server keeps its mails, or all of them when it keeps them.
+            _uidManager.SelectList(_reserveDay > 0 ? DateTime.Today.AddDays(-_reserveDay) : TDUtilGlobalConstClass.CommonSection.MIN_DATE, DateTime.Now.AddDays(1.0));
             _checkSpan = pop.isUseMailServerCheckSpanSecond ? pop.mailServerCheckSpanSecond * 1000.0 : pop.mailServerCheckSpanMinute * 60000.0;
         }
 

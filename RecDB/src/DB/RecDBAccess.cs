@@ -114,12 +114,30 @@ namespace RecDB.DB
                 con.Open();
                 using (SqliteTransaction tran = con.BeginTransaction())
                 {
+                    // The tables first, then the columns an older table lacks, then the indexes on them.
                     string sql = SchemaSql(section);
-                    using (SqliteCommand cmd = new SqliteCommand(sql, con, tran))
+                    List<string> later = new List<string>();
+                    foreach (string statement in sql.Split(';'))
                     {
-                        cmd.ExecuteNonQuery();
+                        if (statement.Trim().Length == 0) continue;
+                        if (statement.IndexOf("CREATE TABLE", StringComparison.OrdinalIgnoreCase) < 0)
+                        {
+                            later.Add(statement);
+                            continue;
+                        }
+                        using (SqliteCommand cmd = new SqliteCommand(statement, con, tran))
+                        {
+                            cmd.ExecuteNonQuery();
+                        }
                     }
                     AddMissingColumns(con, tran, sql);
+                    foreach (string statement in later)
+                    {
+                        using (SqliteCommand cmd = new SqliteCommand(statement, con, tran))
+                        {
+                            cmd.ExecuteNonQuery();
+                        }
+                    }
                     tran.Commit();
                 }
             }
