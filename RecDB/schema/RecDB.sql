@@ -158,6 +158,15 @@ CREATE TABLE IF NOT EXISTS W_Licence (
     PRIMARY KEY (member_id)
 );
 
+-- 連携設定 (master_type 21: 測定者, 22: グループ1, 23: グループ2; last_update: the last write time of the file imported last)
+CREATE TABLE IF NOT EXISTS M_SyncControl (
+    master_type INTEGER NOT NULL,
+    last_update DATETIME,
+    created DATETIME,
+    modified DATETIME,
+    PRIMARY KEY (master_type)
+);
+
 -- TCP/IPデータ連携接続先 (the last master dates taken from each linked PC)
 CREATE TABLE IF NOT EXISTS M_TcpSync (
     guid TEXT NOT NULL,

@@ -160,5 +160,66 @@ namespace RecDB.DB
                 GroupsWrite(con, tran, groupType, groups, addresses);
             });
         }
+        /// <summary>免許証の登録・変更: the licence of its member is written (replacing the stored one).</summary>
+        public virtual bool LicUpdateWrite(LicenceObject obj)
+        {
+            return Write((con, tran) => RecDBAccess.InsertOrReplace(con, tran, "M_Licence", obj, Stamps(con, tran, "M_Licence", obj.member_id, obj, false)));
+        }
+
+        /// <summary>免許証の削除: the licences of the list are removed.</summary>
+        public virtual bool LicDeleteWrite(List<LicenceObject> list)
+        {
+            return Write((con, tran) =>
+            {
+                foreach (LicenceObject obj in list)
+                {
+                    Run(con, tran, "DELETE FROM M_Licence WHERE member_id = @id", new Dictionary<string, object> { { "@id", obj.member_id } });
+                }
+            });
+        }
+
+        /// <summary>
+        /// 測定者・免許証の一括登録: the members and licences are written in one transaction
+        /// (each replacing the stored one of its member); with isClearWork the work tables of
+        /// the TCP master merge, whose records these are, are emptied in the same transaction.
+        /// </summary>
+        public virtual bool MemberAndLicenseAddListWriteWait(List<MemberObject> members, List<LicenceObject> licences, bool isClearWork, bool keepEditDate)
+        {
+            return Write((con, tran) =>
+            {
+                foreach (MemberObject obj in members)
+                {
+                    RecDBAccess.InsertOrReplace(con, tran, "M_Member", obj, Stamps(con, tran, "M_Member", obj.member_id, obj, keepEditDate));
+                }
+                foreach (LicenceObject obj in licences)
+                {
+                    RecDBAccess.InsertOrReplace(con, tran, "M_Licence", obj, Stamps(con, tran, "M_Licence", obj.member_id, obj, keepEditDate));
+                }
+                if (isClearWork)
+                {
+                    Run(con, tran, "DELETE FROM W_Member", null);
+                    Run(con, tran, "DELETE FROM W_Licence", null);
+                }
+            });
+        }
+
+        /// <summary>連携設定の更新: the sync record of its master is written (created kept, modified now).</summary>
+        public virtual bool SyncControlUpdateWrite(SyncControlObject obj)
+        {
+            return Write((con, tran) =>
+            {
+                DateTime now = AlcRecUtilityClass.NowDateTime();
+                object created;
+                using (SqliteCommand cmd = RecDBAccess.Command(con, tran, "SELECT created FROM M_SyncControl WHERE master_type = @type",
+                    new Dictionary<string, object> { { "@type", obj.master_type } }))
+                {
+                    created = cmd.ExecuteScalar();
+                }
+                RecDBAccess.InsertOrReplace(con, tran, "M_SyncControl", obj, new Dictionary<string, object>
+                {
+                    { "created", created == null || created is DBNull ? (object)now : created }, { "modified", now },
+                });
+            });
+        }
     }
 }

@@ -97,5 +97,46 @@ namespace RecDB.DB
         {
             return Read(RecDBAccess.EmailMaster, "SELECT * FROM M_RecvMailAddress ORDER BY rowid", null, out list);
         }
+        /// <summary>免許証 (every licence as it stands; flag and table name the caller's read).</summary>
+        public virtual bool LicenceRead(int flag, int table, out List<LicenceObject> list)
+        {
+            return Read(RecDBAccess.MemberMaster, "SELECT * FROM M_Licence ORDER BY member_id", null, out list);
+        }
+
+        /// <summary>TCPで受け取った免許証 (the work table of the TCP master merge).</summary>
+        public virtual bool LicenceWorkReadAll(int mode, ref List<LicenceObject> list)
+        {
+            List<LicenceObject> read;
+            bool ok = Read(RecDBAccess.MemberMaster, "SELECT * FROM W_Licence ORDER BY member_id", null, out read);
+            list = read;
+            return ok;
+        }
+
+        /// <summary>TCPクライアント: the licences changed after time (those of retired members too when withRetired).</summary>
+        public virtual bool LicenseReadTCPClient(int mode, ref List<LicenceObject> list, DateTime time, bool withRetired)
+        {
+            List<LicenceObject> read;
+            bool ok = Read(RecDBAccess.MemberMaster, "SELECT * FROM M_Licence WHERE user_editDateTime > @t"
+                + (withRetired ? "" : " AND isMenber_life = 1") + " ORDER BY user_editDateTime",
+                new Dictionary<string, object> { { "@t", time } }, out read);
+            list = read;
+            return ok;
+        }
+
+        /// <summary>連携設定: the sync record of each master (by master_type).</summary>
+        public virtual bool SyncControlRead(int mode, ref Dictionary<short, SyncControlObject> dic)
+        {
+            List<SyncControlObject> read;
+            if (!Read(RecDBAccess.MemberMaster, "SELECT * FROM M_SyncControl ORDER BY master_type", null, out read))
+            {
+                return false;
+            }
+            dic = new Dictionary<short, SyncControlObject>();
+            foreach (SyncControlObject obj in read)
+            {
+                dic[obj.master_type] = obj;
+            }
+            return true;
+        }
     }
 }

@@ -113,13 +113,22 @@ namespace AlcRec.Tests
       Assert.True(regist.GroupUpdateWrite(new GroupObject { group_type = 1, group_cd = "01" }, "office@example.jp", false));
       var member = new MemberObject { member_id = "00000007", member_name = "鈴木 一郎", member_kana = "すずき いちろう" };
       Assert.True(regist.MemberUpdateWrite(member, false));
+      var licence = new LicenceObject { member_id = "00000007", lic_no = "123456789012", lic_limDate = new DateTime(2027, 3, 31), isLicKubun_futsu = true };
+      Assert.True(regist.LicUpdateWrite(licence));
       member.member_name = "鈴木 二郎";
       Assert.True(regist.MemberUpdateWrite(member, false));
+      licence.lic_limDate = new DateTime(2030, 3, 31);
+      Assert.True(regist.LicUpdateWrite(licence));
 
       var read = new MasterReadManager();
       List<MemberObject> members;
       Assert.True(read.MemberReadLife(10, out members));
       Assert.Equal("鈴木 二郎", Assert.Single(members).member_name);
+      Assert.Equal(new DateTime(2030, 3, 31), members[0].lic_limDate);
+      List<LicenceObject> licences;
+      Assert.True(read.LicenceRead(0, 2, out licences));
+      Assert.True(Assert.Single(licences).isLicKubun_futsu);
+      Assert.Equal("123456789012", licences[0].lic_no);
       List<SendMailAddressObject> addresses;
       Assert.True(read.SendMailAddressGroup1Read(5, out addresses));
       Assert.Equal("office@example.jp", Assert.Single(addresses).mail_address);
@@ -132,6 +141,8 @@ namespace AlcRec.Tests
       Assert.Empty(members);
       Assert.True(read.MemberReadAll(10, out members));
       Assert.Single(members);
+      Assert.True(read.LicenceRead(0, 2, out licences));
+      Assert.False(Assert.Single(licences).isMenber_life);
       Assert.True(regist.MemberRevivalWrite(member));
       Assert.True(read.MemberReadLife(10, out members));
       Assert.Single(members);
@@ -226,6 +237,7 @@ namespace AlcRec.Tests
       var regist = new MasterDBRegistManageClass();
       Assert.True(regist.MemberUpdateWrite(new MemberObject { member_id = "1", member_name = "Taro", member_kana = "たろう" }, false));
       Assert.True(regist.MemberUpdateWrite(new MemberObject { member_id = "2", member_name = "Hanako", member_kana = "はなこ" }, false));
+      Assert.True(regist.LicUpdateWrite(new LicenceObject { member_id = "1", lic_no = "999", lic_address = "Tokyo" }));
       string collect = Programs.TempFolder();
       string copy = Path.Combine(collect, "Database", "membermaster_main.accdb");
       Directory.CreateDirectory(Path.GetDirectoryName(copy));
@@ -234,6 +246,7 @@ namespace AlcRec.Tests
       new AppDataCollect().DataConv(new SelectObject { strCollectPath = collect }, new List<CSVDataObject>(), new BackgroundWorker());
 
       Assert.Equal(new[] { "1|Name_000000002|Kana_000000001", "2|Name_000000001|Kana_000000002" }, Rows(copy, "SELECT member_id, member_name, member_kana FROM M_Member ORDER BY member_id"));
+      Assert.Equal(new[] { "1|No_000000001|Address_000000001" }, Rows(copy, "SELECT member_id, lic_no, lic_address FROM M_Licence"));
       var members = new List<MemberObject>();
       Assert.True(new MasterReadManager().MemberReadAll(10, out members));
       Assert.Equal(new[] { "Taro", "Hanako" }, members.Select(m => m.member_name));
