@@ -52,8 +52,7 @@ namespace RecDB.DB
                 object regist = cmd.ExecuteScalar();
                 stamps["user_registDateTime"] = regist == null || regist is DBNull ? (object)now : regist;
             }
-            System.Reflection.FieldInfo edit = obj.GetType().GetField("user_editDateTime");
-            if (!(keepEditDate || isSynchroMode) || edit == null)
+            if (!(keepEditDate || isSynchroMode) || RecDBAccess.Member(obj.GetType(), "user_editDateTime", false) == null)
             {
                 stamps["user_editDateTime"] = now;
             }

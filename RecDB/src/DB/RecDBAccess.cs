@@ -278,7 +278,7 @@ namespace RecDB.DB
             }
         }
 
-        /// <summary>The rows of a query as objects: each column goes into the public field of its name.</summary>
+        /// <summary>The rows of a query as objects: each column goes into the public field or property of its name.</summary>
         public List<T> Select<T>(string sql, IDictionary<string, object> parameters) where T : new()
         {
             using (SqliteConnection con = Open())
@@ -293,18 +293,20 @@ namespace RecDB.DB
             using (SqliteCommand cmd = Command(con, tran, sql, parameters))
             using (SqliteDataReader r = cmd.ExecuteReader())
             {
-                FieldInfo[] fields = new FieldInfo[r.FieldCount];
+                MemberInfo[] members = new MemberInfo[r.FieldCount];
                 for (int i = 0; i < r.FieldCount; i++)
                 {
-                    fields[i] = typeof(T).GetField(r.GetName(i), BindingFlags.Public | BindingFlags.Instance | BindingFlags.IgnoreCase);
+                    members[i] = Member(typeof(T), r.GetName(i), true);
                 }
                 while (r.Read())
                 {
                     T obj = new T();
-                    for (int i = 0; i < fields.Length; i++)
+                    for (int i = 0; i < members.Length; i++)
                     {
-                        if (fields[i] == null || fields[i].IsInitOnly) continue;
-                        fields[i].SetValue(obj, FromDb(r.GetValue(i), fields[i].FieldType));
+                        FieldInfo field = members[i] as FieldInfo;
+                        PropertyInfo property = members[i] as PropertyInfo;
+                        if (field != null) field.SetValue(obj, FromDb(r.GetValue(i), field.FieldType));
+                        else if (property != null) property.SetValue(obj, FromDb(r.GetValue(i), property.PropertyType), null);
                     }
                     list.Add(obj);
                 }
@@ -313,7 +315,28 @@ namespace RecDB.DB
         }
 
         /// <summary>
-        /// Writes the object into the table: the columns that the object has a public field for
+        /// The public field or property of the object that holds the column of that name (one
+        /// that can be set, for a read; one that can be read, for a write), or null.
+        /// </summary>
+        public static MemberInfo Member(Type type, string name, bool toSet)
+        {
+            const BindingFlags flags = BindingFlags.Public | BindingFlags.Instance | BindingFlags.IgnoreCase | BindingFlags.DeclaredOnly;
+            // The most derived declaration, where a class hides one of its base.
+            for (Type t = type; t != null; t = t.BaseType)
+            {
+                FieldInfo field = t.GetField(name, flags);
+                if (field != null) return toSet && field.IsInitOnly ? null : field;
+                PropertyInfo property = t.GetProperty(name, flags);
+                if (property != null && property.GetIndexParameters().Length == 0)
+                {
+                    return (toSet ? property.GetSetMethod() != null : property.GetGetMethod() != null) ? property : null;
+                }
+            }
+            return null;
+        }
+
+        /// <summary>
+        /// Writes the object into the table: the columns that the object has a public field or property for
         /// are set; a row with the same primary key is replaced. extra gives columns that are no
         /// field of the object.
         /// </summary>
@@ -329,9 +352,9 @@ namespace RecDB.DB
                 }
                 else
                 {
-                    FieldInfo field = obj.GetType().GetField(column, BindingFlags.Public | BindingFlags.Instance | BindingFlags.IgnoreCase);
-                    if (field == null) continue;
-                    value = field.GetValue(obj);
+                    MemberInfo member = Member(obj.GetType(), column, false);
+                    if (member == null) continue;
+                    value = member is FieldInfo ? ((FieldInfo)member).GetValue(obj) : ((PropertyInfo)member).GetValue(obj, null);
                 }
                 names.Add(column);
                 values["@" + column] = value;
