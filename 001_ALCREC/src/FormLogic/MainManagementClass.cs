@@ -1,6 +1,5 @@
 using RecCore.Global;
 using RecCore.Object;
-using AlcRec.Object;
 using AlcRec.MainForm;
 using System.Collections.Generic;
 using System.Drawing;
@@ -430,7 +429,7 @@ namespace AlcRec.FormLogic
             managementForm.SetInstrumentROMversion(romVersion);
         }
         public virtual void SetRSSreader(
-            List<AlcRec.Object.AlcRecRssObject> rssList,
+            List<AlcRecRssObject> rssList,
             MsgObject nothingMsg)
         {
             managementForm.SetRSSreader(rssList, nothingMsg);

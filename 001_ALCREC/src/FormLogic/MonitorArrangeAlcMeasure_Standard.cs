@@ -1,6 +1,5 @@
 using RecCore.Object;
 using RecCore.Global;
-using AlcRec.Object;
 using AlcRec.Global;
 using AlcRec.MainForm;
 using AlcRec.PurposeLogic;

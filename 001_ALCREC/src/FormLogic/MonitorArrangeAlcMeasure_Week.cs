@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using RecCore.Object;
 using RecCore.Global;
-using AlcRec.Object;
 using AlcRec.Global;
 using AlcRec.MainForm;
 using AlcRec.PurposeLogic;

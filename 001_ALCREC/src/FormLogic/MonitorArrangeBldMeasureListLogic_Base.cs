@@ -7,6 +7,7 @@ using RecDB.Object;
 using RecCore.Object;
 using RecCore.Global;
 using RecCore.Common;
+using static AlcRec.MainForm.DataGridView_Draw_BldMeasure_Common_Base;
 
 namespace AlcRec.FormLogic
 {

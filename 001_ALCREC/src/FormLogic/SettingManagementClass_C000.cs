@@ -1,5 +1,4 @@
 using RecCore.Global;
-using AlcRec.Object;
 using System.Drawing;
 using System.Windows.Forms;
 using AlcRec.ManagementLogic;

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Drawing.Printing;  // 印刷ドキュメント
 using System.Windows.Forms;
-using AlcRec.Object;
 using AlcRec.ManagementLogic;
 
 using TDUtil.Object;

@@ -25,7 +25,6 @@ using RecTemperat.ManagementLogic;
 using RecUp;
 using RecBLD.ManagementLogic;
 using AlcRec.Network;
-using AlcRec.Object;
 using AlcRec.SubForm;
 using AlcRec.MainForm;
 using AlcRec.FormLogic;

@@ -8,7 +8,6 @@ using System.Collections.Generic;
 using TDCore.FileIO;
 using TDCore.Global;
 using RecCore.Global;
-using AlcRec.Object;
 
 namespace AlcRec.Network
 {

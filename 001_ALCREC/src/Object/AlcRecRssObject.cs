@@ -1,6 +1,6 @@
 using System;
 
-namespace AlcRec.Object
+namespace AlcRec
 {
     /// <summary>
     /// RSS情報格納クラス
