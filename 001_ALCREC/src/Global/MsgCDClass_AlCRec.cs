@@ -53,7 +53,7 @@ namespace AlcRec.Global
     /// Collects every message-constant group the app uses. CollectMessage turns these into the
     /// message dictionary, so a group left out here has no text.
     /// </summary>
-    public class MsgConstResistClass_Base : MsgConstResistClass_TDUtil
+    public class MsgConstResistClass_Base : TDCore.Global.MsgConstResistClass_TDUtil
     {
         /// --------------------------------------------------------------
         /// <summary>
