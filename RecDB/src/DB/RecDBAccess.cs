@@ -57,10 +57,33 @@ namespace RecDB.DB
             get { return LocalPath(Path.Combine(DatabaseFolder, FileName)); }
         }
 
-        /// <summary>SQLite opens the file itself, outside Mono's mapping of Windows paths.</summary>
+        /// <summary>
+        /// SQLite opens the file itself, outside Mono's mapping of Windows paths: the separators
+        /// are made the system's, and each folder or file that exists under another case (the
+        /// data folder's "Database", which the code names "database") is named as it exists.
+        /// </summary>
         public static string LocalPath(string path)
         {
-            return path.Replace('\\', Path.DirectorySeparatorChar);
+            path = path.Replace('\\', Path.DirectorySeparatorChar);
+            if (Path.DirectorySeparatorChar == '\\') return path;
+            string[] parts = path.Split(Path.DirectorySeparatorChar);
+            string done = parts[0].Length == 0 ? Path.DirectorySeparatorChar.ToString() : parts[0];
+            for (int i = 1; i < parts.Length; i++)
+            {
+                string next = Path.Combine(done, parts[i]);
+                // Mono's mapping (MONO_IOMAP) would find the other case too, so the names are compared here.
+                if (parts[i].Length > 0 && parts[i] != "." && parts[i] != ".." && Directory.Exists(done))
+                {
+                    string[] names = Array.ConvertAll(Directory.GetFileSystemEntries(done), e => Path.GetFileName(e));
+                    if (Array.IndexOf(names, parts[i]) < 0)
+                    {
+                        string other = Array.Find(names, n => string.Equals(n, parts[i], StringComparison.OrdinalIgnoreCase));
+                        if (other != null) next = Path.Combine(done, other);
+                    }
+                }
+                done = next;
+            }
+            return done;
         }
 
         /// <summary>The SQL of one part of the schema file (the statements after "-- @file NAME").</summary>

@@ -68,6 +68,7 @@ namespace AlcRec.Tests
     [Fact]
     public void ACheckIsReadBackByPeriodAndMemberWithItsPictureTemperatureAndBloodPressure()
     {
+      Directory.CreateDirectory(Path.Combine(data, "Database"));   // as ALCRecDsds makes the data folder; the code names it "database"
       DateTime at = new DateTime(2024, 5, 1, 8, 30, 0);
       AlcMeasureObject mine = Check("00000101", at, 0.05f);
       var writer = new AlcMeasureWriteManager();
@@ -98,7 +99,8 @@ namespace AlcRec.Tests
       Assert.Equal(36.4f, read.TemperatureMeasure.taion);
       Assert.Equal(36.4f, read.bld_taion);
       Assert.Equal(new short[] { 128, 82, 70 }, new[] { read.bld_hi, read.bld_low, read.bld_pulse });
-      Assert.True(File.Exists(Path.Combine(data, "database", "alctable_main.accdb")));
+      Assert.Equal(new[] { "Database" }, Directory.GetDirectories(data).Select(Path.GetFileName).Where(d => d.ToLower() == "database"));
+      Assert.True(File.Exists(Path.Combine(data, "Database", "alctable_main.accdb")));
 
       // Both of the day, by reception; the day before is outside the period.
       select = new AlcMeasureSelectObject { sokutei_dateTime_from = at.Date, sokutei_dateTime_to = at.Date.AddDays(1), isSort_receive_date = true };
