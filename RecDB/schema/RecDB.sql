@@ -31,6 +31,9 @@ CREATE TABLE IF NOT EXISTS M_Member (
     isTaion_alcBld_hissusya INTEGER,
     isMenber_life INTEGER NOT NULL DEFAULT 1,
     start_date DATETIME,
+    end_date_work DATETIME,
+    val1 INTEGER,
+    isLic_freeTyofuku INTEGER,
     user_registDateTime DATETIME,
     user_editDateTime DATETIME,
     guid TEXT,
@@ -83,6 +86,8 @@ CREATE TABLE IF NOT EXISTS M_Group (
     group_name TEXT,
     mail_address TEXT,
     isGroup_life INTEGER NOT NULL DEFAULT 1,
+    start_date DATETIME,
+    end_date DATETIME,
     edit_dateTime DATETIME,
     PRIMARY KEY (group_type, group_cd)
 );
@@ -103,6 +108,8 @@ CREATE TABLE IF NOT EXISTS M_SendMailAddressGroup (
     sendMail_bloodLv INTEGER,
     isTaionOnlyMailSend INTEGER,
     isTaionExtractAlertMailSend INTEGER,
+    ocm_cd TEXT,
+    mail_type TEXT,
     cd_sw INTEGER,
     PRIMARY KEY (group_type, group_cd, mail_address)
 );
@@ -130,6 +137,9 @@ CREATE TABLE IF NOT EXISTS W_Member (
     isTaion_alcBld_hissusya INTEGER,
     isMenber_life INTEGER NOT NULL DEFAULT 1,
     start_date DATETIME,
+    end_date_work DATETIME,
+    val1 INTEGER,
+    isLic_freeTyofuku INTEGER,
     user_registDateTime DATETIME,
     user_editDateTime DATETIME,
     guid TEXT,
@@ -192,6 +202,8 @@ CREATE TABLE IF NOT EXISTS M_SendMailAddress (
     sendMail_bloodLv INTEGER,
     isTaionOnlyMailSend INTEGER,
     isTaionExtractAlertMailSend INTEGER,
+    ocm_cd TEXT,
+    mail_type TEXT,
     cd_sw INTEGER,
     PRIMARY KEY (mail_address)
 );
@@ -250,6 +262,19 @@ CREATE TABLE IF NOT EXISTS T_AlcMeasure (
     recv_maildataFileName TEXT,
     bld_recv_maildataFileName TEXT,
     fw_count INTEGER,
+    misokutei_cd INTEGER,
+    sokutei_hanteiLv INTEGER,
+    sokutei_picCheckCd BLOB,
+    sokutei_officeCd TEXT,
+    member_officeCd TEXT,
+    power_reason TEXT,
+    broken_reason TEXT,
+    biko_str TEXT,
+    bld_biko_str TEXT,
+    isSendMail INTEGER,
+    isMailResend INTEGER,
+    sender_receive_date DATETIME,
+    edit_datetime DATETIME,
     guid TEXT,
     PRIMARY KEY (member_id, sokutei_dateTime, receive_date, sokutei_way)
 );

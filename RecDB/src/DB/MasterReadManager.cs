@@ -11,8 +11,8 @@ namespace RecDB.DB
     /// </summary>
     public class MasterReadManager : RecDBManager_Base
     {
-        /// <summary>A member with the dates of its licence and the names of its groups.</summary>
-        protected const string SELECT_MEMBER = "SELECT m.*, l.lic_getDate, l.lic_limDate, g1.group_name AS group1_Name, g2.group_name AS group2_Name"
+        /// <summary>A member with the number and dates of its licence and the names of its groups.</summary>
+        protected const string SELECT_MEMBER = "SELECT m.*, l.lic_no, l.lic_getDate, l.lic_limDate, g1.group_name AS group1_Name, g2.group_name AS group2_Name"
             + " FROM M_Member m LEFT JOIN M_Licence l ON l.member_id = m.member_id"
             + " LEFT JOIN M_Group g1 ON g1.group_type = 1 AND g1.group_cd = m.group1_cd"
             + " LEFT JOIN M_Group g2 ON g2.group_type = 2 AND g2.group_cd = m.group2_cd";

@@ -252,6 +252,11 @@ namespace RecDB.DB
 
         public static object FromDb(object value, Type type)
         {
+            Type underlying = Nullable.GetUnderlyingType(type);
+            if (underlying != null)
+            {
+                return value == null || value is DBNull ? null : FromDb(value, underlying);
+            }
             if (value == null || value is DBNull)
             {
                 if (type == typeof(string)) return string.Empty;
