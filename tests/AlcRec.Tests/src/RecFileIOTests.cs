@@ -1,0 +1,179 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Text;
+using RecCore.Global;
+using RecCore.Object;
+using RecFileIO.FileIO;
+using RecFileIO.Object;
+using Xunit;
+
+namespace AlcRec.Tests
+{
+  /// <summary>
+  /// The files of 015 RecFileIO the main program writes and reads: the member master CSV written
+  /// and taken in again, the group CSV import, the system abstract log.
+  /// </summary>
+  public class RecFileIOTests : IDisposable
+  {
+    readonly string data;
+
+    public RecFileIOTests()
+    {
+      Assert.NotNull(SystemLog.DataFolder);
+      data = Programs.TempFolder();
+      GlobalData.Setting.CommonSection.applicationDataFolder = data;
+      GlobalData.Setting.CSVSection.isAddHeadingToMemberMasterCSV = true;
+    }
+
+    public void Dispose()
+    {
+      GlobalData.Setting = new GlobalSettingClass();
+      GlobalData.Master = new GlobalMasterClass();
+    }
+
+    static MemberObject Member(string id, string name, string kana)
+    {
+      MemberObject m = new MemberObject();
+      m.member_id = id;
+      m.member_name = name;
+      m.member_kana = kana;
+      return m;
+    }
+
+    [Fact]
+    public void MemberCsvWrittenIsTakenInAgain()
+    {
+      MemberObject first = Member("1001", "山田 太郎", "ヤマダ タロウ");
+      first.lic_getDate = new DateTime(2020, 4, 1);
+      first.lic_limDate = new DateTime(2025, 5, 10);
+      first.icCardNumber = "0123456789ABCDEF";
+      MemberObject second = Member("1002", "鈴木, \"花子\"", "スズキ ハナコ");
+      string csv = Path.Combine(data, "out", "master.csv");
+
+      Assert.True(new OutPutCrewInformationCsvClass().OutPutCrewInformationCsv(new List<MemberObject> { first, second }, csv));
+      string[] lines = File.ReadAllLines(csv, Encoding.GetEncoding("Shift_JIS"));
+      Assert.Equal(3, lines.Length);
+      Assert.StartsWith("\"ID\",\"名前\",\"フリガナ\"", lines[0]);
+
+      // taken in by the main program's way: read, then checked in the "add" way against an empty master
+      InPutCrewInformationClass reader = new InPutCrewInformationClass();
+      List<InPutCrewInformationObject> rows = new List<InPutCrewInformationObject>();
+      Assert.True(reader.InPutCrewInformation(rows, csv));
+      Assert.Equal(0, reader.CheckCrewInformation(rows, 0));
+
+      Assert.Equal(new[] { "○", "○" }, rows.Select(r => r.IsUpDateTarget));
+      Assert.Equal(new[] { "1001", "1002" }, reader.UpDateMemberObject.Select(m => m.member_id));
+      MemberObject back = reader.UpDateMemberObject[0];
+      Assert.Equal("山田 太郎", back.member_name);
+      Assert.Equal("ヤマダ タロウ", back.member_kana);
+      Assert.Equal(new DateTime(2020, 4, 1), back.lic_getDate);
+      Assert.Equal(new DateTime(2025, 5, 10), back.lic_limDate);
+      Assert.Equal("0123456789ABCDEF", back.icCardNumber);
+      Assert.Equal("鈴木, \"花子\"", reader.UpDateMemberObject[1].member_name);
+    }
+
+    [Fact]
+    public void MemberCsvRowsThatCannotBeTakenInAreRefused()
+    {
+      GlobalData.Master.CurrentMemberMasterDataList.Add(Member("2000", "登録済", ""));
+      GlobalData.Master.CurrentMemberMasterDataList.Add(Member("2001", "消える人", ""));
+      string csv = Path.Combine(data, "in.csv");
+      File.WriteAllLines(csv, new[]
+      {
+        "2000,新しい名前,,,,,,,,,,",       // registered: refused when adding, updated otherwise
+        "2002,新人,,,20200230,,,,,,,",      // no such day
+        "abc9,小文字,,,,,,,,,,",            // lower-case letters in the ID
+        "2003,正しい,,,20200101,,,,,,,",
+        "2003,二度目,,,,,,,,,,",             // the same ID twice
+        "2004,足りない",                     // too few items
+      }, Encoding.GetEncoding("Shift_JIS"));
+
+      InPutCrewInformationClass reader = new InPutCrewInformationClass();
+      List<InPutCrewInformationObject> rows = new List<InPutCrewInformationObject>();
+      Assert.True(reader.InPutCrewInformation(rows, csv));
+      Assert.Equal(1, reader.CheckCrewInformation(rows, 0));
+      Assert.Equal(new[] { "✕", "✕", "✕", "○", "✕", "✕" }, rows.Select(r => r.IsUpDateTarget));
+      Assert.Equal("このIDはすでに登録されています。（行:1 桁:1 値:2000）", rows[0].RemarksInfo);
+      Assert.Equal("交付日の形式が不正です。（行:2 桁:5 値:20200230）", rows[1].RemarksInfo);
+      Assert.Equal("IDが重複しています。（値:2003）", rows[4].RemarksInfo);
+      Assert.Equal(new[] { "2003" }, reader.UpDateMemberObject.Select(m => m.member_id));
+      Assert.Equal(65303023, reader.MsgMoniObj.cd);
+
+      // replacing keeping the registered values: 2000 keeps its kana, 2001 (not in the file) retires
+      rows = new List<InPutCrewInformationObject>();
+      reader.InPutCrewInformation(rows, csv);
+      Assert.Equal(1, reader.CheckCrewInformation(rows, 3));
+      Assert.Equal(new[] { "2000", "2003" }, reader.UpDateMemberObject.Select(m => m.member_id));
+      Assert.Equal("新しい名前", reader.UpDateMemberObject[0].member_name);
+      Assert.Equal("登録済", rows[0].CrewInformationNameOld);
+      Assert.Equal(new[] { "2001" }, reader.DeleteMemberObject.Select(m => m.member_id));
+      Assert.Equal(65303033, reader.MsgMoniObj.cd);
+    }
+
+    [Fact]
+    public void GroupCsvIsTakenIn()
+    {
+      GroupObject registered = new GroupObject();
+      registered.group_type = 1;
+      registered.group_cd = "10";
+      registered.mail_address = "eigyo@example.jp";
+      GlobalData.Master.CurrentGroup1MasterDataList.Add(registered);
+      GroupObject gone = new GroupObject();
+      gone.group_type = 1;
+      gone.group_cd = "30";
+      GlobalData.Master.CurrentGroup1MasterDataList.Add(gone);
+      string csv = Path.Combine(data, "group.csv");
+      File.WriteAllLines(csv, new[]
+      {
+        "\"所属コード\",\"所属名\",\"E-mailアドレス\"",
+        "\"10\",\"営業部\",\"\"",
+        "\"20\",\"総務部\",\"somu@example.jp\"",
+        "\"2A\",\"誤り\",\"\"",
+        "\"40\",\"宛先誤り\",\"no-at-mark\"",
+      }, Encoding.GetEncoding("Shift_JIS"));
+
+      // adding: the registered 10 and the faulty rows are refused
+      InPutGroupInformationClass add = new InPutGroupInformationClass();
+      Assert.True(add.InPutGroupInformation(InPutGroupInformationClass.AppendType.Additional, 1, csv));
+      Assert.Equal(4, add.CsvList.Count);
+      Assert.Equal(1, add.CheckGroupInformation(1, InPutGroupInformationClass.AppendType.Additional));
+      Assert.Equal(new[] { "✕", "○", "✕", "✕" }, add.CsvList.Select(g => g.IsUpDateTarget));
+      Assert.Equal("数字以外の値がコードに含まれています。（行:3 桁:1 値:2A）", add.CsvList[2].remark);
+      Assert.Equal("送信メールアドレスが不正です。(行:4)", add.CsvList[3].remark);
+      Assert.Equal(new[] { "20" }, add.UpdateGroupObject.Select(g => g.group_cd));
+      Assert.Equal("somu@example.jp", add.UpdateAddressObject[0].mail_address);
+      Assert.Empty(add.DeleteGroupObject);
+
+      // replacing, the registered address kept where the file has none: 30 is deleted
+      InPutGroupInformationClass replace = new InPutGroupInformationClass();
+      replace.InPutGroupInformation(InPutGroupInformationClass.AppendType.Replace_CrrentPriority, 1, csv);
+      Assert.Equal(1, replace.CheckGroupInformation(1, InPutGroupInformationClass.AppendType.Replace_CrrentPriority));
+      Assert.Equal(new[] { "10", "20" }, replace.UpdateGroupObject.Select(g => g.group_cd));
+      Assert.Equal("eigyo@example.jp", replace.UpdateGroupObject[0].mail_address);
+      Assert.Equal(new[] { "30" }, replace.DeleteGroupObject.Select(g => g.group_cd));
+
+      // the file's content first: 10 loses its address
+      InPutGroupInformationClass update = new InPutGroupInformationClass();
+      update.InPutGroupInformation(InPutGroupInformationClass.AppendType.Update_CSVPriority, 1, csv);
+      update.CheckGroupInformation(1, InPutGroupInformationClass.AppendType.Update_CSVPriority);
+      Assert.Equal("", update.UpdateGroupObject[0].mail_address);
+      Assert.Empty(update.DeleteGroupObject);
+    }
+
+    [Fact]
+    public void AbstractSystemLogHasTheStartAndTheEnd()
+    {
+      Log_AbstractSysClass log = new Log_AbstractSysClass();
+      log.WriteAbstractSystemLog(500);
+      log.WriteAbstractSystemLog(AbstSysCode.END_APP, "通常");
+      log.WriteAbstractSystemLog(log.CD.PrgUpd1, "アップデート");
+      log.WriteAbstractSystemLog(AbstractSystemMessageCodeExist.System_DayChange);
+
+      string file = Path.Combine(data, "log", "abstractsys", "AbstractSys_" + DateTime.Now.ToString("yyyyMM") + ".log");
+      string[] lines = File.ReadAllLines(file, Encoding.UTF8);
+      Assert.Equal(new[] { "起動", "終了\t通常", "終了\tアップデート", "日次処理" }, lines.Select(l => l.Substring(20)));
+    }
+  }
+}
