@@ -163,6 +163,37 @@ namespace AlcRec.Tests
     }
 
     [Fact]
+    public void RlogRecordsOfTheTeleRollCallAreTaken()
+    {
+      string folder = Path.Combine(data, "rlog");
+      Directory.CreateDirectory(folder);
+      string file = Path.Combine(folder, "a.rlog");
+      File.WriteAllLines(file, new[]
+      {
+        "TENKO,20240501083015,1001,0.150,S123,pic1.jpg",
+        "OTHER,20240501083015,1002,0.000,S123,",   // not the tele roll-call
+        "TENKO,20240501083015,1003,0.1,S123,",     // the value is not written with three decimals
+        "TENKO,20240501083015,1004",               // items missing
+      }, Encoding.GetEncoding("Shift_JIS"));
+      InPutRlogClass rlog = new InPutRlogClass();
+      int changes = 0;
+      rlog.RlogChangeValue += (s, e) => changes++;
+
+      rlog.ReadRlog();
+      rlog.ReadRlog();   // a file is read once
+
+      Assert.Equal(1, changes);
+      List<AlcMeasureObject> taken = rlog.AlcMeaObjs;
+      Assert.Equal("1001", Assert.Single(taken).member_id);
+      Assert.Equal(0.15f, taken[0].sokutei_result);
+      Assert.Equal(new DateTime(2024, 5, 1, 8, 30, 15), taken[0].sokutei_dateTime);
+      Assert.Equal("pic1.jpg", taken[0].sokutei_picFileName);
+      Assert.Equal(0, rlog.AlicMeaObjCount);
+      rlog.DeleteRlog();
+      Assert.False(File.Exists(file));
+    }
+
+    [Fact]
     public void AbstractSystemLogHasTheStartAndTheEnd()
     {
       Log_AbstractSysClass log = new Log_AbstractSysClass();
