@@ -1,6 +1,5 @@
 using TDCore.FileIO;
 using TDCore.Global;
-using TDUtil.Common;
 using TDUtil.FileIO;
 using RecCore.Global;
 using RecCore.Object;

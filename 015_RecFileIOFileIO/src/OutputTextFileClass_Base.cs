@@ -5,7 +5,6 @@ using System.Text;
 using RecCore.Global;
 using TDCore.FileIO;
 using TDCore.Global;
-using TDCore.Setting;
 
 namespace RecFileIO.FileIO
 {
