@@ -21,6 +21,9 @@ namespace RecFileIO.FileIO
 
         protected SystemLogClass _SLC = new SystemLogClass();
 
+        /// <summary>一時ファイルの出力に失敗しました。</summary>
+        protected const int MSG_TEMP_NG = 90201004;
+
         protected readonly object _lock = new object();
         protected Thread _thread;
         protected bool _isStopRequested;
@@ -73,19 +76,46 @@ namespace RecFileIO.FileIO
             }
         }
 
-        /// <summary>Keeps a finished alcohol measurement for the CSV output.</summary>
+        /// <summary>Keeps a finished alcohol measurement for the CSV output (of every entry).</summary>
         public virtual void CreateTempSokuteiResultObj(AlcMeasureObject obj)
         {
+            KeepRecord(obj.sokutei_dateTime.ToString("yyyyMMddHHmmss") + "_" + obj.member_id + ".tml",
+                OutPutMasterCsvBase.ToCsvLine(new OutPutSokuteiResultCsvClass().ResultItems(obj)));
         }
 
-        /// <summary>Keeps a finished blood-pressure measurement for the CSV output.</summary>
+        /// <summary>Keeps a finished blood-pressure measurement for the CSV output (of every entry).</summary>
         public virtual void CreateTempSokuteiResultObj(BldMeasureObject obj)
         {
+            KeepRecord(obj.sokutei_dateTime.ToString("yyyyMMddHHmmss") + "_" + obj.member_id + "_bld.tml",
+                OutPutMasterCsvBase.ToCsvLine(new OutPutSokuteiResultCsvClass().BldResultItems(obj)));
         }
 
-        /// <summary>Keeps the day's measurements for the entries with the output timing timing.</summary>
+        /// <summary>Keeps the day's measurements for the CSV output.</summary>
         public virtual void CreateTempSokuteiResultObj_List(short timing, List<AlcMeasureObject> list)
         {
+            foreach (AlcMeasureObject obj in list)
+            {
+                CreateTempSokuteiResultObj(obj);
+            }
+        }
+
+        /// <summary>Writes a temporary record into the folder of each entry of the CSV list.</summary>
+        protected virtual void KeepRecord(string fileName, string line)
+        {
+            int count = GlobalData.SettingObj.CSVSection.measureCompletedCSVOutputList.Count;
+            for (int i = 0; i < count; i++)
+            {
+                string folder = Path.Combine(PathCsvTemp, i.ToString("00"));
+                try
+                {
+                    Directory.CreateDirectory(folder);
+                    File.WriteAllText(Path.Combine(folder, fileName), line + Environment.NewLine, OutPutMasterCsvBase.CsvEncoding);
+                }
+                catch (Exception ex)
+                {
+                    _SLC.ErrorExceptionFormat(MSG_TEMP_NG, ex, folder);
+                }
+            }
         }
 
         /// <summary>日次処理: writes out what is kept.</summary>

@@ -29,7 +29,7 @@ namespace RecFileIO.FileIO
         protected static readonly string[] BldHeader = { "最高血圧", "最低血圧", "脈拍", "体温" };
 
         /// <summary>A measurement's items in the order of ResultHeader.</summary>
-        protected virtual string[] ResultItems(AlcMeasureObject obj)
+        public virtual string[] ResultItems(AlcMeasureObject obj)
         {
             return new[] { obj.sokutei_dateTime_str, obj.member_id, obj.member_name, obj.group1_cd_Name, obj.group2_cd_Name,
                 obj.sokutei_result_str, obj.sokutei_hanteiLv_str, obj.sokutei_place_str, obj.kinmu_kubun_str, obj.biko_str_detail };
@@ -66,10 +66,16 @@ namespace RecFileIO.FileIO
             List<string[]> rows = new List<string[]>();
             foreach (BldMeasureObject obj in list)
             {
-                rows.Add(new[] { obj.sokutei_dateTime.ToString("yyyy/MM/dd HH:mm:ss"), obj.member_id, obj.member_name,
-                    obj.bld_hi.ToString(), obj.bld_low.ToString(), obj.bld_pulse.ToString(), obj.sokutei_placeName });
+                rows.Add(BldResultItems(obj));
             }
             return Write(new[] { "測定日時", "ID", "名前", "最高血圧", "最低血圧", "脈拍", "測定場所" }, rows, path);
+        }
+
+        /// <summary>A blood-pressure measurement's items.</summary>
+        public virtual string[] BldResultItems(BldMeasureObject obj)
+        {
+            return new[] { obj.sokutei_dateTime.ToString("yyyy/MM/dd HH:mm:ss"), obj.member_id, obj.member_name,
+                obj.bld_hi.ToString(), obj.bld_low.ToString(), obj.bld_pulse.ToString(), obj.sokutei_placeName };
         }
 
         public virtual bool OutPutSokuteiResultWeekCsv(List<AlcMeasureWeeklyObject> list, string path)
