@@ -402,6 +402,20 @@ namespace RecReport.Print
         }
         #endregion
 
+        #region <国際ICカードリーダ有無>
+        /// <summary>
+        /// 国際専用機能ユーザーのICカード番号を出力するか
+        /// </summary>
+        protected virtual string GetKokusaiICReaderSetting()
+        {
+            if (GlobalData.Setting.CustomizeFunctionOnlySelectedUser.isUseFunctionOnlyKokusai)
+            {
+                return "1";
+            }
+            return "0";
+        }
+        #endregion
+
         #region <グループデータ>
         /// <summary>
         /// グループを使用するか

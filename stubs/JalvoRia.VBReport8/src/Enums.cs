@@ -13,7 +13,7 @@ namespace JalvoRia.VBReport8
 
 	public enum ExcelVersion { Xlsx }
 
-	public enum CellClearMode { Content }
+	public enum CellClearMode { Content, Text }
 
 	/// <summary>Results of the viewer's output calls.</summary>
 	public enum ErrorNo { NoError = 0, NotSupported = 1, SaveError = 2 }
