@@ -1,6 +1,8 @@
 using System;
+using System.Collections.Generic;
 using System.Drawing;
 using AlcRecLang.Object;
+using RecCore.Global;
 
 namespace RecCore.Object
 {
@@ -9,44 +11,92 @@ namespace RecCore.Object
     /// and the names of the attendance items (by AttendanceLeavingSection.attendanceLeavingItemName).
     /// </summary>
     [Serializable]
-    public class AlcMeasureObject_Base
+    public class AlcMeasureObject_Base : AlcMeasureObject_Property
     {
         public static readonly string[] inOutNameArray = { AlcObject_Lang.JOMU, AlcObject_Lang.SYUKKIKO, AlcObject_Lang.SYUTTAIKIN, AlcObject_Lang.SHIGYOSYUGYO };
         public static readonly string[] syukkoArray = { AlcObject_Lang.JOMUMAE, AlcObject_Lang.SYUKKO, AlcObject_Lang.SYUKKIN, AlcObject_Lang.SHIGYO };
         public static readonly string[] kikoArray = { AlcObject_Lang.JOMUGO, AlcObject_Lang.KIKO, AlcObject_Lang.TAIKIN, AlcObject_Lang.SYUGYO };
 
         /// <summary>The ID, padded with spaces in front to the list's width.</summary>
-        public string member_id_spAdd = string.Empty;
-        public string member_name = string.Empty;
-        public string member_kana = string.Empty;
-        public string sokutei_dateTime_str = string.Empty;
-        public string sokutei_result_str = string.Empty;
-        public string sokutei_hanteiLv_str = string.Empty;
-        public string sokutei_place_str = string.Empty;
-        public string sokutei_licLimitDays_str = string.Empty;
-        public string biko_str_detail = string.Empty;
-        public string kinmu_kubun_str = string.Empty;
-        public string group1_cd_Name = string.Empty;
-        public string group2_cd_Name = string.Empty;
-        public string car_no_str = string.Empty;
-        public string bld_str = string.Empty;
-        public string bld_pulse_str = string.Empty;
-        public string bld_taion_str = string.Empty;
+        public string member_id_spAdd { get; set; } = string.Empty;
+        public string member_name { get; set; } = string.Empty;
+        public string member_kana { get; set; } = string.Empty;
+        public string sokutei_dateTime_str { get; set; } = string.Empty;
+        public string sokutei_result_str { get; set; } = string.Empty;
+        public string sokutei_hanteiLv_str { get; set; } = string.Empty;
+        public string sokutei_place_str { get; set; } = string.Empty;
+        public string sokutei_licLimitDays_str { get; set; } = string.Empty;
+        public string biko_str_detail { get; set; } = string.Empty;
+        public string kinmu_kubun_str { get; set; } = string.Empty;
+        public string group1_cd_Name { get; set; } = string.Empty;
+        public string group2_cd_Name { get; set; } = string.Empty;
+        public string car_no_str { get; set; } = string.Empty;
+        public string bld_str { get; set; } = string.Empty;
+        public string bld_pulse_str { get; set; } = string.Empty;
+        public string bld_taion_str { get; set; } = string.Empty;
         /// <summary>The place's name alone (empty when it has none).</summary>
-        public string sokutei_placeName = string.Empty;
-        public string bld_dateTime_prtStr = string.Empty;
-        public string bld_str_print = string.Empty;
-        public string bld_taion_str_print = string.Empty;
+        public string sokutei_placeName { get; set; } = string.Empty;
+        public string bld_dateTime_prtStr { get; set; } = string.Empty;
+        public string bld_str_print { get; set; } = string.Empty;
+        public string bld_taion_str_print { get; set; } = string.Empty;
 
-        public Color hanteiLv_amikake_fore = Color.Black;
-        public Color hanteiLv_amikake_back = Color.White;
-        public Color sokutei_result_amikake_fore = Color.Black;
-        public Color sokutei_place_fontColor = Color.Black;
-        public Color sokutei_place_backColor = Color.White;
-        public Color licLimitDays_amikake = Color.White;
-        public Color bld_amikake_back = Color.White;
-        public Color pulse_amikake_back = Color.White;
-        public Color bld_taion_amikake = Color.White;
+        public Color hanteiLv_amikake_fore { get; set; } = Color.Black;
+        public Color hanteiLv_amikake_back { get; set; } = Color.White;
+        public Color sokutei_result_amikake_fore { get; set; } = Color.Black;
+        public Color sokutei_place_fontColor { get; set; } = Color.Black;
+        public Color sokutei_place_backColor { get; set; } = Color.White;
+        public Color licLimitDays_amikake { get; set; } = Color.White;
+        public Color bld_amikake_back { get; set; } = Color.White;
+        public Color pulse_amikake_back { get; set; } = Color.White;
+        public Color bld_taion_amikake { get; set; } = Color.White;
+
+        /// <summary>
+        /// The name of a 勤務区分 (1 going out, 2 coming back; other values have none): the name the settings
+        /// give (InternationalSection; with nameType 1 its short form), else the attendance item's name.
+        /// </summary>
+        public static string KinmuKubunName(int kinmuKubun, int nameType = 0)
+        {
+            InternationalSectionObject_Base names = GlobalData.Setting.InternationalSection;
+            int item = GlobalData.Setting.AttendanceLeavingSection.attendanceLeavingItemName;
+            if (item < 0 || item >= syukkoArray.Length)
+            {
+                item = 0;
+            }
+            string name;
+            switch (kinmuKubun)
+            {
+                case 1:
+                    name = nameType == 1 ? names.attendanceName_s : names.attendanceName;
+                    return string.IsNullOrEmpty(name) ? syukkoArray[item] : name;
+                case 2:
+                    name = nameType == 1 ? names.leavingName_s : names.leavingName;
+                    return string.IsNullOrEmpty(name) ? kikoArray[item] : name;
+                default:
+                    return string.Empty;
+            }
+        }
+
+        /// <summary>Numbers the checks of a list by their place in it (monitor_order).</summary>
+        public static void SetMonitorOrder(ref List<AlcMeasureObject> measureObjectList)
+        {
+            for (int i = 0; i < measureObjectList.Count; i++)
+            {
+                measureObjectList[i].monitor_order = i;
+            }
+        }
+
+        /// <summary>The background of a list row: every other row tinted when the list is striped (MonitorSection.isUsingStripeList).</summary>
+        public static Color amikake_back(int monitorOrder)
+        {
+            return GlobalData.Setting.MonitorSection.isUsingStripeList && monitorOrder % 2 == 1
+                ? GlobalConstClass_Base.ColorSection.GRAY_100
+                : GlobalConstClass_Base.ColorSection.WHITE;
+        }
+
+        public static Color amikake_fore(int monitorOrder)
+        {
+            return GlobalConstClass_Base.ColorSection.BLACK;
+        }
 
         /// <summary>The text colour of a cell that no level marks.</summary>
         public Color amikake_fore_def()
