@@ -11,7 +11,7 @@ using AlcRecLang.PurposeLogic;
 using AlcRecLang.Patlite;
 using AlcRecLang.Camera;
 using AlcRecLang.Print;
-using ValleRix.Global;
+using TDCore.Global;
 using RecCore.Global;
 using AlcRecLang.Network;
 using AlcRec.Sample;

@@ -3,6 +3,9 @@ using System.Windows.Forms;
 using System.Collections.Generic;
 
 using RecCore.Global;
+using TDCore.Global;
+using TDUtil.Object;
+using TDUtil.FormLogic;
 using RecCore.Object;
 
 using AlcRec.FormLogic;

@@ -15,6 +15,7 @@ using RecReport.Print;
 using RecFileIO.FileIO;
 using RecCore.Object;
 using RecCore.Global;
+using TDCore.Global;
 using RecDB.DB;
 using RecDB.Object;
 using RecDemo;

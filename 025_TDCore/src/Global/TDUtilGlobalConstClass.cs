@@ -25,5 +25,14 @@ namespace TDCore.Global
             /// </summary>
             public const string DATETIME_STANDARD = "yyyy/MM/dd HH:mm:ss";
         }
+
+        /// <summary>
+        /// Access modes of the database write managers.
+        /// </summary>
+        public class dbAccessClass
+        {
+            /// <summary>Rows are added (the write managers' mode 1).</summary>
+            public const int ACCESS_MODE_INSERT = 1;
+        }
     }
 }

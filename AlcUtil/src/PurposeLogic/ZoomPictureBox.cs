@@ -1,8 +1,48 @@
+using System;
+using System.Drawing;
 using System.Windows.Forms;
 
 namespace AlcUtil.PurposeLogic
 {
+    /// <summary>
+    /// A picture box whose picture, when clicked, is shown enlarged over BaseControl (the window the
+    /// details belong to, or the screen when none is set); a click on the enlarged picture closes it.
+    /// </summary>
     public class ZoomPictureBox : PictureBox
     {
+        /// <summary>The control whose area the enlarged picture covers.</summary>
+        public Control BaseControl { get; set; }
+
+        protected override void OnClick(EventArgs e)
+        {
+            base.OnClick(e);
+            if (Image == null)
+            {
+                return;
+            }
+            Rectangle area = BaseControl != null
+                ? BaseControl.RectangleToScreen(BaseControl.ClientRectangle)
+                : Screen.FromControl(this).WorkingArea;
+
+            Form zoom = new Form
+            {
+                FormBorderStyle = FormBorderStyle.None,
+                StartPosition = FormStartPosition.Manual,
+                Bounds = area,
+                ShowInTaskbar = false,
+                TopMost = true,
+                BackColor = Color.Black,
+            };
+            PictureBox box = new PictureBox
+            {
+                Dock = DockStyle.Fill,
+                SizeMode = PictureBoxSizeMode.Zoom,
+                Image = Image,
+            };
+            box.Click += (s, ev) => zoom.Close();
+            zoom.Controls.Add(box);
+            zoom.FormClosed += (s, ev) => box.Image = null;
+            zoom.Show(FindForm());
+        }
     }
 }

@@ -9,20 +9,24 @@ namespace AlcUtil.SubForm
     /// <summary>
     /// Password entry before a protected screen: isResult is true once the right password was
     /// entered; a wrong one shows the login message of the program's message dictionary.
+    /// The password is the manager password of the settings read (LoginSection.ManagePass, four
+    /// characters, as the main program's switch of the on/off duty lock asks for it); where no
+    /// manager password is set (ALCRecDsds reads no settings) every entry is refused.
     /// </summary>
     public class Form_EmergencyModeLogin : Form
     {
-        /// <summary>
-        /// The emergency password is not in this tree, so no entry matches it: every login is refused.
-        /// </summary>
-        protected static readonly string EMERGENCY_PASSWORD = null;
-
         public Label label_WindowTitle = new Label();
         public Label label1 = new Label();
         public TextBox textBox_InputPassword = new TextBox();
         public Label label_LoginError = new Label();
         public Button button_Login = new Button();
         public Button button_LoginClose = new Button();
+        /// <summary>The panel behind the entry (the callers shorten it when they take label1 away).</summary>
+        public Panel panel_MainContent = new Panel();
+
+        public int InputPassword_MaxLength { get { return textBox_InputPassword.MaxLength; } set { textBox_InputPassword.MaxLength = value; } }
+
+        public string LoginBottonName { get { return button_Login.Text; } set { button_Login.Text = value; } }
 
         public string WindowTitle { get { return label_WindowTitle.Text; } set { label_WindowTitle.Text = value; Text = value; } }
 
@@ -39,6 +43,7 @@ namespace AlcUtil.SubForm
             label_LoginError.SetBounds(10, 100, 340, 40);
             button_Login.SetBounds(160, 150, 90, 30);
             button_LoginClose.SetBounds(260, 150, 90, 30);
+            panel_MainContent.SetBounds(0, 34, 360, 150);
             label1.Text = Menu_LoginControl_Lang.PASUWADOWO_NYURYOKUSHITEKUDASAI;
             textBox_InputPassword.PasswordChar = '*';
             label_LoginError.ForeColor = Color.Red;
@@ -47,12 +52,14 @@ namespace AlcUtil.SubForm
             button_Login.Click += (s, e) => Login();
             button_LoginClose.Click += (s, e) => Close();
             AcceptButton = button_Login;
-            Controls.AddRange(new Control[] { label_WindowTitle, label1, textBox_InputPassword, label_LoginError, button_Login, button_LoginClose });
+            Controls.AddRange(new Control[] { label_WindowTitle, label1, textBox_InputPassword, label_LoginError, button_Login, button_LoginClose, panel_MainContent });
+            panel_MainContent.SendToBack();
         }
 
         protected virtual void Login()
         {
-            if (textBox_InputPassword.Text == EMERGENCY_PASSWORD)
+            string managePass = GlobalData.Setting == null || GlobalData.Setting.LoginSection == null ? null : GlobalData.Setting.LoginSection.ManagePass;
+            if (!string.IsNullOrEmpty(managePass) && textBox_InputPassword.Text == managePass)
             {
                 isResult = true;
                 Close();

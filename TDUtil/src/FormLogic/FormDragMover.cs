@@ -14,10 +14,23 @@ namespace TDUtil.FormLogic
         protected Point _start;
         protected bool _moving;
 
+        /// <summary>The window's maximize/restore button, or null.</summary>
+        protected Control _resizeButton;
+
         public FormDragMover(Form form, int border)
         {
             _form = form;
             _border = border;
+        }
+
+        /// <summary>
+        /// As above, with the window's maximize/restore button: a maximized window is not moved,
+        /// and a double click on a handle clicks that button.
+        /// </summary>
+        public FormDragMover(Form form, int border, Control resizeButton)
+            : this(form, border)
+        {
+            _resizeButton = resizeButton;
         }
 
         public void AddDragMoverControl(Control control)
@@ -26,6 +39,7 @@ namespace TDUtil.FormLogic
             {
                 Point p = _form.PointToClient(Control.MousePosition);
                 _moving = e.Button == MouseButtons.Left
+                    && _form.WindowState != FormWindowState.Maximized
                     && p.X >= _border && p.Y >= _border
                     && p.X < _form.ClientSize.Width - _border && p.Y < _form.ClientSize.Height - _border;
                 _start = Control.MousePosition;
@@ -41,6 +55,14 @@ namespace TDUtil.FormLogic
                 _start = now;
             };
             control.MouseUp += (s, e) => _moving = false;
+            control.DoubleClick += (s, e) =>
+            {
+                Button button = _resizeButton as Button;
+                if (button != null)
+                {
+                    button.PerformClick();
+                }
+            };
         }
     }
 }

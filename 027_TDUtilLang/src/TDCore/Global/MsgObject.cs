@@ -102,7 +102,7 @@ namespace TDCore.Global
         {
             _cd = cd_val;
         }
-        public MsgObject(int cd_val, string[] word_val)
+        public MsgObject(int cd_val, params string[] word_val)
         {
             _cd = cd_val;
             _word = word_val;
