@@ -19,5 +19,12 @@ namespace TDCore.Global
         protected const short LOG_MSGLEVEL_WARN = MsgLevel.Warn;
         protected const short LOG_MSGLEVEL_ERROR = MsgLevel.Error;
         protected const short LOG_MSGLEVEL_FETAL = MsgLevel.Fatal;
+
+        // the same levels under the names the message tables of the samples use
+        protected const short RS_LV_DEBUG = MsgLevel.Debug;
+        protected const short RS_LV_INFO = MsgLevel.Info;
+        protected const short RS_LV_WARN = MsgLevel.Warn;
+        protected const short RS_LV_ERROR = MsgLevel.Error;
+        protected const short RS_LV_FATAL = MsgLevel.Fatal;
     }
 }
