@@ -32,6 +32,7 @@ namespace TDUtil.FormLogic
             LEFT = Left, L = Left,
             RIGHT = Right, R = Right, EAST = Right,
             SOUTHEAST = BottomRight, SOUTHWEST = BottomLeft,
+            BOTTOM_RIGHT = BottomRight, BOTTOM_LEFT = BottomLeft,
             TopBottomRightLeft = AllSide,
             ALL = All,
         }
