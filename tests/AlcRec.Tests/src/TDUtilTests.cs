@@ -7,9 +7,11 @@ using System.Net.Sockets;
 using System.Text;
 using System.Threading;
 using AlcUtil.PurposeLogic;
+using PatliteTower;
 using RecCore.Global;
 using RecCore.Object;
 using TDUtil.Object;
+using TDUtil.Patlite;
 using ValleRix.Network;
 using Xunit;
 
@@ -189,6 +191,44 @@ namespace AlcRec.Tests
       check.CheckCancel();
       Thread.Sleep(300);
       Assert.False(completed);
+    }
+
+    [Fact]
+    public void TheSignalTowerRingsForItsTimeAndIsThenStopped()
+    {
+      using (var tower = new PhnTower())
+      {
+        var stopped = new ManualResetEventSlim();
+        EventHandler onStop = (s, e) => stopped.Set();
+        Patlite_Base.PatliteStop += onStop;
+        try
+        {
+          Assert.Equal(0, Patlite_Base.SendPHN("127.0.0.1", tower.Port, 0x41, 300));
+          Assert.Equal(new byte[] { 0x41 }, tower.Commands);
+          Assert.True(stopped.Wait(Wait));
+          Assert.Equal(new byte[] { 0x41, 0x00 }, tower.Commands);
+
+          // a stop sent by hand ends a ringing before its time, with no stop of its own
+          stopped.Reset();
+          Assert.Equal(0, Patlite_Base.SendPHN("127.0.0.1", tower.Port, 0x09, 500));
+          Assert.Equal(0, Patlite_Base.SendPHN("127.0.0.1", tower.Port, 0x00, 0));
+          Assert.False(stopped.Wait(1000));
+          Assert.Equal(new byte[] { 0x41, 0x00, 0x09, 0x00 }, tower.Commands);
+        }
+        finally
+        {
+          Patlite_Base.PatliteStop -= onStop;
+        }
+      }
+    }
+
+    [Fact]
+    public void ASignalTowerWithABadAddressOrNoAnswerIsReported()
+    {
+      Assert.Equal(-1, Patlite_Base.SendPHN("", 10000, 0x41, 0));
+      Assert.Equal(-1, Patlite_Base.SendPHN("patlite", 10000, 0x41, 0));
+      Assert.Equal(-1, Patlite_Base.SendPHN("127.0.0.1", 0, 0x41, 0));
+      Assert.Equal(-2, Patlite_Base.SendPHN("127.0.0.1", FreePort(), 0x41, 0));
     }
 
     /// <summary>Values handed over from the event threads.</summary>
