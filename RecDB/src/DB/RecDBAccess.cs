@@ -57,10 +57,33 @@ namespace RecDB.DB
             get { return LocalPath(Path.Combine(DatabaseFolder, FileName)); }
         }
 
-        /// <summary>SQLite opens the file itself, outside Mono's mapping of Windows paths.</summary>
+        /// <summary>
+        /// SQLite opens the file itself, outside Mono's mapping of Windows paths: the separators
+        /// are made the system's, and each folder or file that exists under another case (the
+        /// data folder's "Database", which the code names "database") is named as it exists.
+        /// </summary>
         public static string LocalPath(string path)
         {
-            return path.Replace('\\', Path.DirectorySeparatorChar);
+            path = path.Replace('\\', Path.DirectorySeparatorChar);
+            if (Path.DirectorySeparatorChar == '\\') return path;
+            string[] parts = path.Split(Path.DirectorySeparatorChar);
+            string done = parts[0].Length == 0 ? Path.DirectorySeparatorChar.ToString() : parts[0];
+            for (int i = 1; i < parts.Length; i++)
+            {
+                string next = Path.Combine(done, parts[i]);
+                // Mono's mapping (MONO_IOMAP) would find the other case too, so the names are compared here.
+                if (parts[i].Length > 0 && parts[i] != "." && parts[i] != ".." && Directory.Exists(done))
+                {
+                    string[] names = Array.ConvertAll(Directory.GetFileSystemEntries(done), e => Path.GetFileName(e));
+                    if (Array.IndexOf(names, parts[i]) < 0)
+                    {
+                        string other = Array.Find(names, n => string.Equals(n, parts[i], StringComparison.OrdinalIgnoreCase));
+                        if (other != null) next = Path.Combine(done, other);
+                    }
+                }
+                done = next;
+            }
+            return done;
         }
 
         /// <summary>The SQL of one part of the schema file (the statements after "-- @file NAME").</summary>
@@ -114,12 +137,30 @@ namespace RecDB.DB
                 con.Open();
                 using (SqliteTransaction tran = con.BeginTransaction())
                 {
+                    // The tables first, then the columns an older table lacks, then the indexes on them.
                     string sql = SchemaSql(section);
-                    using (SqliteCommand cmd = new SqliteCommand(sql, con, tran))
+                    List<string> later = new List<string>();
+                    foreach (string statement in sql.Split(';'))
                     {
-                        cmd.ExecuteNonQuery();
+                        if (statement.Trim().Length == 0) continue;
+                        if (statement.IndexOf("CREATE TABLE", StringComparison.OrdinalIgnoreCase) < 0)
+                        {
+                            later.Add(statement);
+                            continue;
+                        }
+                        using (SqliteCommand cmd = new SqliteCommand(statement, con, tran))
+                        {
+                            cmd.ExecuteNonQuery();
+                        }
                     }
                     AddMissingColumns(con, tran, sql);
+                    foreach (string statement in later)
+                    {
+                        using (SqliteCommand cmd = new SqliteCommand(statement, con, tran))
+                        {
+                            cmd.ExecuteNonQuery();
+                        }
+                    }
                     tran.Commit();
                 }
             }
@@ -211,6 +252,11 @@ namespace RecDB.DB
 
         public static object FromDb(object value, Type type)
         {
+            Type underlying = Nullable.GetUnderlyingType(type);
+            if (underlying != null)
+            {
+                return value == null || value is DBNull ? null : FromDb(value, underlying);
+            }
             if (value == null || value is DBNull)
             {
                 if (type == typeof(string)) return string.Empty;
@@ -260,7 +306,7 @@ namespace RecDB.DB
             }
         }
 
-        /// <summary>The rows of a query as objects: each column goes into the public field of its name.</summary>
+        /// <summary>The rows of a query as objects: each column goes into the public field or property of its name.</summary>
         public List<T> Select<T>(string sql, IDictionary<string, object> parameters) where T : new()
         {
             using (SqliteConnection con = Open())
@@ -275,18 +321,20 @@ namespace RecDB.DB
             using (SqliteCommand cmd = Command(con, tran, sql, parameters))
             using (SqliteDataReader r = cmd.ExecuteReader())
             {
-                FieldInfo[] fields = new FieldInfo[r.FieldCount];
+                MemberInfo[] members = new MemberInfo[r.FieldCount];
                 for (int i = 0; i < r.FieldCount; i++)
                 {
-                    fields[i] = typeof(T).GetField(r.GetName(i), BindingFlags.Public | BindingFlags.Instance | BindingFlags.IgnoreCase);
+                    members[i] = Member(typeof(T), r.GetName(i), true);
                 }
                 while (r.Read())
                 {
                     T obj = new T();
-                    for (int i = 0; i < fields.Length; i++)
+                    for (int i = 0; i < members.Length; i++)
                     {
-                        if (fields[i] == null || fields[i].IsInitOnly) continue;
-                        fields[i].SetValue(obj, FromDb(r.GetValue(i), fields[i].FieldType));
+                        FieldInfo field = members[i] as FieldInfo;
+                        PropertyInfo property = members[i] as PropertyInfo;
+                        if (field != null) field.SetValue(obj, FromDb(r.GetValue(i), field.FieldType));
+                        else if (property != null) property.SetValue(obj, FromDb(r.GetValue(i), property.PropertyType), null);
                     }
                     list.Add(obj);
                 }
@@ -295,7 +343,28 @@ namespace RecDB.DB
         }
 
         /// <summary>
-        /// Writes the object into the table: the columns that the object has a public field for
+        /// The public field or property of the object that holds the column of that name (one
+        /// that can be set, for a read; one that can be read, for a write), or null.
+        /// </summary>
+        public static MemberInfo Member(Type type, string name, bool toSet)
+        {
+            const BindingFlags flags = BindingFlags.Public | BindingFlags.Instance | BindingFlags.IgnoreCase | BindingFlags.DeclaredOnly;
+            // The most derived declaration, where a class hides one of its base.
+            for (Type t = type; t != null; t = t.BaseType)
+            {
+                FieldInfo field = t.GetField(name, flags);
+                if (field != null) return toSet && field.IsInitOnly ? null : field;
+                PropertyInfo property = t.GetProperty(name, flags);
+                if (property != null && property.GetIndexParameters().Length == 0)
+                {
+                    return (toSet ? property.GetSetMethod() != null : property.GetGetMethod() != null) ? property : null;
+                }
+            }
+            return null;
+        }
+
+        /// <summary>
+        /// Writes the object into the table: the columns that the object has a public field or property for
         /// are set; a row with the same primary key is replaced. extra gives columns that are no
         /// field of the object.
         /// </summary>
@@ -311,9 +380,9 @@ namespace RecDB.DB
                 }
                 else
                 {
-                    FieldInfo field = obj.GetType().GetField(column, BindingFlags.Public | BindingFlags.Instance | BindingFlags.IgnoreCase);
-                    if (field == null) continue;
-                    value = field.GetValue(obj);
+                    MemberInfo member = Member(obj.GetType(), column, false);
+                    if (member == null) continue;
+                    value = member is FieldInfo ? ((FieldInfo)member).GetValue(obj) : ((PropertyInfo)member).GetValue(obj, null);
                 }
                 names.Add(column);
                 values["@" + column] = value;
