@@ -762,15 +762,5 @@ namespace AlcRec.MainForm
             OnLogicExecute(sendEvent);
         }
         #endregion
-
-        protected override void Dispose(bool disposing)
-        {
-            // Components are disposed only on an explicit Dispose call, not from a finalizer.
-            if (disposing && (components != null))
-            {
-                components.Dispose();
-            }
-            base.Dispose(disposing);
-        }
     }
 }

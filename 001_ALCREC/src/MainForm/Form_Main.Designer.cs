@@ -1968,7 +1968,7 @@ namespace AlcRec.MainForm
             this.Icon = ((System.Drawing.Icon)(resources.GetObject("$this.Icon")));
             this.Location = global::AlcRec.Properties.Settings.Default.Main_Form_Main_Location;
             this.Margin = new System.Windows.Forms.Padding(7, 6, 7, 6);
-            this.MinimumSize = new System.Drawing.Size(1024, TIMER_LIVECAMERA_REF_SEC);
+            this.MinimumSize = new System.Drawing.Size(1024, 728);
             this.Name = "Form_Main";
             this.Padding = new System.Windows.Forms.Padding(3, 0, 3, 3);
             this.StartPosition = System.Windows.Forms.FormStartPosition.Manual;

@@ -152,7 +152,6 @@ namespace AlcRec.MainForm
         protected System.Windows.Forms.Button button_HelpMain;
         protected System.Windows.Forms.FlowLayoutPanel flowLayoutPanel_HelpButtons;
         protected System.Windows.Forms.Button button_BldResult;
-        private System.ComponentModel.IContainer components;
         protected System.Windows.Forms.Button button_BldResultWindowDisplay;
         public BldMeasureList_Control bldMeasureList_Control1;
         private System.Windows.Forms.Panel panel_BldOutputButtons;
@@ -214,12 +213,6 @@ namespace AlcRec.MainForm
                 }
             }
         }
-
-        protected DataGridView_Draw_Measure_Standard _dataDraw_AlcMeasure;//ALC測定標準
-
-        protected DataGridView_Draw_Measure_Use_Bld _dataDraw_AlcMeasureUseBld; //ALCにBLDが加わったver
-
-        protected DataGridView_Draw_BldMeasure _dataDraw_BldMeasure;
 
         /// <summary>
         /// Virtual so a derived window can keep its own collapsed state for the help split.
