@@ -849,6 +849,16 @@ namespace AlcRec.MainForm
         }
 
         /// <summary>
+        /// 集計グループの絞込コード（一覧ロジックの呼び名。値は FILTER_GROUP と同じ）
+        /// </summary>
+        public class GROUP_FILTER_CD
+        {
+            public const int 未設定 = FILTER_GROUP.ALL_GROUP;
+            public const int すべて = FILTER_GROUP.ALL_MEMBER;
+            public const int 指定グループ = FILTER_GROUP.NONE;
+        }
+
+        /// <summary>
         /// 測定結果一覧の集計グループの選択を設定から読み込む
         /// </summary>
         protected virtual void GroupFilterLoad()

@@ -108,8 +108,8 @@ namespace AlcRec.MainForm
 
             // Default sort is by group code, ascending.
             GRID.SortedList();
-            this.monitorLogic.defaultSortCd = "group_cd";
-            this.monitorLogic.selectSortCd = this.monitorLogic.defaultSortCd;
+            monitorLogic.defaultSortCd = "group_cd";
+            monitorLogic.selectSortCd = monitorLogic.defaultSortCd;
         }
 
 

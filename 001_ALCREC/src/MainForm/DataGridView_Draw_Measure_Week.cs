@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using RecCore.Object;
-using T = RecCore.Utility.TDUtil.AlcRecUtilityClass;
 using RecCore.Const;
 using RecCore;
 using RecCore.Common;
@@ -42,7 +41,7 @@ namespace AlcRec.MainForm
             else return sel.RowIndex == cell.RowIndex && sel.ColumnIndex == cell.ColumnIndex;
         }
         /// <summary>検索する週の最終日の初期値は現在の日付</summary>
-        protected DateTime _searchDataFinalDate = Global.AlcRecUtilityClass.GetSystemDate().Date;
+        protected DateTime _searchDataFinalDate = RecCore.Global.AlcRecUtilityClass.GetSystemDate().Date;
         /// <summary>チェックボックスが押された際に、どの行のチェックボックスが押されたかを保持しておきます</summary>
         protected SelectCell _selectCell = null;
 
@@ -53,7 +52,7 @@ namespace AlcRec.MainForm
         {
             // The attendance setting is read once here. Later changes are applied through
             // UpdateMesGridInfoValueFromSetting.
-            bool isUseAttendanceLeaveing = Global.GlobalData.Setting.AttendanceLeavingSection.isUseAttendanceLeaveing;
+            bool isUseAttendanceLeaveing = RecCore.Global.GlobalData.Setting.AttendanceLeavingSection.isUseAttendanceLeaveing;
             GRID.List = new List<MesGridInfo_base>()
             {
                 new MesGridInfo_base{
@@ -600,7 +599,7 @@ namespace AlcRec.MainForm
         /// </summary>
         protected override void UpdateMesGridInfoValueFromSetting()
         {
-            bool isUseAttendanceLeaveing = Global.GlobalData.Setting.AttendanceLeavingSection.isUseAttendanceLeaveing;
+            bool isUseAttendanceLeaveing = RecCore.Global.GlobalData.Setting.AttendanceLeavingSection.isUseAttendanceLeaveing;
             foreach (var gridInfo in GRID.List)
             {
                 if ((int)GRID_ORDER.WEEKLY_MEASURE_01_AL <= gridInfo.INDEX
@@ -725,7 +724,7 @@ namespace AlcRec.MainForm
         public virtual void dgv_CellPainting(object sender, DataGridViewCellPaintingEventArgs e)
         {
             // 勤務区分のヘッダを描画
-            if (Global.GlobalData.Setting.AttendanceLeavingSection.isUseAttendanceLeaveing && e.RowIndex < 0
+            if (RecCore.Global.GlobalData.Setting.AttendanceLeavingSection.isUseAttendanceLeaveing && e.RowIndex < 0
                 && (int)GRID_ORDER.WEEKLY_MEASURE_01_AL <= e.ColumnIndex && e.ColumnIndex <= (int)GRID_ORDER.WEEKLY_MEASURE_07)
             {
                 // Only on the odd (shift) column is the merged header drawn, across the shift and
@@ -844,7 +843,7 @@ namespace AlcRec.MainForm
                         }
 
                         // 選択時の枠線表示
-                        if (Global.GlobalData.Setting.AttendanceLeavingSection.isUseAttendanceLeaveing
+                        if (RecCore.Global.GlobalData.Setting.AttendanceLeavingSection.isUseAttendanceLeaveing
                             && (int)GRID_ORDER.WEEKLY_MEASURE_01_AL <= e.ColumnIndex && e.ColumnIndex <= (int)GRID_ORDER.WEEKLY_MEASURE_07)
                         {
                             // Odd columns are shift columns. The pair is always (odd, odd + 1), so
@@ -885,7 +884,7 @@ namespace AlcRec.MainForm
         public virtual void button_keyDownRight(object sender, KeyEventArgs e)
         {
             DataGridView dgv = (DataGridView)sender;
-            if (!Global.GlobalData.Setting.AttendanceLeavingSection.isUseAttendanceLeaveing
+            if (!RecCore.Global.GlobalData.Setting.AttendanceLeavingSection.isUseAttendanceLeaveing
                 || dgv.CurrentCell == null)
             {
             }
@@ -900,7 +899,7 @@ namespace AlcRec.MainForm
         public virtual void button_keyDownLeft(object sender, KeyEventArgs e)
         {
             DataGridView dgv = (DataGridView)sender;
-            if (!Global.GlobalData.Setting.AttendanceLeavingSection.isUseAttendanceLeaveing
+            if (!RecCore.Global.GlobalData.Setting.AttendanceLeavingSection.isUseAttendanceLeaveing
                 || dgv.CurrentCell == null)
             {
             }
@@ -972,7 +971,7 @@ namespace AlcRec.MainForm
         protected virtual void InvalidateSetCell(DataGridView dgv, SelectCell cell)
         {
             if (cell != null
-                && Global.GlobalData.Setting.AttendanceLeavingSection.isUseAttendanceLeaveing
+                && RecCore.Global.GlobalData.Setting.AttendanceLeavingSection.isUseAttendanceLeaveing
                 && cell.RowIndex < dgv.Rows.Count
                 && cell.ColumnIndex < dgv.Columns.Count
                 && (int)GRID_ORDER.WEEKLY_MEASURE_01_AL <= cell.ColumnIndex && cell.ColumnIndex <= (int)GRID_ORDER.WEEKLY_MEASURE_07)
@@ -1014,7 +1013,7 @@ namespace AlcRec.MainForm
             // Columns before the day columns have no related result column, so -1 is returned.
             if (columnIndex < (int)GRID_ORDER.WEEKLY_MEASURE_01_AL)
                 return -1;
-            return Global.GlobalData.Setting.AttendanceLeavingSection.isUseAttendanceLeaveing
+            return RecCore.Global.GlobalData.Setting.AttendanceLeavingSection.isUseAttendanceLeaveing
                 ? (columnIndex % 2 == 1 ? columnIndex + 1 : columnIndex)
                 : columnIndex;
         }
@@ -1025,7 +1024,7 @@ namespace AlcRec.MainForm
         /// </summary>
         public virtual bool isSetCell(int columnIndex1, int columnIndex2)
         {
-            if (Global.GlobalData.Setting.AttendanceLeavingSection.isUseAttendanceLeaveing
+            if (RecCore.Global.GlobalData.Setting.AttendanceLeavingSection.isUseAttendanceLeaveing
                 && (int)GRID_ORDER.WEEKLY_MEASURE_01_AL <= columnIndex1 && columnIndex1 <= (int)GRID_ORDER.WEEKLY_MEASURE_07
                 && (int)GRID_ORDER.WEEKLY_MEASURE_01_AL <= columnIndex2 && columnIndex2 <= (int)GRID_ORDER.WEEKLY_MEASURE_07
                 && Math.Abs(columnIndex1 - columnIndex2) == 1)

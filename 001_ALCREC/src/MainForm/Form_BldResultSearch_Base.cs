@@ -205,7 +205,7 @@ namespace AlcRec.MainForm
             }
 
             // 計測日（マスタ設定日より後か）
-            if (DTPCntl.Value < RecCore.Global.AlcRecUtilityClass.GetSystemDate().Date.AddMonths(-Global.GlobalData.Setting.ManagerSection.measureDataSaveRangeMonth))
+            if (DTPCntl.Value < RecCore.Global.AlcRecUtilityClass.GetSystemDate().Date.AddMonths(-RecCore.Global.GlobalData.Setting.ManagerSection.measureDataSaveRangeMonth))
             {
                 MsgMonitorObject monitorMsgObj =
                    RecCore.Global.MonitorMsgManageClass.ConvertMonitorMsg(
@@ -287,7 +287,7 @@ namespace AlcRec.MainForm
             //2020/02/03 時刻に関係なく最大日にする
             _dtpStart.MaxDate = AlcRecUtilityClass.GetSystemDate().Date;
             // マスタの設定値から取得
-            _dtpStart.MinDate = AlcRecUtilityClass.GetSystemDate().Date.AddMonths(-Global.GlobalData.Setting.ManagerSection.measureDataSaveRangeMonth);
+            _dtpStart.MinDate = AlcRecUtilityClass.GetSystemDate().Date.AddMonths(-RecCore.Global.GlobalData.Setting.ManagerSection.measureDataSaveRangeMonth);
 
             // The picker value is set after Min/MaxDate, so it is not clamped by earlier limits.
             _dtpStart.Value = AlcRecUtilityClass.GetSystemDate().Date;
@@ -295,7 +295,7 @@ namespace AlcRec.MainForm
             //2020/02/03 時刻に関係なく最大日にする
             _dtpEnd.MaxDate = AlcRecUtilityClass.GetSystemDate().Date;
             // マスタの設定値から取得
-            _dtpEnd.MinDate = AlcRecUtilityClass.GetSystemDate().Date.AddMonths(-Global.GlobalData.Setting.ManagerSection.measureDataSaveRangeMonth);
+            _dtpEnd.MinDate = AlcRecUtilityClass.GetSystemDate().Date.AddMonths(-RecCore.Global.GlobalData.Setting.ManagerSection.measureDataSaveRangeMonth);
 
             _dtpEnd.Value = AlcRecUtilityClass.GetSystemDate().Date;
         }
@@ -471,7 +471,7 @@ namespace AlcRec.MainForm
             ((DateTimePicker)sender).MaxDate = AlcRecUtilityClass.GetSystemDate().Date;
 
             // マスタの設定値から取得
-            ((DateTimePicker)sender).MinDate = AlcRecUtilityClass.GetSystemDate().Date.AddMonths(-Global.GlobalData.Setting.ManagerSection.measureDataSaveRangeMonth);
+            ((DateTimePicker)sender).MinDate = AlcRecUtilityClass.GetSystemDate().Date.AddMonths(-RecCore.Global.GlobalData.Setting.ManagerSection.measureDataSaveRangeMonth);
 
         }
 
@@ -485,7 +485,7 @@ namespace AlcRec.MainForm
             ((DateTimePicker)sender).MaxDate = AlcRecUtilityClass.GetSystemDate().Date;
 
             // マスタの設定値から取得
-            ((DateTimePicker)sender).MinDate = AlcRecUtilityClass.GetSystemDate().Date.AddMonths(-Global.GlobalData.Setting.ManagerSection.measureDataSaveRangeMonth);
+            ((DateTimePicker)sender).MinDate = AlcRecUtilityClass.GetSystemDate().Date.AddMonths(-RecCore.Global.GlobalData.Setting.ManagerSection.measureDataSaveRangeMonth);
         }
 
         /// <summary>

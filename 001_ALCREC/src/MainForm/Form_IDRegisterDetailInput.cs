@@ -1831,6 +1831,12 @@ namespace AlcRec.MainForm
 		public System.Windows.Forms.TextBox textBox_ICcardKokusai;
 		public System.Windows.Forms.Label label_ICcardKokusai;
 		public System.Windows.Forms.Button button_ICcardKokusai_ReadData;
+		// ICカード欄はロジック側ではエルノリアの名前で呼ばれる（同じコントロール）
+		public System.Windows.Forms.Panel panel_ICcard_Elnoria { get { return panel_ICcard_Kokusai; } }
+		public System.Windows.Forms.Label labelTitle_ElnoriaCardNo { get { return labelTitle_KokusaiCardNo; } }
+		public System.Windows.Forms.TextBox textBox_ICcardElnoria { get { return textBox_ICcardKokusai; } }
+		public System.Windows.Forms.Label label_ICcardElnoria { get { return label_ICcardKokusai; } }
+		public System.Windows.Forms.Button button_ICcardElnoria_ReadData { get { return button_ICcardKokusai_ReadData; } }
 		public System.Windows.Forms.Panel panel_ConditionSpacer3;
 		public System.Windows.Forms.FlowLayoutPanel flowLayoutPanel_LisenceAndICcard;
 		public System.Windows.Forms.FlowLayoutPanel flowLayoutPanel_ConditionsAndSpacer;

@@ -48,6 +48,9 @@ namespace AlcRec.MainForm
         /// <summary>エラープロバイダコントロール</summary>
         protected ErrorProvider _errorProvider_resultSearch;
 
+        /// <summary>週間・出退勤一覧の測定結果詳細画面</summary>
+        protected AlcRec.SubForm.Form_ResultDetail_root mk;
+
         #endregion
 
         #region Property
