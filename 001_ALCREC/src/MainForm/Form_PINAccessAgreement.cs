@@ -4,6 +4,7 @@ using System.Drawing;
 using System.Data;
 using System.Text;
 using System.Windows.Forms;
+using TDUtil.FormLogic;
 
 namespace AlcRec.MainForm
 {

@@ -7,6 +7,9 @@ using RecCore.Object;
 
 using AlcRec.FormLogic;
 using AlcRec.SubForm;
+using TDCore.Global;
+using TDUtil.FormLogic;
+using TDUtil.Object;
 
 
 

@@ -155,8 +155,8 @@ namespace AlcRec.MainForm
 			// Compared with the date part of the system date, so today itself is allowed.
 			if (day > RecCore.Global.AlcRecUtilityClass.GetSystemDate().Date)
 			{
-				VeltaRel.Global.MsgMonitorObject msgObj =
-					RecCore.Global.MonitorMsgManageClass.ConvertMonitorMsg(new VeltaRel.Global.MsgObject(95101024, new string[0]));
+				TDCore.Global.MsgMonitorObject msgObj =
+					RecCore.Global.MonitorMsgManageClass.ConvertMonitorMsg(new TDCore.Global.MsgObject(95101024, new string[0]));
 
 				errorProvider_resultSearch.SetIconAlignment(dateTimePicker_WeeklyFinalDay, ErrorIconAlignment.MiddleRight);
 				errorProvider_resultSearch.SetError(dateTimePicker_WeeklyFinalDay, msgObj.msg);
@@ -171,8 +171,8 @@ namespace AlcRec.MainForm
 					.AddMonths(-RecCore.Global.GlobalData.Setting.ManagerSection.measureDataSaveRangeMonth)
 						.AddDays(6))
 			{	// 指定期間を超過している場合
-				VeltaRel.Global.MsgMonitorObject msgObj =
-					RecCore.Global.MonitorMsgManageClass.ConvertMonitorMsg(new VeltaRel.Global.MsgObject(95101034, new string[0]));
+				TDCore.Global.MsgMonitorObject msgObj =
+					RecCore.Global.MonitorMsgManageClass.ConvertMonitorMsg(new TDCore.Global.MsgObject(95101034, new string[0]));
 
 				// 2013/08/20 保管期間のみチェックを行うように修正
 				errorProvider_resultSearch.SetIconAlignment(dateTimePicker_WeeklyFinalDay, ErrorIconAlignment.MiddleRight);
@@ -347,9 +347,9 @@ namespace AlcRec.MainForm
 		protected virtual void Form_resultSearchWeek_Load(object sender, System.EventArgs e)
 		{
 			// リサイズ用処理ヘルパーを初期化
-			formResizer = new ValleRix.FormLogic.FormDragResizer(this, ValleRix.FormLogic.FormDragResizer.ResizeDirection.ALL, 4);
+			formResizer = new TDUtil.FormLogic.FormDragResizer(this, TDUtil.FormLogic.FormDragResizer.ResizeDirection.ALL, 4);
 			//ドラッグ用処理ヘルパーを初期化
-			formMover = new ValleRix.FormLogic.FormDragMover(this, 4, button_FormResize);
+			formMover = new TDUtil.FormLogic.FormDragMover(this, 4, button_FormResize);
 
 			// ドラッグ範囲を追加
 			formResizer.AddReturnDefaultCursorControl(panel_Bottom);
