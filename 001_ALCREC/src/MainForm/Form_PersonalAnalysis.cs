@@ -40,7 +40,7 @@ namespace AlcRec.MainForm
         protected Button button_ResultSearch;
         protected Button button_AnalysisResults;
         protected RichTextBox richTextBox_ResultSearchFilter;
-        protected TabControl tabControl_Chart;
+        protected TableLayoutPanel tableLayoutPanel_Chart;
         protected BldReferenceChart_Control bldReferenceChart_Control1;
         protected BldLineChart_Control bldLineChart_Control1;
         protected BldPointChart_Control bldPointChart_Control1;
@@ -63,13 +63,20 @@ namespace AlcRec.MainForm
             this.InitializeErrorProvider(this.errorProvider1);
             this.InitializeDateTime(this.dateTimePicker_Startdate, this.dateTimePicker_Enddate, this.yearMonthPicker_Control1);
 
-            this.bldReferenceChart_Control1.InitializeChartControl();
-            this.bldLineChart_Control1.InitializeChartControl();
-            this.bldPointChart_Control1.InitializeChartControl();
-            this.bldDoughnutChart_Control1.InitializeChartControl();
+            // グラフは自分の Load で軸・系列を作る。頁が変わる度に頁送りボタンを頁数に合わせ、
             // 血圧・脈拍の変化と平均血圧の変化は同じ頁を表示する
-            this.bldReferenceChart_Control1.PageSwitchingProcess += (s, e) => this.bldLineChart_Control1.SetSpecifyChartPage(e.currentpage);
-            this.bldLineChart_Control1.PageSwitchingProcess += (s, e) => this.bldReferenceChart_Control1.SetSpecifyChartPage(e.currentpage);
+            this.bldReferenceChart_Control1.PageSwitchingProcess += (s, e) =>
+            {
+                this.bldReferenceChart_Control1.PageSwitchButton_Enabled(e.totalpage > 1);
+                if (this.bldLineChart_Control1.CurrentPage != e.currentpage) this.bldLineChart_Control1.SetSpecifyChartPage(e.currentpage);
+            };
+            this.bldLineChart_Control1.PageSwitchingProcess += (s, e) =>
+            {
+                this.bldLineChart_Control1.PageSwitchButton_Enabled(e.totalpage > 1);
+                if (this.bldReferenceChart_Control1.CurrentPage != e.currentpage) this.bldReferenceChart_Control1.SetSpecifyChartPage(e.currentpage);
+            };
+            this.bldPointChart_Control1.PageSwitchingProcess += (s, e) => { };
+            this.bldDoughnutChart_Control1.PageSwitchingProcess += (s, e) => { };
 
             // 会員を選ぶまで検索できない
             this.button_ResultSearch.Enabled = false;
@@ -123,14 +130,21 @@ namespace AlcRec.MainForm
         public virtual void SetDataToChart(List<BldMeasureObject> list)
         {
             _chartBldMeasureList = list ?? new List<BldMeasureObject>();
-            this.bldReferenceChart_Control1.SetDataToControl(_chartBldMeasureList);
-            this.bldReferenceChart_Control1.SetDataToChartControl();
-            this.bldLineChart_Control1.SetDataToControl(_chartBldMeasureList);
-            this.bldLineChart_Control1.SetDataToChartControl();
-            this.bldPointChart_Control1.SetDataToControl(_chartBldMeasureList);
-            this.bldPointChart_Control1.SetDataToChartControl();
-            this.bldDoughnutChart_Control1.SetDataToControl(_chartBldMeasureList);
-            this.bldDoughnutChart_Control1.SetDataToChartControl();
+            if (_chartBldMeasureList.Count == 0)
+            {
+                // グラフは空の一覧を受け付けないので、軸・系列を作り直して消す
+                this.bldReferenceChart_Control1.InitializeChartControl();
+                this.bldLineChart_Control1.InitializeChartControl();
+                this.bldPointChart_Control1.InitializeChartControl();
+                this.bldDoughnutChart_Control1.InitializeChartControl();
+            }
+            else
+            {
+                this.bldReferenceChart_Control1.SetDataToControl(_chartBldMeasureList);
+                this.bldLineChart_Control1.SetDataToControl(_chartBldMeasureList);
+                this.bldPointChart_Control1.SetDataToControl(_chartBldMeasureList);
+                this.bldDoughnutChart_Control1.SetDataToControl(_chartBldMeasureList);
+            }
             this.button_AnalysisResults.Enabled = _chartBldMeasureList.Count > 0;
         }
 
@@ -260,7 +274,7 @@ namespace AlcRec.MainForm
             this.button_ResultSearch = new Button();
             this.button_AnalysisResults = new Button();
             this.richTextBox_ResultSearchFilter = new RichTextBox();
-            this.tabControl_Chart = new TabControl();
+            this.tableLayoutPanel_Chart = new TableLayoutPanel();
             this.bldReferenceChart_Control1 = new BldReferenceChart_Control();
             this.bldLineChart_Control1 = new BldLineChart_Control();
             this.bldPointChart_Control1 = new BldPointChart_Control();
@@ -341,12 +355,18 @@ namespace AlcRec.MainForm
                 this.dateTimePicker_Enddate, this.yearMonthPicker_Control1, this.label_MemberId, this.button_SelectMember,
                 this.button_InputMemberIdReset, this.button_ResultSearch, this.button_AnalysisResults, this.richTextBox_ResultSearchFilter });
 
-            // グラフ
-            this.tabControl_Chart.Dock = DockStyle.Fill;
-            AddChartPage(Form_PersonalAnalysis_Lang.ReferenceChartLang, this.bldReferenceChart_Control1);
-            AddChartPage(Form_PersonalAnalysis_Lang.LineChartLang, this.bldLineChart_Control1);
-            AddChartPage(Form_PersonalAnalysis_Lang.PointChartLang, this.bldPointChart_Control1);
-            AddChartPage(Form_PersonalAnalysis_Lang.PieChartLang, this.bldDoughnutChart_Control1);
+            // グラフ（4つを同時に表示する）
+            this.tableLayoutPanel_Chart.Dock = DockStyle.Fill;
+            this.tableLayoutPanel_Chart.ColumnCount = 2;
+            this.tableLayoutPanel_Chart.RowCount = 2;
+            this.tableLayoutPanel_Chart.ColumnStyles.Add(new ColumnStyle(SizeType.Percent, 50F));
+            this.tableLayoutPanel_Chart.ColumnStyles.Add(new ColumnStyle(SizeType.Percent, 50F));
+            this.tableLayoutPanel_Chart.RowStyles.Add(new RowStyle(SizeType.Percent, 50F));
+            this.tableLayoutPanel_Chart.RowStyles.Add(new RowStyle(SizeType.Percent, 50F));
+            AddChart(Form_PersonalAnalysis_Lang.ReferenceChartLang, this.bldReferenceChart_Control1, 0, 0);
+            AddChart(Form_PersonalAnalysis_Lang.LineChartLang, this.bldLineChart_Control1, 1, 0);
+            AddChart(Form_PersonalAnalysis_Lang.PointChartLang, this.bldPointChart_Control1, 0, 1);
+            AddChart(Form_PersonalAnalysis_Lang.PieChartLang, this.bldDoughnutChart_Control1, 1, 1);
 
             // フォーム
             this.AutoScaleMode = AutoScaleMode.None;
@@ -354,7 +374,7 @@ namespace AlcRec.MainForm
             this.MinimumSize = new Size(1000, 700);
             this.FormBorderStyle = FormBorderStyle.None;
             this.BackColor = GlobalConstClass_Base.ColorSection.RED_120;
-            this.Controls.Add(this.tabControl_Chart);
+            this.Controls.Add(this.tableLayoutPanel_Chart);
             this.Controls.Add(this.panel_SearchCondition);
             this.Controls.Add(this.panel_WindowTitle);
             this.Name = "Form_PersonalAnalysis";
@@ -373,12 +393,14 @@ namespace AlcRec.MainForm
             button.Click += click;
         }
 
-        protected virtual void AddChartPage(string title, Control chart)
+        protected virtual void AddChart(string title, Control chart, int column, int row)
         {
-            TabPage page = new TabPage(title);
+            GroupBox box = new GroupBox();
+            box.Text = title;
+            box.Dock = DockStyle.Fill;
             chart.Dock = DockStyle.Fill;
-            page.Controls.Add(chart);
-            this.tabControl_Chart.TabPages.Add(page);
+            box.Controls.Add(chart);
+            this.tableLayoutPanel_Chart.Controls.Add(box, column, row);
         }
         #endregion
     }
