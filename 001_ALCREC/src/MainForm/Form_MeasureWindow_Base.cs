@@ -73,6 +73,8 @@ namespace AlcRec.MainForm
         /// <summary>血圧計側パネルを表示しているか</summary>
         protected bool _isBldPanelView = false;
 
+        /// <summary>アナログ時計の描画</summary>
+        protected AnalogWatchClass _analogWatch = new AnalogWatchClass();
         /// <summary>時計の表示秒（変わった時だけ描画する）</summary>
         protected int _lastClockSecond = -1;
         #endregion
@@ -682,31 +684,7 @@ namespace AlcRec.MainForm
         protected virtual void pictureBox_Clock_Paint_Base(object sender, PaintEventArgs e)
         {
             Control box = (Control)sender;
-            DateTime now = AlcRecUtilityClass.NowDateTime();
-            Graphics g = e.Graphics;
-            g.SmoothingMode = System.Drawing.Drawing2D.SmoothingMode.AntiAlias;
-            int size = Math.Min(box.Width, box.Height) - 2;
-            if (size <= 0) return;
-            float cx = box.Width / 2f;
-            float cy = box.Height / 2f;
-            float r = size / 2f;
-            using (Pen frame = new Pen(box.ForeColor, 1f))
-            {
-                g.DrawEllipse(frame, cx - r, cy - r, size, size);
-            }
-            DrawHand(g, box.ForeColor, cx, cy, r * 0.5f, (now.Hour % 12 + now.Minute / 60f) * 30f, 2f);
-            DrawHand(g, box.ForeColor, cx, cy, r * 0.8f, (now.Minute + now.Second / 60f) * 6f, 1.5f);
-            DrawHand(g, Color.Red, cx, cy, r * 0.9f, now.Second * 6f, 1f);
-        }
-
-        /// <summary>時計の針（角度は12時から時計回り）</summary>
-        protected virtual void DrawHand(Graphics g, Color color, float cx, float cy, float length, float degree, float width)
-        {
-            double rad = (degree - 90) * Math.PI / 180.0;
-            using (Pen pen = new Pen(color, width))
-            {
-                g.DrawLine(pen, cx, cy, cx + (float)(Math.Cos(rad) * length), cy + (float)(Math.Sin(rad) * length));
-            }
+            _analogWatch.DrawAnalogWatch(e.Graphics, box.Width, box.Height);
         }
         #endregion
 
