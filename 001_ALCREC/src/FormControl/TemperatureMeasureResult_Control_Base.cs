@@ -34,6 +34,24 @@ namespace AlcRec.FormControl
             USER_INPUT
         }
 
+        #region View性能要件
+
+        /// <summary>
+        /// 派生コントロールが自分のデザイナのコントロールを返す（基底はコントロールを持たない）
+        /// </summary>
+        protected virtual Panel Ctrl_Panel_TemperatureDisplayBase { get { return null; } }
+        protected virtual Panel Ctrl_Panel_TemperatureValue { get { return null; } }
+        protected virtual TextBox Ctrl_TextBox_TemperatureValue { get { return null; } }
+        protected virtual FlowLayoutPanel Ctrl_FlowLayoutPanel_InputTemperatureAssistantInformation { get { return null; } }
+        protected virtual Label Ctrl_Label_InputTemperatureMessage { get { return null; } }
+        protected virtual Label Ctrl_Label_InputTemperatureErrorMessage { get { return null; } }
+        protected virtual FlowLayoutPanel Ctrl_FlowLayoutPanel_CountDownMessage { get { return null; } }
+        protected virtual Label Ctrl_Label_RemainingTimeSec { get { return null; } }
+        protected virtual Label Ctrl_Label_RemainingTimeDatailMassage { get { return null; } }
+        protected virtual Button Ctrl_Button_ResetThermometer { get { return null; } }
+
+        #endregion
+
         protected Timer                   _timer;
         protected int                     _remainingSeconds = 0;
         /// <summary>
