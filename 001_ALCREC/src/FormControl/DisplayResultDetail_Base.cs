@@ -250,7 +250,7 @@ namespace AlcRec.FormControl
             // Each value falls back to an empty string when there is no record, so an empty detail
             // still draws its rows.
             returnList.Add(new PanelInfo() { Name = "ID", Title = "ID", Value = measureObject != null ? measureObject.member_id : string.Empty, Visible = true });
-            returnList.Add(new PanelInfo() { Name = "Name", Title = SOKUTEI_MEMBER.SHIMEI, Value = measureObject != null ? measureObject.member_name : string.Empty, Visible = true });
+            returnList.Add(new PanelInfo() { Name = "Name", Title = AlcRecLang.Common.Common_Lang.SOKUTEI_MEMBER.SHIMEI, Value = measureObject != null ? measureObject.member_name : string.Empty, Visible = true });
             // Licence types can span several lines, so this row is three times the default height.
             returnList.Add(new PanelInfo() { Name = "LicKubun", Title = "免許種類", Value = measureObject != null ? measureObject.licKubunAll_str : string.Empty, Visible = GlobalData.Setting.CommonSection.isUseLicInfo, Height = 90 });
             returnList.Add(new PanelInfo() { Name = "Group1", Title = GlobalData.Setting.GroupSection.Group1Name, Value = measureObject != null ? measureObject.group1_cd_Name : string.Empty, Visible = GlobalData.Setting.GroupSection.isUseGroup1 });
@@ -653,7 +653,7 @@ namespace AlcRec.FormControl
         /// リンクラベルのクリックカーソル制御
         /// </summary>
         /// <param name="sender"></param>
-        protected virtual void SetLabelCursor(Object sender)
+        protected virtual void SetLabelCursor(object sender)
         {
             // The hand cursor is shown only when folder links are on, so the cursor matches
             // whether clicking the label does anything.
@@ -697,7 +697,7 @@ namespace AlcRec.FormControl
         /// <summary>
         /// フィードバック送信ボタン：処理
         /// </summary>
-        protected virtual void button_alcListOutput_Click(Object sender, EventArgs e)
+        protected virtual void button_alcListOutput_Click(object sender, EventArgs e)
         {
             //フィードバック送信リクエストのイベント発行
             // 測定データイベント引数初期化

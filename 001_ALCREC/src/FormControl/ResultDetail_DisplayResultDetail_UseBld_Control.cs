@@ -151,7 +151,7 @@ namespace AlcRec.FormControl
         {
             ctrl.Visible = isVisible;
         }
-        protected virtual void ResultDetail_DisplayResultDetailControl_VisibleChanged(Object sender, EventArgs e)
+        protected virtual void ResultDetail_DisplayResultDetailControl_VisibleChanged(object sender, EventArgs e)
         {
             if (this.Visible)
             {

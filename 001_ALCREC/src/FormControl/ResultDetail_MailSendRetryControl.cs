@@ -46,7 +46,7 @@ namespace AlcRec.FormControl
         /// 送信メール対象アドレスリスト選択イベント(MailReSendResEventHandler)
         /// </summary>
         //=================================================
-        public delegate void MailReSendResEventHandler(Object sender, ReSendMailEventArgs e);
+        public delegate void MailReSendResEventHandler(object sender, ReSendMailEventArgs e);
 
         //=================================================
         /// <summary>
@@ -700,7 +700,7 @@ namespace AlcRec.FormControl
         /// 送信先メールアドレスに送信するボタンのクリック時イベント(button_SendtotheSettingAllAddress_Click)
         /// </summary>
         //========================================================================
-        protected virtual void button_SendtotheSettingAllAddress_Click(Object sender, EventArgs e)
+        protected virtual void button_SendtotheSettingAllAddress_Click(object sender, EventArgs e)
         {
             var args = new ReSendMailEventArgs();
             args.sendMeasureObject = _measureObject;
@@ -793,7 +793,7 @@ namespace AlcRec.FormControl
         /// グループ1の送信先メールアドレスに送信するボタンのクリック時イベント(button_SendtoGroup1Address_Click)
         /// </summary>
         //========================================================================
-        protected virtual void button_SendtoGroup1Address_Click(Object sender, EventArgs e)
+        protected virtual void button_SendtoGroup1Address_Click(object sender, EventArgs e)
         {
             //選択中のメールアドレスを送信時に、
             //血中ペッグ検査のデータが含まれている場合
@@ -827,7 +827,7 @@ namespace AlcRec.FormControl
         /// グループ2の送信先メールアドレスに送信するボタンのクリック時イベント(button_SendtoGroup2Address_Click)
         /// </summary>
         //========================================================================
-        protected virtual void button_SendtoGroup2Address_Click(Object sender, EventArgs e)
+        protected virtual void button_SendtoGroup2Address_Click(object sender, EventArgs e)
         {
             //選択中のメールアドレスを送信時に、
             //血中ペッグ検査のデータが含まれている場合

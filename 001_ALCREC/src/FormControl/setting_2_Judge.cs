@@ -3,7 +3,6 @@ using AlcUtil;
 using RecFileIO;
 using RecSetting;
 using TDCore;
-using static AlcUtil.AlcLogger;
 
 namespace AlcRec.FormControl {
     public partial class setting_2_Judge : UserControl {
