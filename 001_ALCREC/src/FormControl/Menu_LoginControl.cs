@@ -15,6 +15,7 @@ namespace AlcRec.FormControl
     /// メニューパネル ログインユーザーコントロール
     /// ToolStripDropDownに載せて表示し、入力されたパスワードを設定の管理者パスワード
     /// (GlobalData.Setting.LoginSection.ManagePass)と照合して、結果をlogin_sendで返す。
+    /// 誤りは文言を出して再入力を待ち、キャンセルは失敗として返す。
     /// </summary>
     public class Menu_LoginControl : UserControl
     {
@@ -66,8 +67,9 @@ namespace AlcRec.FormControl
 
         protected virtual void button_Login_Click(object sender, EventArgs e)
         {
-            // 設定の管理者パスワードと一致した場合のみログイン成功
-            if (textBox_Password.Text == GlobalData.Setting.LoginSection.ManagePass)
+            // 設定の管理者パスワードと一致した場合のみログイン成功（パスワード未設定の間はどの入力も通さない）
+            string managePass = GlobalData.Setting.LoginSection.ManagePass;
+            if (!string.IsNullOrEmpty(managePass) && textBox_Password.Text == managePass)
             {
                 SendResult(true);
             }
