@@ -12,6 +12,7 @@ using System.Collections.Generic;
 using System.Data;
 using System.Reflection;
 using System.Windows.Forms;
+using static AlcRec.MainForm.DataGridView_Draw_AlcMeasure_Common_Base;
 
 namespace AlcRec.FormLogic
 {

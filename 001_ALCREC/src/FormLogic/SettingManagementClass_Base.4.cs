@@ -301,7 +301,7 @@ namespace AlcRec.FormLogic
                 _setLogic8.isUseInOut = _setLogic12.isUseInOut;
                 _setLogic8.isUseBld = _setLogic16.isUseBld;
                 _setLogic8.isUseBldLimitedMode = _setLogic16.isUseBldLimitedMode;
-                _setLogic8.isUseICcardOnlyKokusai = _setLogic17.isUseICcardOnlyKokusai;
+                _setLogic8.isUseICcardOnlyElnoria = _setLogic17.isUseICcardOnlyElnoria;
                 _setLogic8.isUseOtherSystemDataLink = _setLogic7.isUseOtherSystemDataLink;
                 _setLogic8.isUseFaceRecognition = _setLogic7.isUseFaceRecognition;
                 _setLogic8.isUseTemperature = _setLogic19.isUseTemperature;
@@ -382,10 +382,10 @@ namespace AlcRec.FormLogic
                 _setLogic19.icrCOMPort = _setLogic4.icrCOMPort;
                 _setLogic19.isUseBld = _setLogic16.isUseBld;
                 _setLogic19.bldCOMPort = _setLogic16.bldCOMPort;
-                _setLogic19.isUseICcardOnlyKokusai = _setLogic17.isUseICcardOnlyKokusai;
-                _setLogic19.iCcardOnlyKokusaiCOMport = _setLogic17.iCcardOnlyKokusaiCOMport;
-                _setLogic19.isUseSpecialDisplayOnlyKokusai = _setLogic17.isUseSpecialDisplayOnlyKokusai;
-                _setLogic19.specialDisplayOnlyKokusaiCOMport = _setLogic17.specialDisplayOnlyKokusaiCOMport;
+                _setLogic19.isUseICcardOnlyElnoria = _setLogic17.isUseICcardOnlyElnoria;
+                _setLogic19.iCcardOnlyElnoriaCOMport = _setLogic17.iCcardOnlyElnoriaCOMport;
+                _setLogic19.isUseSpecialDisplayOnlyElnoria = _setLogic17.isUseSpecialDisplayOnlyElnoria;
+                _setLogic19.specialDisplayOnlyElnoriaCOMport = _setLogic17.specialDisplayOnlyElnoriaCOMport;
             }
 
             // _maeMnu is updated only after a switch goes through. Every early return above leaves

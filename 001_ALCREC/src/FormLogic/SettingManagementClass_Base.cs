@@ -376,7 +376,7 @@ namespace AlcRec.FormLogic
             _setLogic2.JudgeLevelChanged += _JudgeLevelChanged;
             _setLogic2.BldLevelChanged +=_BldLevelChanged;
 
-            _setLogic7.YazakiSetOn+= _YazakiSetOn;
+            _setLogic7.SolsarenSetOn+= _SolsarenSetOn;
             _setLogic7.UnyuanzenSetOn+=_UnyuanzenSetOn;
             _setLogic7.FacialRecognitionOn+=_FacialRecognitionOn;
             _setLogic7.DataLnkSetOn += _DataLnkSetOn;

@@ -76,6 +76,8 @@ namespace AlcRec.FormLogic
         public virtual bool isUseFaceRecognition { get; set; }
         public virtual bool isUseTCPDataMarge { get; set; }
         public virtual short selectBaseMachineOrExtensionMachine { get; set; }
+        /// <summary>子機としての制限を解除する</summary>
+        public virtual bool isUseExtensionMachineLimitedFunction { get; set; }
         #endregion
 
         /// <summary>
@@ -144,6 +146,19 @@ namespace AlcRec.FormLogic
             _ctrl.radioButton_MeasureDuringTenko_FaceTell.Enabled = face && !fixedBefore && isUseALCPRO2;
             _ctrl.panel_optionBeforeTenko_Face.Enabled = face && _ctrl.radioButton_MeasureBeforeTenko_Face.Checked;
 
+            // TCP通信の測定結果送信側（子機）は、制限を解除しない限りメールを受信しないので、メールでの点呼はできない
+            bool childLimited = isUseTCPDataMarge
+                && (selectBaseMachineOrExtensionMachine == 2 || selectBaseMachineOrExtensionMachine == 3)
+                && !isUseExtensionMachineLimitedFunction;
+            _ctrl.pictureBox_FunctionLock_TenkoByEmail.Visible = childLimited;
+            if (childLimited)
+            {
+                _ctrl.checkBox_FaceTenkoByPROMail.Checked = false;
+                _ctrl.checkBox_FaceTenkoByMobileMail.Checked = false;
+            }
+            _ctrl.checkBox_FaceTenkoByPROMail.Enabled = !childLimited;
+            _ctrl.checkBox_FaceTenkoByMobileMail.Enabled = !childLimited;
+
             bool mail = _ctrl.checkBox_FaceTenkoByPROMail.Checked || _ctrl.checkBox_FaceTenkoByMobileMail.Checked;
             _ctrl.comboBox_enableTenkoTime_ReceivedMail.Enabled = mail;
 
@@ -165,12 +180,26 @@ namespace AlcRec.FormLogic
             _SetMinuteList(_ctrl.comboBox_enableTenkoTime_IT, enableTenkoTimeMinute);
             _SetMinuteList(_ctrl.comboBox_enableTenkoTime_Face, selectTenkoEnableRangeMinute);
             _SetMinuteList(_ctrl.comboBox_enableTenkoTime_ReceivedMail, selectTenkoMailEnableRangeMinute);
+            SetGroupList();
+        }
 
-            // 所属の送信先は、使用している所属だけ名前を付けて選べる
+        /// <summary>
+        /// Tenko-PROⅡへの所属情報送信のリスト：使用している所属だけを、その名前で選べる。
+        /// 選んでいた所属が使われなくなれば「送信しない」に戻る。
+        /// </summary>
+        public virtual void SetGroupList()
+        {
+            _isSetting = true;
+            short selected = _SelectedKey(_ctrl.comboBox_sendGroup, useGroupNameForTenko);
             _ctrl.comboBox_sendGroup.Items.Clear();
             _ctrl.comboBox_sendGroup.Items.Add(new AlcUtil.Common.KeyValuePair(0, "送信しない"));
             if (isUseGroup1) _ctrl.comboBox_sendGroup.Items.Add(new AlcUtil.Common.KeyValuePair(1, Group1Name == string.Empty ? "所属1" : Group1Name));
             if (isUseGroup2) _ctrl.comboBox_sendGroup.Items.Add(new AlcUtil.Common.KeyValuePair(2, Group2Name == string.Empty ? "所属2" : Group2Name));
+            if (ControlLogic.ComboListSelIndex(_ctrl.comboBox_sendGroup, selected) < 0 || _SelectedKey(_ctrl.comboBox_sendGroup, 0) != selected)
+            {
+                _ctrl.comboBox_sendGroup.SelectedIndex = 0;
+            }
+            _isSetting = false;
         }
 
         /// <summary>

@@ -51,7 +51,7 @@ namespace AlcRec.FormLogic
         /// <summary>
         /// Set by callers but not read anywhere in this class.
         /// </summary>
-        public virtual bool isUseICcardOnlyKokusai { protected get; set; }
+        public virtual bool isUseICcardOnlyElnoria { protected get; set; }
         #endregion
 
         public event EventHandler<booleanEventArgs> IcReaderEnableChange;
