@@ -415,10 +415,10 @@ namespace AlcRec.FormLogic
             // this customize flag is set. Otherwise the stored values are kept.
             if (((CustomizeFunctionOnlySelectedUserObject_Base)GlobalData.Setting.CustomizeFunctionOnlySelectedUser).isUseFunctionOnlyElnoria == true)
             {
-                ((RelatedElnoriaSyraviaSectionObject_Base)GlobalData.Setting.RelatedElnoriaSyraviaSection).isUseICcardOnlyElnoria = _setLogic17.isUseICcardOnlyElnoria;                                 // ICカード機能を利用する
-                ((RelatedElnoriaSyraviaSectionObject_Base)GlobalData.Setting.RelatedElnoriaSyraviaSection).iCcardOnlyElnoriaCOMport = _setLogic17.iCcardOnlyElnoriaCOMport;                        // COMポート
-                ((RelatedElnoriaSyraviaSectionObject_Base)GlobalData.Setting.RelatedElnoriaSyraviaSection).isUseSpecialDisplayOnlyElnoria = _setLogic17.isUseSpecialDisplayOnlyElnoria;             // 点呼支援装置の表示欄を利用して特別な情報を表示する
-                ((RelatedElnoriaSyraviaSectionObject_Base)GlobalData.Setting.RelatedElnoriaSyraviaSection).specialDisplayOnlyElnoriaCOMport = _setLogic17.specialDisplayOnlyElnoriaCOMport;             // COMポート
+                ((RelatedElnoriaKougyouSectionObject_Base)GlobalData.Setting.RelatedElnoriaKougyouSection).isUseICcardOnlyElnoria = _setLogic17.isUseICcardOnlyElnoria;                                 // ICカード機能を利用する
+                ((RelatedElnoriaKougyouSectionObject_Base)GlobalData.Setting.RelatedElnoriaKougyouSection).iCcardOnlyElnoriaCOMport = _setLogic17.iCcardOnlyElnoriaCOMport;                        // COMポート
+                ((RelatedElnoriaKougyouSectionObject_Base)GlobalData.Setting.RelatedElnoriaKougyouSection).isUseSpecialDisplayOnlyElnoria = _setLogic17.isUseSpecialDisplayOnlyElnoria;             // 点呼支援装置の表示欄を利用して特別な情報を表示する
+                ((RelatedElnoriaKougyouSectionObject_Base)GlobalData.Setting.RelatedElnoriaKougyouSection).specialDisplayOnlyElnoriaCOMport = _setLogic17.specialDisplayOnlyElnoriaCOMport;             // COMポート
             }
 
             // The thermometer device settings are copied only when the temperature activation flag
