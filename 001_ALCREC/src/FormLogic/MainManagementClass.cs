@@ -193,7 +193,7 @@ namespace AlcRec.FormLogic
         /// 「抽出データ出力」ボタンのCSV出力先パスを返す
         /// </summary>
         /// <returns>「抽出データ出力」ボタンのCSV出力先パス</returns>
-        public virtual string GetResultCSVOutputPath(bool isDataOut)
+        public virtual string GetResultCSVOutputPath(bool isDataOut = false)
         {
             return managementForm.GetResultCSVOutputPath(isDataOut);
         }
