@@ -171,7 +171,7 @@ namespace AlcRec.Global
             list.Add(new GroupRegisterClass_MsgConst());
 
             //検索結果画面
-            list.Add(new From_ResultDetail_MsgConst());
+            list.Add(new AlcRec.SubForm.From_ResultDetail_MsgConst());
 
             // AL-COS連携
             list.Add(new AlcPartialBKClass_MsgConst());
