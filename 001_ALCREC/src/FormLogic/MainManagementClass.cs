@@ -1,6 +1,5 @@
 using RecCore.Global;
 using RecCore.Object;
-using AlcRec.Object;
 using AlcRec.MainForm;
 using System.Collections.Generic;
 using System.Drawing;
@@ -194,7 +193,7 @@ namespace AlcRec.FormLogic
         /// 「抽出データ出力」ボタンのCSV出力先パスを返す
         /// </summary>
         /// <returns>「抽出データ出力」ボタンのCSV出力先パス</returns>
-        public virtual string GetResultCSVOutputPath(bool isDataOut)
+        public virtual string GetResultCSVOutputPath(bool isDataOut = false)
         {
             return managementForm.GetResultCSVOutputPath(isDataOut);
         }
@@ -430,7 +429,7 @@ namespace AlcRec.FormLogic
             managementForm.SetInstrumentROMversion(romVersion);
         }
         public virtual void SetRSSreader(
-            List<AlcRec.Object.AlcRecRssObject> rssList,
+            List<AlcRecRssObject> rssList,
             MsgObject nothingMsg)
         {
             managementForm.SetRSSreader(rssList, nothingMsg);

@@ -12,94 +12,8 @@ namespace AlcRec.FormLogic
     /// <summary>
     /// 設定画面の管理クラス
     /// </summary>
-    public class SettingManagementClass_Base
+    public partial class SettingManagementClass_Base
     {
-        /// <summary>
-        /// 設定画面
-        /// </summary>
-        protected Form_Settings settings;
-        /// <summary>
-        /// 設定画面1
-        /// </summary>
-        protected setting_1_Logic _setLogic1;
-        /// <summary>
-        /// 設定画面2
-        /// </summary>
-        protected setting_2_Logic _setLogic2;
-        /// <summary>
-        /// 設定画面3
-        /// </summary>
-        protected setting_3_Logic _setLogic3;
-        /// <summary>
-        /// 設定画面4
-        /// </summary>
-        protected setting_4_Logic _setLogic4;
-        /// <summary>
-        /// 設定画面5
-        /// </summary>
-        protected setting_5_Logic _setLogic5;
-        /// <summary>
-        /// 設定画面6
-        /// </summary>
-        protected setting_6_Logic _setLogic6;
-        /// <summary>
-        /// 設定画面7
-        /// </summary>
-        protected setting_7_Logic _setLogic7;
-        /// <summary>
-        /// 設定画面8
-        /// </summary>
-        protected setting_8_Logic _setLogic8;
-        /// <summary>
-        /// 設定画面9
-        /// </summary>
-        protected setting_9_Logic _setLogic9;
-        /// <summary>
-        /// 設定画面10
-        /// </summary>
-        protected setting_10_Logic _setLogic10;
-        /// <summary>
-        /// 設定画面11
-        /// </summary>
-        protected setting_11_Logic _setLogic11;
-        /// <summary>
-        /// 設定画面12
-        /// </summary>
-        protected setting_12_Logic _setLogic12;
-        /// <summary>
-        /// 設定画面13
-        /// </summary>
-        protected setting_13_Logic _setLogic13;
-        /// <summary>
-        /// 設定画面14
-        /// </summary>
-        protected setting_14_Logic _setLogic14;
-        /// <summary>
-        /// 設定画面16
-        /// </summary>
-        protected setting_16_Logic _setLogic16;
-        /// <summary>
-        /// 設定画面17
-        /// </summary>
-        protected setting_17_Logic _setLogic17;
-        /// <summary>
-        /// 設定画面19
-        /// </summary>
-        protected setting_19_Logic _setLogic19;
-        /// <summary>
-        /// 更新ボタンアクティブ色
-        /// </summary>
-        protected Color clrBtnActive;
-        /// <summary>
-        /// 更新ボタン非アクティブ色
-        /// </summary>
-        protected Color clrBtnInactive;
-
-        /// <summary>
-        /// メニューボタン
-        /// </summary>
-        protected Button _maeMnu;
-
         /// <summary>
         /// 各サブメニューボタンクリックイベント
         /// </summary>
@@ -387,7 +301,7 @@ namespace AlcRec.FormLogic
                 _setLogic8.isUseInOut = _setLogic12.isUseInOut;
                 _setLogic8.isUseBld = _setLogic16.isUseBld;
                 _setLogic8.isUseBldLimitedMode = _setLogic16.isUseBldLimitedMode;
-                _setLogic8.isUseICcardOnlyKokusai = _setLogic17.isUseICcardOnlyKokusai;
+                _setLogic8.isUseICcardOnlyElnoria = _setLogic17.isUseICcardOnlyElnoria;
                 _setLogic8.isUseOtherSystemDataLink = _setLogic7.isUseOtherSystemDataLink;
                 _setLogic8.isUseFaceRecognition = _setLogic7.isUseFaceRecognition;
                 _setLogic8.isUseTemperature = _setLogic19.isUseTemperature;
@@ -468,10 +382,10 @@ namespace AlcRec.FormLogic
                 _setLogic19.icrCOMPort = _setLogic4.icrCOMPort;
                 _setLogic19.isUseBld = _setLogic16.isUseBld;
                 _setLogic19.bldCOMPort = _setLogic16.bldCOMPort;
-                _setLogic19.isUseICcardOnlyKokusai = _setLogic17.isUseICcardOnlyKokusai;
-                _setLogic19.iCcardOnlyKokusaiCOMport = _setLogic17.iCcardOnlyKokusaiCOMport;
-                _setLogic19.isUseSpecialDisplayOnlyKokusai = _setLogic17.isUseSpecialDisplayOnlyKokusai;
-                _setLogic19.specialDisplayOnlyKokusaiCOMport = _setLogic17.specialDisplayOnlyKokusaiCOMport;
+                _setLogic19.isUseICcardOnlyElnoria = _setLogic17.isUseICcardOnlyElnoria;
+                _setLogic19.iCcardOnlyElnoriaCOMport = _setLogic17.iCcardOnlyElnoriaCOMport;
+                _setLogic19.isUseSpecialDisplayOnlyElnoria = _setLogic17.isUseSpecialDisplayOnlyElnoria;
+                _setLogic19.specialDisplayOnlyElnoriaCOMport = _setLogic17.specialDisplayOnlyElnoriaCOMport;
             }
 
             // _maeMnu is updated only after a switch goes through. Every early return above leaves

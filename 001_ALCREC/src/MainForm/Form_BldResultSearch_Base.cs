@@ -2,12 +2,10 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using AlcRec.FileIO;
-using AlcRecLang = AlcRec.Lang.Lang_AlcRec;
 using RecCore.Common;
 using RecDB.Object;
 using TDCore.Global;
 using TDUtil.Object;
-using Pub = TDUtil.Fact.Public.Out;
 
 using Global = RecCore.Global;
 using AlcRecUtilityClass = RecCore.Global.AlcRecUtilityClass;
@@ -205,7 +203,7 @@ namespace AlcRec.MainForm
             }
 
             // 計測日（マスタ設定日より後か）
-            if (DTPCntl.Value < RecCore.Global.AlcRecUtilityClass.GetSystemDate().Date.AddMonths(-Global.GlobalData.Setting.ManagerSection.measureDataSaveRangeMonth))
+            if (DTPCntl.Value < RecCore.Global.AlcRecUtilityClass.GetSystemDate().Date.AddMonths(-RecCore.Global.GlobalData.Setting.ManagerSection.measureDataSaveRangeMonth))
             {
                 MsgMonitorObject monitorMsgObj =
                    RecCore.Global.MonitorMsgManageClass.ConvertMonitorMsg(
@@ -287,7 +285,7 @@ namespace AlcRec.MainForm
             //2020/02/03 時刻に関係なく最大日にする
             _dtpStart.MaxDate = AlcRecUtilityClass.GetSystemDate().Date;
             // マスタの設定値から取得
-            _dtpStart.MinDate = AlcRecUtilityClass.GetSystemDate().Date.AddMonths(-Global.GlobalData.Setting.ManagerSection.measureDataSaveRangeMonth);
+            _dtpStart.MinDate = AlcRecUtilityClass.GetSystemDate().Date.AddMonths(-RecCore.Global.GlobalData.Setting.ManagerSection.measureDataSaveRangeMonth);
 
             // The picker value is set after Min/MaxDate, so it is not clamped by earlier limits.
             _dtpStart.Value = AlcRecUtilityClass.GetSystemDate().Date;
@@ -295,7 +293,7 @@ namespace AlcRec.MainForm
             //2020/02/03 時刻に関係なく最大日にする
             _dtpEnd.MaxDate = AlcRecUtilityClass.GetSystemDate().Date;
             // マスタの設定値から取得
-            _dtpEnd.MinDate = AlcRecUtilityClass.GetSystemDate().Date.AddMonths(-Global.GlobalData.Setting.ManagerSection.measureDataSaveRangeMonth);
+            _dtpEnd.MinDate = AlcRecUtilityClass.GetSystemDate().Date.AddMonths(-RecCore.Global.GlobalData.Setting.ManagerSection.measureDataSaveRangeMonth);
 
             _dtpEnd.Value = AlcRecUtilityClass.GetSystemDate().Date;
         }
@@ -471,7 +469,7 @@ namespace AlcRec.MainForm
             ((DateTimePicker)sender).MaxDate = AlcRecUtilityClass.GetSystemDate().Date;
 
             // マスタの設定値から取得
-            ((DateTimePicker)sender).MinDate = AlcRecUtilityClass.GetSystemDate().Date.AddMonths(-Global.GlobalData.Setting.ManagerSection.measureDataSaveRangeMonth);
+            ((DateTimePicker)sender).MinDate = AlcRecUtilityClass.GetSystemDate().Date.AddMonths(-RecCore.Global.GlobalData.Setting.ManagerSection.measureDataSaveRangeMonth);
 
         }
 
@@ -485,7 +483,7 @@ namespace AlcRec.MainForm
             ((DateTimePicker)sender).MaxDate = AlcRecUtilityClass.GetSystemDate().Date;
 
             // マスタの設定値から取得
-            ((DateTimePicker)sender).MinDate = AlcRecUtilityClass.GetSystemDate().Date.AddMonths(-Global.GlobalData.Setting.ManagerSection.measureDataSaveRangeMonth);
+            ((DateTimePicker)sender).MinDate = AlcRecUtilityClass.GetSystemDate().Date.AddMonths(-RecCore.Global.GlobalData.Setting.ManagerSection.measureDataSaveRangeMonth);
         }
 
         /// <summary>

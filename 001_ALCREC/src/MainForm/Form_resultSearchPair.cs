@@ -3,10 +3,16 @@ using System.Windows.Forms;
 using System.Collections.Generic;
 
 using RecCore.Global;
+using TDCore.Global;
+using TDUtil.Object;
+using TDUtil.FormLogic;
 using RecCore.Object;
 
 using AlcRec.FormLogic;
 using AlcRec.SubForm;
+using TDCore.Global;
+using TDUtil.FormLogic;
+using TDUtil.Object;
 
 
 
