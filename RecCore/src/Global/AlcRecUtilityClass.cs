@@ -8,7 +8,7 @@ namespace RecCore.Global
     /// <summary>
     /// Date helpers of the suite.
     /// </summary>
-    public class AlcRecUtilityClass
+    public static class AlcRecUtilityClass
     {
         /// <summary>The current date and time.</summary>
         public static DateTime NowDateTime()
@@ -20,7 +20,7 @@ namespace RecCore.Global
         /// The business day of a moment: the day changes at ManagerSection.dailyLimitOclock, so with 4 a
         /// check at 2:00 belongs to the day before.
         /// </summary>
-        public static DateTime GetSystemDate(DateTime dateTime)
+        public static DateTime GetSystemDate(this DateTime dateTime)
         {
             return dateTime.AddHours(-GlobalData.Setting.ManagerSection.dailyLimitOclock).Date;
         }
