@@ -1,9 +1,11 @@
 using System;
 using System.Drawing;
+using System.IO;
 using System.Threading;
 using System.Windows.Forms;
 using RecCore.Common;
 using RecCore.Constants;
+using RecCore.FileIO;
 using RecCore.Global;
 using RecCore.Object;
 using RecCore.SubForm;
@@ -172,6 +174,17 @@ namespace AlcRec.Tests
       Assert.Equal("野家", converted);
       Assert.False(ConvertUtil.isSurrogateConv("吉野家", out converted));
       Assert.Equal("吉野家", converted);
+    }
+
+    [Fact]
+    public void IniFileGivesTheLinkedSystemsFolderAndNothingWhenMissing()
+    {
+      string ini = Path.Combine(Programs.TempFolder(), "solsaren.ini");
+      File.WriteAllLines(ini, new[] { "; linked system", "[SYSTEM]", "PATH_ENTRY = C:\\TM\\data", "OTHER=1" });
+
+      Assert.Equal("C:\\TM\\data", IniAccessClass_Base.Read<SolsarenIniSectionClass>(string.Empty, ini).PATH_ENTRY);
+      Assert.Equal(string.Empty, IniAccessClass_Base.Read<SolsarenIniSectionClass>("OTHER_SECTION", ini).PATH_ENTRY);
+      Assert.Null(IniAccessClass_Base.Read<SolsarenIniSectionClass>(string.Empty, ini + ".none"));
     }
   }
 }
