@@ -1,10 +1,10 @@
 namespace RecCore.SubForm
 {
     /// <summary>
-    /// The width (pixels) of the edge by which a borderless window is resized and moved.
+    /// The width (pixels) of the edge by which a borderless window is resized and moved (4, as the other windows pass it).
     /// </summary>
     public enum CornerRadius
     {
-        Middle = 8,
+        Middle = 4,
     }
 }
