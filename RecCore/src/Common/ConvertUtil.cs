@@ -130,6 +130,15 @@ namespace RecCore.Common
             return date.ToString(format, wareki);
         }
 
+        /// <summary>CreateWareki of a date given as text ("yyyy/MM/dd" as the licence reader gives it); text that is no date gives "".</summary>
+        public static string CreateWareki(string format, string formatNoEra, string date, CultureInfo culture)
+        {
+            DateTime value;
+            return DateTime.TryParse(date, CultureInfo.InvariantCulture, DateTimeStyles.None, out value)
+                ? CreateWareki(format, formatNoEra, value, culture)
+                : string.Empty;
+        }
+
         /// <summary>Full path of a member's photo (the data folder's jpgMember); empty when there is no such file.</summary>
         public static string ConvertSerchMemberPicFileFullPath(string picFileName)
         {

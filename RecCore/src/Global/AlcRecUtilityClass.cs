@@ -117,6 +117,12 @@ namespace RecCore.Global
             return false;
         }
 
+        /// <summary>IsNotUseAscii of the characters given (e.g. a key typed).</summary>
+        public static bool IsNotUseAscii(char[] chars)
+        {
+            return IsNotUseAscii(new string(chars));
+        }
+
         /// <summary>IsNotUseAscii where the program runs in Japanese; elsewhere only the separators count.</summary>
         public static bool CultureIsNotUseAscii(string text)
         {
