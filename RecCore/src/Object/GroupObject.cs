@@ -27,6 +27,12 @@ namespace RecCore.Object
         /// <summary>The members who belong to the group.</summary>
         public List<MemberObject> register { get; set; } = new List<MemberObject>();
 
+        /// <summary>How many members belong to the group, as the group list shows it.</summary>
+        public string register_str
+        {
+            get { return register.Count.ToString(); }
+        }
+
         /// <summary>The code as a number (0 when it is none), the order groups are listed in.</summary>
         public int group_cd_num
         {

@@ -101,6 +101,12 @@ namespace RecCore.Object
             get { return isTaion_alcBld_hissusya ? "必須" : string.Empty; }
         }
 
+        /// <summary>○ for a member with meal allowance (食事手当, val1 1).</summary>
+        public string isSyokujiTeate_Str
+        {
+            get { return val1 == 1 ? "○" : string.Empty; }
+        }
+
         /// <summary>The member list's texts: 有 when a PIN or a photo is registered.</summary>
         public string lic_pin1_str
         {
