@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using RecCore.Global;
 using TDCore.Global;
 
 namespace RecCore.Object
@@ -24,8 +25,14 @@ namespace RecCore.Object
         public DateTime edit_dateTime { get; set; }
         /// <summary>The group's mail address entry (SendMailAddress master), if it has one.</summary>
         public SendMailAddressObject mail_address_object { get; set; }
-        /// <summary>The members who belong to the group.</summary>
-        public List<MemberObject> register { get; set; } = new List<MemberObject>();
+        /// <summary>The members in force who belong to the group (by its level's group code).</summary>
+        public List<MemberObject> register
+        {
+            get
+            {
+                return GlobalData.Master.CurrentMemberMasterDataList.FindAll(m => (group_type == 2 ? m.group2_cd : m.group1_cd) == group_cd);
+            }
+        }
 
         /// <summary>How many members belong to the group, as the group list shows it.</summary>
         public string register_str
