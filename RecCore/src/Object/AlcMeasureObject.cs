@@ -331,7 +331,7 @@ namespace RecCore.Object
 
         /// <summary>
         /// Makes the texts the lists show from the values: the time, the reading (with its judgement level),
-        /// the 勤務区分, the car number and the blood pressure and temperature.
+        /// the 勤務区分, the car number and the blood pressure and temperature; and their colours.
         /// </summary>
         public virtual void DataRefresh()
         {
@@ -354,6 +354,33 @@ namespace RecCore.Object
             bld_str = HasBld ? bld_hi + "/" + bld_low : string.Empty;
             bld_pulse_str = HasBld ? bld_pulse.ToString() : string.Empty;
             bld_taion_str = bld_taion > 0 ? bld_taion.ToString("0.0") : string.Empty;
+            DataRefreshColors();
+        }
+
+        /// <summary>
+        /// The colours of the texts: the red band (赤帯) from the monitor's emphasised level up, the mailed results' place
+        /// in the colours the monitor settings give them, the licence days within the warning (red) and caution
+        /// (orange) periods, blood pressure and pulse out of their range.
+        /// </summary>
+        protected virtual void DataRefreshColors()
+        {
+            MonitorSectionObject_Base monitor = GlobalData.Setting.MonitorSection;
+            bool akaobi = sokutei_result >= 0 && sokutei_hanteiLv > 0 && sokutei_hanteiLv >= monitor.emphasisDecisionLv;
+            hanteiLv_amikake_back = akaobi ? GlobalConstClass_Base.ColorSection.RED_500 : GlobalConstClass_Base.ColorSection.WHITE;
+            hanteiLv_amikake_fore = akaobi ? GlobalConstClass_Base.ColorSection.WHITE : GlobalConstClass_Base.ColorSection.BLACK;
+            sokutei_result_amikake_fore = hanteiLv_amikake_fore;
+            sokutei_place_fontColor = isMobile ? monitor.fontColorOfMobileEmail
+                : sokutei_way == 21 ? monitor.fontColorOfPRO2Email
+                : GlobalConstClass_Base.ColorSection.BLACK;
+            if (sokutei_place_fontColor.IsEmpty)
+            {
+                sokutei_place_fontColor = GlobalConstClass_Base.ColorSection.BLACK;
+            }
+            licLimitDays_amikake = sokutei_licLimitDays >= 0 && sokutei_licLimitDays <= monitor.warningLicensePeriodDay ? GlobalConstClass_Base.ColorSection.RED_200
+                : sokutei_licLimitDays >= 0 && sokutei_licLimitDays <= monitor.cautionLicensePeriodDay ? GlobalConstClass_Base.ColorSection.ORANGE_100
+                : GlobalConstClass_Base.ColorSection.WHITE;
+            bld_amikake_back = JudgeBldHiValue > 0 || JudgeBldLowValue > 0 ? GlobalConstClass_Base.ColorSection.BROWN_75 : GlobalConstClass_Base.ColorSection.WHITE;
+            pulse_amikake_back = JudgePulseValue > 0 ? GlobalConstClass_Base.ColorSection.BROWN_75 : GlobalConstClass_Base.ColorSection.WHITE;
         }
 
         /// <summary>The name of the judgement level of the reading (the settings' level names); empty without a reading.</summary>

@@ -186,5 +186,38 @@ namespace AlcRec.Tests
       Assert.Equal(string.Empty, IniAccessClass_Base.Read<SolsarenIniSectionClass>("OTHER_SECTION", ini).PATH_ENTRY);
       Assert.Null(IniAccessClass_Base.Read<SolsarenIniSectionClass>(string.Empty, ini + ".none"));
     }
+
+    [Fact]
+    public void CheckFromTheEmphasisedLevelUpGetsTheRedBand()
+    {
+      var levels = GlobalData.SettingObj.MonitorSection.decisionLvList;
+      var saved = new System.Collections.Generic.List<FloatObject>(levels);
+      levels.Clear();
+      foreach (float limit in new[] { 0f, 0.05f, 0.15f })
+      {
+        levels.Add(new FloatObject { dataValue = limit });
+      }
+      GlobalData.Setting.MonitorSection.emphasisDecisionLv = 2;
+      GlobalData.Setting.MonitorSection.fontColorOfMobileEmail = Color.Blue;
+      try
+      {
+        var low = new AlcMeasureObject { sokutei_result = 0.08f, sokutei_way = 1 };
+        var high = new AlcMeasureObject { sokutei_result = 0.20f, sokutei_way = 22 };
+        low.DataRefresh();
+        high.DataRefresh();
+
+        Assert.Equal(1, low.sokutei_hanteiLv);
+        Assert.Equal(GlobalConstClass_Base.ColorSection.WHITE, low.hanteiLv_amikake_back);
+        Assert.Equal(Color.Black.ToArgb(), low.sokutei_place_fontColor.ToArgb());
+        Assert.Equal(2, high.sokutei_hanteiLv);
+        Assert.Equal(GlobalConstClass_Base.ColorSection.RED_500, high.hanteiLv_amikake_back);
+        Assert.Equal(Color.Blue, high.sokutei_place_fontColor);
+      }
+      finally
+      {
+        levels.Clear();
+        levels.AddRange(saved);
+      }
+    }
   }
 }
