@@ -37,6 +37,7 @@ namespace RecFileIO.FileIO
         protected const int FILE_CREW_IFNO_DATETIME_FORMAT_ERROR = 65304104;
         protected const int FILE_CREW_IFNO_ALPHABET_ERROR = 65304124;
         protected const int FILE_CREW_IFNO_ITEM_COUNT_ERROR = 65304134;
+        protected const int FILE_CREW_IFNO_GROUPUNREGISTERED_ERROR = 65304144;
         protected const int FILE_CREW_IFNO_ALPHANUMERIC_ERROR = 65304154;
 
         /// <summary>Items of a row (the columns OutPutCrewInformationCsvClass writes).</summary>
@@ -56,6 +57,12 @@ namespace RecFileIO.FileIO
 
         /// <summary>Members to retire (replace ways).</summary>
         public List<MemberObject> DeleteMemberObject = new List<MemberObject>();
+
+        /// <summary>Licences of the members to add or update.</summary>
+        public List<LicenceObject> UpDateLicenseObject = new List<LicenceObject>();
+
+        /// <summary>Licences to retire: those of the retired members, and those a row drops.</summary>
+        public List<LicenceObject> DeleteLicenceObject = new List<LicenceObject>();
 
         /// <summary>The message of the last read or check.</summary>
         public MsgObject MsgMoniObj = new MsgObject();
@@ -126,6 +133,8 @@ namespace RecFileIO.FileIO
         {
             UpDateMemberObject = new List<MemberObject>();
             DeleteMemberObject = new List<MemberObject>();
+            UpDateLicenseObject = new List<LicenceObject>();
+            DeleteLicenceObject = new List<LicenceObject>();
             List<MemberObject> current = GlobalData.Master.CurrentMemberMasterDataList;
             bool keepCurrent = mode == 1 || mode == 3;
             HashSet<string> seen = new HashSet<string>();
@@ -146,14 +155,28 @@ namespace RecFileIO.FileIO
                 obj.IsUpDateTarget = InputCrewInformation_Lang.MARU;
 
                 MemberObject registered = current.FirstOrDefault(x => x.member_id == obj.CrewInformationID);
-                MemberObject mem = registered != null ? (MemberObject)registered.Clone() : new MemberObject();
+                MemberObject past = registered == null ? PastMember(obj.CrewInformationID) : null;
+                MemberObject mem = registered != null ? (MemberObject)registered.Clone() : past != null ? (MemberObject)past.Clone() : new MemberObject();
+                bool keep = keepCurrent && registered != null;
                 mem.member_id = obj.CrewInformationID;
                 mem.member_id_spAdd = obj.CrewInformationID_spAdd;
-                mem.member_name = Take(obj.CrewInformationName, mem.member_name, keepCurrent);
-                mem.member_kana = Take(obj.CrewInformationNameKana, mem.member_kana, keepCurrent);
-                mem.icCardNumber = Take(obj.ICCardNumber, mem.icCardNumber, keepCurrent);
-                mem.lic_getDate = TakeDate(obj.LicenseGetDate, mem.lic_getDate, keepCurrent);
-                mem.lic_limDate = TakeDate(obj.LicenseTimeLimit, mem.lic_limDate, keepCurrent);
+                mem.isMenber_life = true;
+                mem.member_name = Take(obj.CrewInformationName, mem.member_name, keep);
+                mem.member_kana = Take(obj.CrewInformationNameKana, mem.member_kana, keep);
+                mem.icCardNumber = Take(obj.ICCardNumber, mem.icCardNumber, keep);
+                mem.lic_no = Take(obj.LicenseNumber, mem.lic_no, keep);
+                mem.lic_getDate = TakeDate(obj.LicenseGetDate, mem.lic_getDate, keep);
+                mem.lic_limDate = TakeDate(obj.LicenseTimeLimit, mem.lic_limDate, keep);
+                mem.group1_cd = GroupCode(obj.GroupCode1, mem.group1_cd, keep);
+                mem.group2_cd = GroupCode(obj.GroupCode2, mem.group2_cd, keep);
+                if (!(keep && obj.AlcHissu.Length == 0 && obj.UnMeasure.Length == 0))
+                {
+                    mem.measure_type = MeasureType(obj.AlcHissu, obj.UnMeasure);
+                }
+                if (!(keep && obj.BldHissu.Length == 0))
+                {
+                    mem.isBld_hissusya = obj.BldHissu == InputCrewInformation_Lang_HISSU;
+                }
                 if (registered != null)
                 {
                     obj.CrewInformationInherit = InputCrewInformation_Lang.HIKITSUGI;
@@ -162,6 +185,33 @@ namespace RecFileIO.FileIO
                     {
                         obj.CrewInformationNameOld = registered.member_name;
                     }
+                }
+                else if (past != null)
+                {
+                    obj.CrewInformationInherit = InputCrewInformation_Lang.FUKKATSU;
+                    obj.CrewInfotmation = InputCrewInformation_Lang.SOKUTEISHA_JOHO;
+                    obj.RemarksInfo = InputCrewInformation_Lang.KAKONO_TOROKUKARA_FUKKATSU;
+                }
+
+                // 免許証: a row with a number (or, keeping the registered values, a registered
+                // licence) gives the member's licence; else a registered one is dropped.
+                LicenceObject registeredLic = GlobalData.Master.LicenceMasterDataList.FirstOrDefault(x => x.member_id == mem.member_id && x.isMenber_life);
+                if (mem.lic_no.Length > 0)
+                {
+                    LicenceObject lic = new LicenceObject();
+                    lic.member_id = mem.member_id;
+                    lic.lic_no = mem.lic_no;
+                    lic.lic_getDate = mem.lic_getDate;
+                    lic.lic_limDate = mem.lic_limDate;
+                    lic.isMenber_life = true;
+                    UpDateLicenseObject.Add(lic);
+                    obj.LicenseInherit = registeredLic != null && registeredLic.lic_no == lic.lic_no ? InputCrewInformation_Lang.HIKITSUGI : string.Empty;
+                    obj.LicenseInformation = InputCrewInformation_Lang.MENKYOSHO_JOHO;
+                }
+                else if (registeredLic != null)
+                {
+                    DeleteLicenceObject.Add(registeredLic);
+                    obj.LicenseInherit = InputCrewInformation_Lang.HAKI;
                 }
                 UpDateMemberObject.Add(mem);
             }
@@ -174,6 +224,7 @@ namespace RecFileIO.FileIO
                     if (!UpDateMemberObject.Exists(x => x.member_id == mem.member_id))
                     {
                         DeleteMemberObject.Add(mem);
+                        DeleteLicenceObject.AddRange(GlobalData.Master.LicenceMasterDataList.Where(x => x.member_id == mem.member_id && x.isMenber_life));
                     }
                 }
             }
@@ -263,6 +314,18 @@ namespace RecFileIO.FileIO
                 Refuse(obj, Text(FILE_CREW_IFNO_DATETIME_FORMAT_ERROR, InputCrewInformation_Lang.MENKYO_KIGEN, line, "6", obj.LicenseTimeLimit));
                 return;
             }
+            if (obj.GroupCode1.Length > 0 && !GlobalData.Master.CurrentGroup1MasterDataList.Exists(x => x.group_cd == obj.GroupCode1))
+            {
+                obj.Group1CodeColorSetting = ERROR_COLOR;
+                Refuse(obj, Text(FILE_CREW_IFNO_GROUPUNREGISTERED_ERROR, obj.GroupCode1));
+                return;
+            }
+            if (obj.GroupCode2.Length > 0 && !GlobalData.Master.CurrentGroup2MasterDataList.Exists(x => x.group_cd == obj.GroupCode2))
+            {
+                obj.Group2CodeColorSetting = ERROR_COLOR;
+                Refuse(obj, Text(FILE_CREW_IFNO_GROUPUNREGISTERED_ERROR, obj.GroupCode2));
+                return;
+            }
             // 使用できない文字 (surrogate pairs) in the names become ● and the row is taken in.
             string name = ReplaceSurrogates(obj.CrewInformationName);
             if (name != obj.CrewInformationName)
@@ -326,10 +389,48 @@ namespace RecFileIO.FileIO
             return sb.ToString();
         }
 
+        /// <summary>必須 (測定, 血圧 of the member CSV)</summary>
+        protected const string InputCrewInformation_Lang_HISSU = "必須";
+        /// <summary>対象外 (管理 of the member CSV)</summary>
+        protected const string InputCrewInformation_Lang_TAISYOGAI = "対象外";
+
+        /// <summary>The measure type the texts of 測定 and 管理 stand for (as MemberObject writes them).</summary>
+        protected static int MeasureType(string alc, string manage)
+        {
+            bool hissu = alc == InputCrewInformation_Lang_HISSU;
+            bool taisyogai = manage == InputCrewInformation_Lang_TAISYOGAI;
+            if (hissu && taisyogai)
+            {
+                return MemberObject_Base.Member_Measure.NeedAlwaysAlcCheckUnYotei;
+            }
+            return taisyogai ? MemberObject_Base.Member_Measure.NoAlcCheckNessesary : MemberObject_Base.Member_Measure.NeedAlwaysAlcCheck;
+        }
+
+        /// <summary>A group code of the CSV ("0" for none), or the registered one where it is empty and kept.</summary>
+        protected static string GroupCode(string csv, string registered, bool keepCurrent)
+        {
+            if (csv.Length == 0)
+            {
+                return keepCurrent ? registered : "0";
+            }
+            return csv;
+        }
+
+        /// <summary>The member's last retired registration, where the master holds one.</summary>
+        protected virtual MemberObject PastMember(string id)
+        {
+            List<MemberObject> past;
+            if (GlobalData.Master.AllMemberMasterDataDictionary.TryGetValue(id, out past) && past.Count > 0)
+            {
+                return past[past.Count - 1];
+            }
+            return null;
+        }
+
         /// <summary>The CSV's item, or where it is empty and the way keeps them, the registered value.</summary>
         protected static string Take(string csv, string registered, bool keepCurrent)
         {
-            return csv.Length == 0 && keepCurrent ? registered : csv;
+            return csv.Length == 0 && keepCurrent ? registered ?? string.Empty : csv;
         }
 
         protected static DateTime TakeDate(string csv, DateTime registered, bool keepCurrent)

@@ -148,6 +148,8 @@ namespace RecFileIO.FileIO
                 GroupObject grp = new GroupObject();
                 grp.group_type = groupType;
                 grp.group_cd = obj.group_cd;
+                grp.group_name = obj.group_name;
+                grp.isGroup_life = true;
                 grp.mail_address = obj.mail_address;
                 if (registered != null)
                 {
@@ -155,12 +157,18 @@ namespace RecFileIO.FileIO
                     {
                         grp.mail_address = registered.mail_address;
                     }
+                    if (registered.group_name != obj.group_name)
+                    {
+                        obj.group_name_old = registered.group_name;
+                    }
                 }
                 UpdateGroupObject.Add(grp);
                 SendMailAddressObject address = new SendMailAddressObject();
                 address.mail_address = grp.mail_address;
                 address.cd_sw = (short)groupType;
+                address.ocm_cd = grp.group_cd;
                 address.isUsed_address = grp.mail_address.Length > 0;
+                grp.mail_address_object = address;
                 UpdateAddressObject.Add(address);
             }
 

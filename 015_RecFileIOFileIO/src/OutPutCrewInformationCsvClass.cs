@@ -40,13 +40,19 @@ namespace RecFileIO.FileIO
                 rows.Add(new[]
                 {
                     mem.member_id, mem.member_name, mem.member_kana,
-                    string.Empty, CsvDate(mem.lic_getDate), CsvDate(mem.lic_limDate),
-                    string.Empty, string.Empty,
-                    string.Empty, string.Empty, string.Empty,
+                    mem.lic_no_str, CsvDate(mem.lic_getDate), CsvDate(mem.lic_limDate),
+                    CsvGroup(mem.group1_cd), CsvGroup(mem.group2_cd),
+                    mem.measure_Type_Str, mem.manage_Type_Str, mem.isBld_hissusya_Str,
                     mem.icCardNumber,
                 });
             }
             return WriteCsv(rows, fullPath);
+        }
+
+        /// <summary>A group code, empty for none ("0").</summary>
+        protected static string CsvGroup(string cd)
+        {
+            return cd == null || cd == "0" ? string.Empty : cd;
         }
 
         /// <summary>A date as yyyyMMdd, empty where not known.</summary>

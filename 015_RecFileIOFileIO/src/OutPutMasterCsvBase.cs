@@ -46,7 +46,7 @@ namespace RecFileIO.FileIO
                 {
                     continue;
                 }
-                rows.Add(new[] { grp.group_cd, string.Empty, grp.mail_address });
+                rows.Add(new[] { grp.group_cd, grp.group_name, grp.mail_address });
             }
             return WriteCsv(rows, fullPath);
         }

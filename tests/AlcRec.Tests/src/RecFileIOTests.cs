@@ -49,6 +49,13 @@ namespace AlcRec.Tests
       first.lic_getDate = new DateTime(2020, 4, 1);
       first.lic_limDate = new DateTime(2025, 5, 10);
       first.icCardNumber = "0123456789ABCDEF";
+      first.lic_no = "123456789012";
+      first.group1_cd = "10";
+      first.measure_type = MemberObject_Base.Member_Measure.NeedAlwaysAlcCheckUnYotei;
+      first.isBld_hissusya = true;
+      GroupObject group = new GroupObject();
+      group.group_cd = "10";
+      GlobalData.Master.CurrentGroup1MasterDataList.Add(group);
       MemberObject second = Member("1002", "鈴木, \"花子\"", "スズキ ハナコ");
       string csv = Path.Combine(data, "out", "master.csv");
 
@@ -71,7 +78,16 @@ namespace AlcRec.Tests
       Assert.Equal(new DateTime(2020, 4, 1), back.lic_getDate);
       Assert.Equal(new DateTime(2025, 5, 10), back.lic_limDate);
       Assert.Equal("0123456789ABCDEF", back.icCardNumber);
+      Assert.Equal("10", back.group1_cd);
+      Assert.Equal("0", back.group2_cd);
+      Assert.Equal(MemberObject_Base.Member_Measure.NeedAlwaysAlcCheckUnYotei, back.measure_type);
+      Assert.True(back.isBld_hissusya);
       Assert.Equal("鈴木, \"花子\"", reader.UpDateMemberObject[1].member_name);
+      Assert.Equal(MemberObject_Base.Member_Measure.NeedAlwaysAlcCheck, reader.UpDateMemberObject[1].measure_type);
+      LicenceObject lic = Assert.Single(reader.UpDateLicenseObject);
+      Assert.Equal("1001", lic.member_id);
+      Assert.Equal("123456789012", lic.lic_no);
+      Assert.Equal(new DateTime(2025, 5, 10), lic.lic_limDate);
     }
 
     [Fact]
@@ -79,6 +95,10 @@ namespace AlcRec.Tests
     {
       GlobalData.Master.CurrentMemberMasterDataList.Add(Member("2000", "登録済", ""));
       GlobalData.Master.CurrentMemberMasterDataList.Add(Member("2001", "消える人", ""));
+      LicenceObject licence = new LicenceObject();
+      licence.member_id = "2001";
+      licence.lic_no = "999";
+      GlobalData.Master.LicenceMasterDataList.Add(licence);
       string csv = Path.Combine(data, "in.csv");
       File.WriteAllLines(csv, new[]
       {
@@ -88,13 +108,15 @@ namespace AlcRec.Tests
         "2003,正しい,,,20200101,,,,,,,",
         "2003,二度目,,,,,,,,,,",             // the same ID twice
         "2004,足りない",                     // too few items
+        "2005,所属なし,,,,,99,,,,,",         // group 99 is not registered
       }, Encoding.GetEncoding("Shift_JIS"));
 
       InPutCrewInformationClass reader = new InPutCrewInformationClass();
       List<InPutCrewInformationObject> rows = new List<InPutCrewInformationObject>();
       Assert.True(reader.InPutCrewInformation(rows, csv));
       Assert.Equal(1, reader.CheckCrewInformation(rows, 0));
-      Assert.Equal(new[] { "✕", "✕", "✕", "○", "✕", "✕" }, rows.Select(r => r.IsUpDateTarget));
+      Assert.Equal(new[] { "✕", "✕", "✕", "○", "✕", "✕", "✕" }, rows.Select(r => r.IsUpDateTarget));
+      Assert.Equal("グループコードが未登録です。（値：99）", rows[6].RemarksInfo);
       Assert.Equal("このIDはすでに登録されています。（行:1 桁:1 値:2000）", rows[0].RemarksInfo);
       Assert.Equal("交付日の形式が不正です。（行:2 桁:5 値:20200230）", rows[1].RemarksInfo);
       Assert.Equal("IDが重複しています。（値:2003）", rows[4].RemarksInfo);
@@ -109,6 +131,7 @@ namespace AlcRec.Tests
       Assert.Equal("新しい名前", reader.UpDateMemberObject[0].member_name);
       Assert.Equal("登録済", rows[0].CrewInformationNameOld);
       Assert.Equal(new[] { "2001" }, reader.DeleteMemberObject.Select(m => m.member_id));
+      Assert.Equal("999", Assert.Single(reader.DeleteLicenceObject).lic_no);
       Assert.Equal(65303033, reader.MsgMoniObj.cd);
     }
 
@@ -118,6 +141,7 @@ namespace AlcRec.Tests
       GroupObject registered = new GroupObject();
       registered.group_type = 1;
       registered.group_cd = "10";
+      registered.group_name = "営業";
       registered.mail_address = "eigyo@example.jp";
       GlobalData.Master.CurrentGroup1MasterDataList.Add(registered);
       GroupObject gone = new GroupObject();
@@ -152,6 +176,8 @@ namespace AlcRec.Tests
       Assert.Equal(1, replace.CheckGroupInformation(1, InPutGroupInformationClass.AppendType.Replace_CrrentPriority));
       Assert.Equal(new[] { "10", "20" }, replace.UpdateGroupObject.Select(g => g.group_cd));
       Assert.Equal("eigyo@example.jp", replace.UpdateGroupObject[0].mail_address);
+      Assert.Equal("営業部", replace.UpdateGroupObject[0].group_name);
+      Assert.Equal("営業", replace.CsvList[0].group_name_old);
       Assert.Equal(new[] { "30" }, replace.DeleteGroupObject.Select(g => g.group_cd));
 
       // the file's content first: 10 loses its address
@@ -160,6 +186,25 @@ namespace AlcRec.Tests
       update.CheckGroupInformation(1, InPutGroupInformationClass.AppendType.Update_CSVPriority);
       Assert.Equal("", update.UpdateGroupObject[0].mail_address);
       Assert.Empty(update.DeleteGroupObject);
+    }
+
+    [Fact]
+    public void GroupCsvWrittenIsTakenInAgain()
+    {
+      GlobalData.Setting.CSVSection.isAddHeadingToGroupMasterCSV = true;
+      GroupObject a = new GroupObject { group_type = 2, group_cd = "7", group_name = "第一課", mail_address = "ka1@example.jp" };
+      GroupObject other = new GroupObject { group_type = 1, group_cd = "8", group_name = "別のグループ" };
+      string csv = Path.Combine(data, "g2.csv");
+      OutPutGroupInformationCsvClass writer = new OutPutGroupInformationCsvClass();
+      Assert.True(writer.OutPutGroupInformationCsv(new List<GroupObject> { a, other }, csv, 2));
+      Assert.Equal(65501011, writer.MsgObj.cd);
+
+      InPutGroupInformationClass reader = new InPutGroupInformationClass();
+      Assert.True(reader.InPutGroupInformation(InPutGroupInformationClass.AppendType.Additional, 2, csv));
+      Assert.Equal(0, reader.CheckGroupInformation(2, InPutGroupInformationClass.AppendType.Additional));
+      GroupObject back = Assert.Single(reader.UpdateGroupObject);
+      Assert.Equal(new[] { "7", "第一課", "ka1@example.jp" }, new[] { back.group_cd, back.group_name, back.mail_address });
+      Assert.Equal("7", reader.UpdateAddressObject[0].ocm_cd);
     }
 
     [Fact]
