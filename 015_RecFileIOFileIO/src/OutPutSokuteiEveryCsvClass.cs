@@ -11,22 +11,28 @@ namespace RecFileIO.FileIO
     /// <summary>
     /// 測定完了時CSV出力: each finished measurement is kept as a temporary record (*.tml, one CSV
     /// line in the layout of OutPutSokuteiResultCsvClass) in csvtemp\NN of the data folder, NN being
-    /// the entry of the settings' measurement-completed CSV list; a pass of the writer thread
-    /// appends the kept records to the entry's CSV file and removes them.
+    /// the entry of the settings' measurement-completed CSV list that outputs it (alcohol results
+    /// for the alcohol formats, blood-pressure results for the blood-pressure formats). A pass of
+    /// the writer thread writes the kept records of the entries due (those without an output time
+    /// at once, the others at their time, all at the daily rollover) into one CSV file
+    /// yyyyMMddHHmmss.csv in the entry's folder and removes them.
     /// </summary>
     public class OutPutSokuteiEveryCsvClass
     {
         /// <summary>The writer thread has stopped (after Stop was asked while it ran).</summary>
         public event EventHandler OutPutSokuteiCSVThreadStop;
 
-        protected SystemLogClass _SLC = new SystemLogClass();
-
-        /// <summary>一時ファイルの出力に失敗しました。</summary>
+        /// <summary>一時ファイル・CSVファイルの出力に失敗しました。</summary>
         protected const int MSG_TEMP_NG = 90201004;
+        /// <summary>A pass that writes out every entry (the daily rollover).</summary>
+        protected const int TIMING_ALL = -99;
+
+        protected SystemLogClass _SLC = new SystemLogClass();
 
         protected readonly object _lock = new object();
         protected Thread _thread;
         protected bool _isStopRequested;
+        protected List<int> _pending = new List<int>();
 
         /// <summary>一時CSV格納フォルダ</summary>
         public virtual string PathCsvTemp
@@ -41,19 +47,23 @@ namespace RecFileIO.FileIO
         }
 
         /// <summary>
-        /// Starts a pass of the writer: the entries whose output timing is timing (every entry for
-        /// -1) write their kept records out.
+        /// Starts a pass of the writer: the entries with the output time timing write their kept
+        /// records out (-1: the entries that output at once).
         /// </summary>
         public virtual void Start(int timing)
         {
             lock (_lock)
             {
                 _isStopRequested = false;
+                if (!_pending.Contains(timing))
+                {
+                    _pending.Add(timing);
+                }
                 if (_thread != null && _thread.IsAlive)
                 {
                     return;
                 }
-                _thread = new Thread(() => Run(timing));
+                _thread = new Thread(Run);
                 _thread.IsBackground = true;
                 _thread.Start();
             }
@@ -76,35 +86,65 @@ namespace RecFileIO.FileIO
             }
         }
 
-        /// <summary>Keeps a finished alcohol measurement for the CSV output (of every entry).</summary>
+        /// <summary>Keeps a finished alcohol measurement for the CSV output.</summary>
         public virtual void CreateTempSokuteiResultObj(AlcMeasureObject obj)
         {
-            KeepRecord(obj.sokutei_dateTime.ToString("yyyyMMddHHmmss") + "_" + obj.member_id + ".tml",
-                OutPutMasterCsvBase.ToCsvLine(new OutPutSokuteiResultCsvClass().ResultItems(obj)));
+            Keep(obj, false);
+            Start((int)MeasureCompletedCSVOutputObject.MeasureCompletedCSVOutputCondition.OutputTimingDisabled);
         }
 
-        /// <summary>Keeps a finished blood-pressure measurement for the CSV output (of every entry).</summary>
+        /// <summary>Keeps a finished blood-pressure measurement for the CSV output.</summary>
         public virtual void CreateTempSokuteiResultObj(BldMeasureObject obj)
         {
             KeepRecord(obj.sokutei_dateTime.ToString("yyyyMMddHHmmss") + "_" + obj.member_id + "_bld.tml",
-                OutPutMasterCsvBase.ToCsvLine(new OutPutSokuteiResultCsvClass().BldResultItems(obj)));
+                OutPutMasterCsvBase.ToCsvLine(new OutPutSokuteiResultCsvClass().BldResultItems(obj)), true, null);
+            Start((int)MeasureCompletedCSVOutputObject.MeasureCompletedCSVOutputCondition.OutputTimingDisabled);
         }
 
-        /// <summary>Keeps the day's measurements for the CSV output.</summary>
+        /// <summary>Keeps the day's measurements for the entries with the output time timing, and writes them out.</summary>
         public virtual void CreateTempSokuteiResultObj_List(short timing, List<AlcMeasureObject> list)
         {
             foreach (AlcMeasureObject obj in list)
             {
-                CreateTempSokuteiResultObj(obj);
+                KeepRecord(obj.sokutei_dateTime.ToString("yyyyMMddHHmmss") + "_" + obj.member_id + ".tml",
+                    OutPutMasterCsvBase.ToCsvLine(new OutPutSokuteiResultCsvClass().ResultItems(obj)), false, timing);
             }
+            Start(timing);
         }
 
-        /// <summary>Writes a temporary record into the folder of each entry of the CSV list.</summary>
-        protected virtual void KeepRecord(string fileName, string line)
+        /// <summary>日次処理: writes out everything kept.</summary>
+        public virtual void DayliTransaction()
         {
-            int count = GlobalData.SettingObj.CSVSection.measureCompletedCSVOutputList.Count;
-            for (int i = 0; i < count; i++)
+            Start(TIMING_ALL);
+        }
+
+        protected virtual void Keep(AlcMeasureObject obj, bool bld)
+        {
+            KeepRecord(obj.sokutei_dateTime.ToString("yyyyMMddHHmmss") + "_" + obj.member_id + ".tml",
+                OutPutMasterCsvBase.ToCsvLine(new OutPutSokuteiResultCsvClass().ResultItems(obj)), bld, null);
+        }
+
+        /// <summary>Whether an entry outputs blood-pressure results (else alcohol results).</summary>
+        protected static bool IsBldFormat(MeasureCompletedCSVOutputObject entry)
+        {
+            return entry.measureCompletedCSVFormatCd == (short)MeasureCompletedCSVOutputObject.OutputCsvFormatNo.BloodType1
+                || entry.measureCompletedCSVFormatCd == (short)MeasureCompletedCSVOutputObject.OutputCsvFormatNo.BloodType2;
+        }
+
+        /// <summary>
+        /// Writes a temporary record into the folder of each entry that outputs its kind (only those
+        /// with the output time timing, where one is given).
+        /// </summary>
+        protected virtual void KeepRecord(string fileName, string line, bool bld, short? timing)
+        {
+            List<MeasureCompletedCSVOutputObject> entries = GlobalData.SettingObj.CSVSection.measureCompletedCSVOutputList;
+            for (int i = 0; i < entries.Count; i++)
             {
+                MeasureCompletedCSVOutputObject entry = entries[i];
+                if (entry.measureCompletedCSVFormatCd <= 0 || IsBldFormat(entry) != bld || (timing.HasValue && entry.CSVOutputTiming != timing.Value))
+                {
+                    continue;
+                }
                 string folder = Path.Combine(PathCsvTemp, i.ToString("00"));
                 try
                 {
@@ -118,14 +158,24 @@ namespace RecFileIO.FileIO
             }
         }
 
-        /// <summary>日次処理: writes out what is kept.</summary>
-        public virtual void DayliTransaction()
+        /// <summary>The writer's passes, one for each output time asked, until none is left.</summary>
+        protected virtual void Run()
         {
-            Start(-1);
-        }
-
-        protected virtual void Run(int timing)
-        {
+            while (true)
+            {
+                int timing;
+                lock (_lock)
+                {
+                    if (_pending.Count == 0 || _isStopRequested)
+                    {
+                        _pending.Clear();
+                        break;
+                    }
+                    timing = _pending[0];
+                    _pending.RemoveAt(0);
+                }
+                WriteOut(timing);
+            }
             bool stopRequested;
             lock (_lock)
             {
@@ -134,6 +184,55 @@ namespace RecFileIO.FileIO
             if (stopRequested && OutPutSokuteiCSVThreadStop != null)
             {
                 OutPutSokuteiCSVThreadStop(this, EventArgs.Empty);
+            }
+        }
+
+        /// <summary>Writes the kept records of the entries with the output time timing into their folders.</summary>
+        protected virtual void WriteOut(int timing)
+        {
+            List<MeasureCompletedCSVOutputObject> entries = GlobalData.SettingObj.CSVSection.measureCompletedCSVOutputList;
+            for (int i = 0; i < entries.Count; i++)
+            {
+                MeasureCompletedCSVOutputObject entry = entries[i];
+                if (entry.measureCompletedCSVFormatCd <= 0 || (timing != TIMING_ALL && entry.CSVOutputTiming != timing))
+                {
+                    continue;
+                }
+                string temp = Path.Combine(PathCsvTemp, i.ToString("00"));
+                if (!Directory.Exists(temp))
+                {
+                    continue;
+                }
+                string[] files = Directory.GetFiles(temp, "*.tml");
+                if (files.Length == 0)
+                {
+                    continue;
+                }
+                Array.Sort(files, StringComparer.Ordinal);
+                string csv = Path.Combine(entry.measerCompletedCSVFolder, AlcRecUtilityClass.NowDateTime().ToString("yyyyMMddHHmmss") + ".csv");
+                try
+                {
+                    Directory.CreateDirectory(entry.measerCompletedCSVFolder);
+                    using (StreamWriter sw = new StreamWriter(csv, true, OutPutMasterCsvBase.CsvEncoding))
+                    {
+                        if (GlobalData.Setting.CSVSection.isAddHeadingToCSV && sw.BaseStream.Length == 0)
+                        {
+                            sw.WriteLine(OutPutMasterCsvBase.ToCsvLine(IsBldFormat(entry) ? OutPutSokuteiResultCsvClass.BldResultHeader : OutPutSokuteiResultCsvClass.ResultHeader));
+                        }
+                        foreach (string file in files)
+                        {
+                            sw.Write(File.ReadAllText(file, OutPutMasterCsvBase.CsvEncoding));
+                        }
+                    }
+                    foreach (string file in files)
+                    {
+                        File.Delete(file);
+                    }
+                }
+                catch (Exception ex)
+                {
+                    _SLC.ErrorExceptionFormat(MSG_TEMP_NG, ex, csv);
+                }
             }
         }
     }

@@ -25,8 +25,9 @@ namespace RecFileIO.FileIO
 
         protected SystemLogClass _SLC = new SystemLogClass();
 
-        protected static readonly string[] ResultHeader = { "測定日時", "ID", "名前", "所属1", "所属2", "測定結果", "判定", "測定場所", "勤務区分", "備考" };
+        public static readonly string[] ResultHeader = { "測定日時", "ID", "名前", "所属1", "所属2", "測定結果", "判定", "測定場所", "勤務区分", "備考" };
         protected static readonly string[] BldHeader = { "最高血圧", "最低血圧", "脈拍", "体温" };
+        public static readonly string[] BldResultHeader = { "測定日時", "ID", "名前", "最高血圧", "最低血圧", "脈拍", "測定場所" };
 
         /// <summary>A measurement's items in the order of ResultHeader.</summary>
         public virtual string[] ResultItems(AlcMeasureObject obj)
@@ -68,7 +69,7 @@ namespace RecFileIO.FileIO
             {
                 rows.Add(BldResultItems(obj));
             }
-            return Write(new[] { "測定日時", "ID", "名前", "最高血圧", "最低血圧", "脈拍", "測定場所" }, rows, path);
+            return Write(BldResultHeader, rows, path);
         }
 
         /// <summary>A blood-pressure measurement's items.</summary>

@@ -29,6 +29,7 @@ namespace AlcRec.Tests
 
     public void Dispose()
     {
+      GlobalData.SettingObj = new GlobalSettingObjClass();
       GlobalData.Setting = new GlobalSettingClass();
       GlobalData.Master = new GlobalMasterClass();
     }
@@ -205,6 +206,50 @@ namespace AlcRec.Tests
       GroupObject back = Assert.Single(reader.UpdateGroupObject);
       Assert.Equal(new[] { "7", "第一課", "ka1@example.jp" }, new[] { back.group_cd, back.group_name, back.mail_address });
       Assert.Equal("7", reader.UpdateAddressObject[0].ocm_cd);
+    }
+
+    [Fact]
+    public void FinishedMeasurementGoesToTheCsvOfTheEntriesDue()
+    {
+      string now = Path.Combine(data, "now"), later = Path.Combine(data, "later");
+      GlobalData.SettingObj.CSVSection.measureCompletedCSVOutputList = new List<MeasureCompletedCSVOutputObject>
+      {
+        new MeasureCompletedCSVOutputObject { measureCompletedCSVFormatCd = 1, measerCompletedCSVFolder = now },
+        new MeasureCompletedCSVOutputObject { measureCompletedCSVFormatCd = 1, measerCompletedCSVFolder = later, CSVOutputTiming = 18 },
+      };
+      OutPutSokuteiEveryCsvClass every = new OutPutSokuteiEveryCsvClass();
+      every.Initialize();
+      AlcMeasureObject m = new AlcMeasureObject { member_id = "1001", sokutei_dateTime = new DateTime(2024, 5, 1, 8, 30, 0), sokutei_result_str = "0.000" };
+      m.member_name = "山田";
+
+      every.CreateTempSokuteiResultObj(m);
+
+      // the entry without an output time writes at once; the one at 18 o'clock keeps the record
+      string[] written = Wait(() => Directory.Exists(now) ? Directory.GetFiles(now, "*.csv") : new string[0]);
+      string line = File.ReadAllText(Assert.Single(written), Encoding.GetEncoding("Shift_JIS"));
+      Assert.Contains("\"1001\",\"山田\"", line);
+      Assert.False(Directory.Exists(later));
+      Assert.Single(Directory.GetFiles(Path.Combine(every.PathCsvTemp, "01"), "*.tml"));
+      Assert.Empty(Directory.GetFiles(Path.Combine(every.PathCsvTemp, "00"), "*.tml"));
+
+      every.Start(18);
+      Assert.Single(Wait(() => Directory.Exists(later) ? Directory.GetFiles(later, "*.csv") : new string[0]));
+      Assert.True(Wait(() => every.Stop() ? new[] { "" } : new string[0]).Length == 1);
+      Assert.Empty(Directory.GetFiles(Path.Combine(every.PathCsvTemp, "01"), "*.tml"));
+    }
+
+    static string[] Wait(Func<string[]> found)
+    {
+      for (int i = 0; i < 100; i++)
+      {
+        string[] f = found();
+        if (f.Length > 0)
+        {
+          return f;
+        }
+        System.Threading.Thread.Sleep(50);
+      }
+      return found();
     }
 
     [Fact]
