@@ -20,6 +20,7 @@ using AlcRecLang.SystemIO;
 using AlcRec.FormLogic;
 using AlcRec.FileIO;
 using AlcRecLang.SubForm;
+using AlcRec.SubForm;
 using AlcRecLang.ICLicReader;
 using RecDB.DB;
 using AlcRecLang.BK;
