@@ -74,6 +74,14 @@ namespace RecRegistry.SystemIO
         // YAZAKI Uninstallファイル名
         public const String UNINST_EXE = "UNINST.EXE";
 
+        /// <summary>
+        /// 輸送管理ソフトウェア(Solsaren)の連動用iniファイルのパスを持つキー: the linked software's own
+        /// key is not in this tree; this build reads the ini path from here.
+        /// </summary>
+        public const String REGISTRY_PATH_NAME_SOLSAREN = @"\SOFTWARE\CalnoZo\Solsaren\Settings";
+        public const String REGISTRY_PATH_NAME_SOLSAREN_WOW = @"\SOFTWARE\Wow6432Node\CalnoZo\Solsaren\Settings";
+        public const String REGISTRY_VALUE_SOLSAREN_INI_NAME = "IniPath";
+
         // protected
         protected String _alcRecPath = "";
         /// <summary>
@@ -451,6 +459,24 @@ namespace RecRegistry.SystemIO
             }
 
             return returnValue;
+        }
+
+        /// <summary>
+        /// 輸送管理ソフトウェア(Solsaren)　INIファイルのパスを取得する(未設定は空)
+        /// </summary>
+        public virtual String ReadDataPathSolsaren()
+        {
+            string regPathName;
+            if (Is64BitOperatingSystem && !Is64BitProcess)
+            {
+                regPathName = REGISTRY_PATH_NAME_SOLSAREN_WOW;
+            }
+            else
+            {
+                regPathName = REGISTRY_PATH_NAME_SOLSAREN;
+            }
+            RegistryClass registryClass = new RegistryClass();
+            return (String)registryClass.ReadRegistry(REGISTRY_ROOT_NAME + regPathName, REGISTRY_VALUE_SOLSAREN_INI_NAME, "");
         }
 
         /// <summary>

@@ -5,6 +5,7 @@ using System.Text;
 using System.Xml;
 using RecCore.FileIO;
 using RecCore.Global;
+using RecCore.Object;
 using RecSetting.Object;
 using TDCore.FileIO;
 using TDCore.Global;
@@ -55,6 +56,47 @@ namespace RecSetting.FileIO
             bool notEnc = WriteSettingFile(GlobalConst.SettingFileSection.SETTING_FILE_NAME_NOTENC, new SettingFileNotEncObject(), GlobalConst.XmlEditSection.SETTING_XML_NOTENC_ROOT_NAME, false);
             bool enc = WriteSettingFile(GlobalConst.SettingFileSection.SETTING_FILE_NAME_ENC, new SettingFileEncObject(), GlobalConst.XmlEditSection.SETTING_XML_ENC_ROOT_NAME, true);
             return notEnc && enc;
+        }
+
+        /// <summary>検温機名称マスターのファイル名(プログラムのフォルダ)</summary>
+        protected const string THERMOMETER_INFO_FILE_NAME = "ThermometerInfo.xml";
+
+        /// <summary>
+        /// Writes the values the program changes itself while it runs (the plain settings file,
+        /// SettingNotEnc.dat: the unit of the detector, the chosen indexes).
+        /// </summary>
+        public virtual bool WriteVariableSetting()
+        {
+            MsgMoniObj = null;
+            return WriteSettingFile(GlobalConst.SettingFileSection.SETTING_FILE_NAME_NOTENC, new SettingFileNotEncObject(), GlobalConst.XmlEditSection.SETTING_XML_NOTENC_ROOT_NAME, false);
+        }
+
+        /// <summary>
+        /// Reads the thermometer names (検温機名称マスター, ThermometerInfo.xml in the program's folder:
+        /// elements Thermometer_Nissei and Thermometer_FinggalLink). A missing or broken file leaves
+        /// the names as they were and gives false.
+        /// </summary>
+        public virtual bool ReadThermometerInfoSetting(ref SettingThermometerInfoObject infoObj, string startupPath)
+        {
+            string filePath = Path.Combine(startupPath, THERMOMETER_INFO_FILE_NAME);
+            XmlDocument xmlDoc = new XmlDocument();
+            if (!new FileAccessClass().ReadXMLFile(xmlDoc, filePath))
+            {
+                SLC.ErrorFormat(FILE_SETTING_READ_NG_ERROR, filePath);
+                return false;
+            }
+            XmlNode nissei = xmlDoc.DocumentElement == null ? null : xmlDoc.DocumentElement.SelectSingleNode("Thermometer_Nissei");
+            XmlNode finggalLink = xmlDoc.DocumentElement == null ? null : xmlDoc.DocumentElement.SelectSingleNode("Thermometer_FinggalLink");
+            if (nissei != null)
+            {
+                infoObj.Thermometer_Nissei = nissei.InnerText;
+            }
+            if (finggalLink != null)
+            {
+                infoObj.Thermometer_FinggalLink = finggalLink.InnerText;
+            }
+            SLC.DebugFormat(FILE_SETTING_READ_OK_DEBUG, filePath);
+            return true;
         }
 
         protected virtual string GetSettingFilePath(string fileName)

@@ -1,3 +1,5 @@
+using System;
+using System.IO;
 using System.Security.Cryptography;
 using System.Security.Cryptography.Xml;
 using System.Text;
@@ -53,6 +55,28 @@ namespace TDCore.Global
             {
                 EncryptedXml eXml = new EncryptedXml();
                 eXml.ReplaceData(encryptedElement, eXml.DecryptData(edElement, key));
+            }
+        }
+
+        /// <summary>
+        /// Encrypts a text with a key derived from the password: the result is Base64 of a fresh IV
+        /// followed by the AES-CBC cipher text of the text's UTF-8 bytes.
+        /// </summary>
+        public virtual void EncryptString(string plainText, string password, ref string encrypted)
+        {
+            using (SymmetricAlgorithm key = CreateKey(password))
+            {
+                key.GenerateIV();
+                using (MemoryStream ms = new MemoryStream())
+                {
+                    ms.Write(key.IV, 0, key.IV.Length);
+                    using (CryptoStream cs = new CryptoStream(ms, key.CreateEncryptor(), CryptoStreamMode.Write))
+                    {
+                        byte[] plain = Encoding.UTF8.GetBytes(plainText);
+                        cs.Write(plain, 0, plain.Length);
+                    }
+                    encrypted = Convert.ToBase64String(ms.ToArray());
+                }
             }
         }
 

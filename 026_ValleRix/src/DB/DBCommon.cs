@@ -5,6 +5,8 @@ namespace ValleRix.DB {
     public class DBCommon {
         public enum DBEngineType {
             SQLITE,
+            /// <summary>The same engine under the name the main program uses.</summary>
+            SQLite = SQLITE,
         }
     }
 }

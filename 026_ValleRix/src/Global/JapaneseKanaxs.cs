@@ -49,5 +49,53 @@ namespace ValleRix.Global
             }
             return result.ToString();
         }
+
+        /// <summary>
+        /// Kana as the furigana fields take them: half-width katakana to full-width (a half-width
+        /// kana followed by ﾞ or ﾟ becomes the one voiced kana, "ｶﾞ" gives "ガ") and hiragana to
+        /// katakana. Everything else is kept as it is.
+        /// </summary>
+        public static string ToPadding(string value)
+        {
+            if (value == null)
+            {
+                return null;
+            }
+            StringBuilder result = new StringBuilder(value.Length);
+            for (int n = 0; n < value.Length; n++)
+            {
+                char c = value[n];
+                char next = n + 1 < value.Length ? value[n + 1] : '\0';
+                int i;
+                if (next == 'ﾞ' && (i = VoicedBase.IndexOf(c)) >= 0)
+                {
+                    result.Append(Voiced[i]);
+                    n++;
+                }
+                else if (next == 'ﾟ' && (i = SemiVoicedBase.IndexOf(c)) >= 0)
+                {
+                    result.Append(SemiVoiced[i]);
+                    n++;
+                }
+                else if (c == 'ﾜ')
+                {
+                    // ﾜ stands for both ヮ and ワ in the table; it is ワ
+                    result.Append('ワ');
+                }
+                else if ((i = Narrow.IndexOf(c)) >= 0)
+                {
+                    result.Append(Wide[i]);
+                }
+                else if (c >= 'ぁ' && c <= 'ゖ')
+                {
+                    result.Append((char)(c + 0x60));
+                }
+                else
+                {
+                    result.Append(c);
+                }
+            }
+            return result.ToString();
+        }
     }
 }

@@ -231,6 +231,14 @@ namespace AlcRec.Tests
       Assert.Equal(-2, Patlite_Base.SendPHN("127.0.0.1", FreePort(), 0x41, 0));
     }
 
+    [Fact]
+    public void TheKanaOfALicenceCardAreMadeFullWidthKatakanaForTheFurigana()
+    {
+      Assert.Equal("ヤマダ　タロウ", ValleRix.Global.JapaneseKanaxs.ToPadding("ﾔﾏﾀﾞ　ﾀﾛｳ"));
+      Assert.Equal("パワー ヴァン", ValleRix.Global.JapaneseKanaxs.ToPadding("ﾊﾟﾜｰ ｳﾞｧﾝ"));
+      Assert.Equal("スズキ", ValleRix.Global.JapaneseKanaxs.ToPadding("すずき"));
+    }
+
     /// <summary>Values handed over from the event threads.</summary>
     class BlockingQueue<T>
     {
