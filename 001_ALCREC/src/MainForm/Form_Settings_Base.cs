@@ -17,7 +17,7 @@ namespace AlcRec.MainForm
             button_menu_TemperatureMeasurement.Visible = true;  // 体温計 使用不使用 切り替え
             Button dummyButton = new Button();
             //dragmover機能の追加　コンストラクタで初期化するとボタン制御ができなくなる為、ここで初期化
-            FormDragMover drag = new FormDragMover(this, FormDragMover.DragTargetType.Type_4, dummyButton);
+            FormDragMover drag = new FormDragMover(this, 4, dummyButton);
             drag.AddDragMoverControl(panel_settingBaseTitle);
             // The label covers part of the title panel and receives its own mouse events, so it is
             // registered for dragging as well.

@@ -355,7 +355,7 @@ namespace AlcRec.MainForm
 
             // The border style is None, so there is no native caption bar; the title label becomes
             // the drag handle for moving the window.
-            this.formMover = new TDUtil.FormLogic.FormDragMover(this, TDUtil.FormLogic.DOCK_STYLE.DragOnly, Button_FormResize);
+            this.formMover = new TDUtil.FormLogic.FormDragMover(this, 4, Button_FormResize);
             this.formMover.AddDragMoverControl(label_WindowTitle);
 
             // ★ボタンアイコンフォントはWindowFontを利用する

@@ -206,7 +206,7 @@ namespace AlcRec.SubForm
             // The form has no border, so dragging is done through the title panel and title label
             // registered below.
             this.formMover = new FormDragMover(this,
-                (int)FormDragMover.FormPlacementDetection.Top, dummy);
+                4, dummy);
             this.formMover.AddDragMoverControl(this.panelTitle_resultDetailBasicInfo);
             this.formMover.AddDragMoverControl(this.label_WindowTitle);
             this.resultDetailControl.alcFeedbak_send += new FormControl.ResultDetail_DisplayResultDetail_Common.FeedbackEventHandler(Feedback_Action);

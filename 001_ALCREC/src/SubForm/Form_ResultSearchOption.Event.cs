@@ -46,7 +46,7 @@ namespace AlcRec.SubForm
             /* 画面キャプションを設定する */
             SetFormCaption();
             Button _button = new Button();
-            formMover = new FormDragMover(this, (int)FormDragMover.FormMoveFlag.Vertical, _button);
+            formMover = new FormDragMover(this, 4, _button);
             // The label sits on the title panel, so both are registered for a drag anywhere on the
             // bar to move the form.
             formMover.AddDragMoverControl(label_WindowTitle); //ドラッグで移動可能なコントロールを指定

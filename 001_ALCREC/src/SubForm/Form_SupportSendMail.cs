@@ -73,7 +73,7 @@ namespace AlcRec.SubForm
             resizer.AddReturnDefaultCursorControl(this.button_Close);
 
             // ドラッグでフォームの移動が出来るように設定する
-            FormDragMover mover = new FormDragMover(this, FormDragMover.DragDirection.Both);
+            FormDragMover mover = new FormDragMover(this, 4);
             mover.AddDragMoverControl(this.label_WindowTitle);
             mover.AddDragMoverControl(this.panel_Title);
 
