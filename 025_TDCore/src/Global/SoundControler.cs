@@ -7,7 +7,8 @@ namespace TDCore.Global
 {
     /// <summary>
     /// Plays one sound file (wav) without blocking the caller, once or over and over until stopped.
-    /// A file that cannot be played is logged (19001011) and raises no error to the caller.
+    /// A file that cannot be read or is not a wave file is logged (19001011) and raises no error to
+    /// the caller.
     /// </summary>
     public class SoundControler
     {
@@ -25,7 +26,10 @@ namespace TDCore.Global
             Stop();
             try
             {
-                _player = new SoundPlayer(MediaFile);
+                // The file is read here, so that a missing or broken file is caught now and not in
+                // the player's own thread (where Mono's player would end the program).
+                _player = new SoundPlayer(new System.IO.MemoryStream(System.IO.File.ReadAllBytes(MediaFile)));
+                _player.Load();
                 if (LoopMode)
                 {
                     _player.PlayLooping();
