@@ -35,7 +35,7 @@ namespace ValleRix.Network
             Thread thread = new Thread(() =>
             {
                 bool ok = Open(ipAddress, portNumber);
-                Connect?.Invoke(this, new CdNumberEventArgs { cd = ok ? 1 : 0 });
+                Raise(() => Connect?.Invoke(this, new CdNumberEventArgs { cd = ok ? 1 : 0 }));
             }) { IsBackground = true };
             thread.Start();
         }
@@ -95,6 +95,22 @@ namespace ValleRix.Network
                     _stream = null;
                     client.Close();
                 }
+            }
+        }
+
+        /// <summary>
+        /// Raises an event on the client's own threads; a handler's error is logged, so that it ends
+        /// neither the thread nor the program.
+        /// </summary>
+        protected void Raise(Action raise)
+        {
+            try
+            {
+                raise();
+            }
+            catch (Exception ex)
+            {
+                _SLC.Error(TcpManager_LogConst.TCP_CLT_RECV_ERR, ex);
             }
         }
 
@@ -161,14 +177,14 @@ namespace ValleRix.Network
                     {
                         client.Close();
                         _SLC.Debug(TcpManager_LogConst.TCP_CLT_REQ_DISCONNECT_DBG);
-                        Disconnect?.Invoke(this, EventArgs.Empty);
+                        Raise(() => Disconnect?.Invoke(this, EventArgs.Empty));
                     }
                     return;
                 }
                 byte[] chunk = new byte[len];
                 Array.Copy(buffer, chunk, len);
                 ReadData = chunk;
-                DataReceived?.Invoke(this, EventArgs.Empty);
+                Raise(() => DataReceived?.Invoke(this, EventArgs.Empty));
             }
         }
     }

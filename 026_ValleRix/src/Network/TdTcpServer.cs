@@ -74,17 +74,33 @@ namespace ValleRix.Network
                 {
                     _clients.Add(handler);
                 }
-                ConnectClient?.Invoke(handler, EventArgs.Empty);
+                Raise(ConnectClient, handler);
                 handler.StartReceive(
-                    h => DataReceived?.Invoke(h, EventArgs.Empty),
+                    h => Raise(DataReceived, h),
                     h =>
                     {
                         lock (_clients)
                         {
                             _clients.Remove(h);
                         }
-                        CloseClient?.Invoke(h, EventArgs.Empty);
+                        Raise(CloseClient, h);
                     });
+            }
+        }
+
+        /// <summary>
+        /// Raises an event of a client on the server's own threads; a handler's error is logged, so
+        /// that it ends neither the thread nor the program.
+        /// </summary>
+        protected void Raise(EventHandler handler, TcpClientHandler client)
+        {
+            try
+            {
+                handler?.Invoke(client, EventArgs.Empty);
+            }
+            catch (Exception ex)
+            {
+                _tcpLog.Error(TcpManager_LogConst.TCP_SRV_RECV_WHILE_ERR, ex);
             }
         }
 

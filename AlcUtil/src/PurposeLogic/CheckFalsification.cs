@@ -136,7 +136,7 @@ namespace AlcUtil.PurposeLogic
                 string code = File.ReadAllText(codeFile, Encoding.ASCII).Trim();
                 return code != PictureCode(obj, File.ReadAllBytes(path));
             }
-            catch (IOException)
+            catch (Exception ex) when (ex is IOException || ex is UnauthorizedAccessException)
             {
                 return false;
             }

@@ -67,9 +67,14 @@ namespace TDUtil.Patlite
                         }
                         Send(address, portNo, 0x00);
                         EventHandler handler = PatliteStop;
-                        if (handler != null)
+                        try
                         {
-                            handler(null, EventArgs.Empty);
+                            handler?.Invoke(null, EventArgs.Empty);
+                        }
+                        catch (Exception ex)
+                        {
+                            // the timer's thread: a handler's error must not end the program
+                            _SLC.ErrorFormat(PatliteControler_LogConst.PATLITE_SEND_DATA_ERR, ex.Message);
                         }
                     }, null, time, Timeout.Infinite);
                 }
