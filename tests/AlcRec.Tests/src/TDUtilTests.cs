@@ -239,6 +239,33 @@ namespace AlcRec.Tests
       Assert.Equal("スズキ", ValleRix.Global.JapaneseKanaxs.ToPadding("すずき"));
     }
 
+    class Login : AlcUtil.SubForm.Form_EmergencyModeLogin
+    {
+      public bool Try(string password)
+      {
+        textBox_InputPassword.Text = password;
+        Login();
+        return isResult;
+      }
+    }
+
+    [Fact]
+    public void TheEmergencyLoginTakesTheManagerPasswordOfTheSettingsAndNoneWhenItIsUnset()
+    {
+      GlobalData.Setting.LoginSection.ManagePass = string.Empty;
+      using (var login = new Login())
+      {
+        Assert.False(login.Try(string.Empty));
+        Assert.False(login.Try("1234"));
+      }
+      GlobalData.Setting.LoginSection.ManagePass = "a1b2";
+      using (var login = new Login())
+      {
+        Assert.False(login.Try("A1B2"));
+        Assert.True(login.Try("a1b2"));
+      }
+    }
+
     /// <summary>Values handed over from the event threads.</summary>
     class BlockingQueue<T>
     {
