@@ -51,7 +51,7 @@ namespace AlcRec.ManagementLogic
             {
                 // Reads past measurements using the stored search conditions. The first argument 4
                 // is passed through as it stands.
-                bool readResult = mesReadDB.AlcMeasureReadPast(4, _lastAlcSelectObj, out selectObj);
+                bool readResult = mesReadDB.AlcMeasureReadPast(4, _lastAlcSelectObj, ref selectObj);
 
                 //偽装チェック
                 if (GlobalData.Setting.ManagerSection.isUseCheatCheck)

@@ -330,7 +330,7 @@ namespace AlcRec.ManagementLogic
         /// </summary>
         protected virtual void _ResultView()
         {
-            DayliTransactionDelayTimerCnt = this.QUEUE_SCREEN_SETTING;
+            DayliTransactionDelayTimerCnt = QUEUE_SCREEN_SETTING;
             if (_comboMesDrowList.Count > 0)
             {
                 if (_comboMesDrowList[0].sokutei_way != QUEUE_SCREEN_APPEXIT)
