@@ -13,11 +13,7 @@ namespace AlcRec.PurposeLogic
             set { GlobalData.Activation.Phase03MCustmoizeSection = value; }
         }
 
-        /// <summary>カルテニア向けカスタマイズ</summary>
-        public bool Ph03_isCalteniaCusomize
-        {
-            get { return GlobalData.Activation.Phase03MCustmoizeSection.isCalteniaCustomize; }
-            set { GlobalData.Activation.Phase03MCustmoizeSection.isCalteniaCustomize = value; }
-        }
+        /// <summary>カルテニア向けカスタマイズ（ファイルに書く値。読み込み時は Phase03MCustmoizeSection が効く）</summary>
+        public bool Ph03_isCalteniaCusomize { get; set; }
     }
 }
