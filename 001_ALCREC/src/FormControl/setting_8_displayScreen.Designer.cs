@@ -104,7 +104,7 @@ public class setting_8_displayScreen : System.Windows.Forms.UserControl {
 		this.flowLayoutPanel_DisplayAlcGridItem = new System.Windows.Forms.FlowLayoutPanel();
 		this.checkBox_UsingLocationData = new System.Windows.Forms.CheckBox();
 		this.checkBox_UsingICRData = new System.Windows.Forms.CheckBox();
-		this.checkBox_UsingICcardOnlyElnoria = new System.Windows.Forms.CheckBox();
+		this.checkBox_UsingICcardOnlyKokusai = new System.Windows.Forms.CheckBox();
 		this.panel_BLD = new System.Windows.Forms.Panel();
 		this.comboBox_BLDDisplayType = new System.Windows.Forms.ComboBox();
 		this.checkBox_BLD = new System.Windows.Forms.CheckBox();
@@ -135,7 +135,7 @@ public class setting_8_displayScreen : System.Windows.Forms.UserControl {
 		this.flowLayoutPanel_DisplayBldGridItem = new System.Windows.Forms.FlowLayoutPanel();
 		this.checkBox_BLDUsingLocationData = new System.Windows.Forms.CheckBox();
 		this.checkBox_BLDUsingICRData = new System.Windows.Forms.CheckBox();
-		this.checkBox_BldUsingICcardOnlyElnoria = new System.Windows.Forms.CheckBox();
+		this.checkBox_BldUsingICcardOnlyKokusai = new System.Windows.Forms.CheckBox();
 		this.checkBox_BLDUsingPulse = new System.Windows.Forms.CheckBox();
 		this.checkBox_UsingBLDTemperatureData = new System.Windows.Forms.CheckBox();
 		this.panel_SubElementTitle_DisplayBldGridItem = new System.Windows.Forms.Panel();
@@ -1150,7 +1150,7 @@ public class setting_8_displayScreen : System.Windows.Forms.UserControl {
 		// 
 		this.flowLayoutPanel_DisplayAlcGridItem.Controls.Add(this.checkBox_UsingLocationData);
 		this.flowLayoutPanel_DisplayAlcGridItem.Controls.Add(this.checkBox_UsingICRData);
-		this.flowLayoutPanel_DisplayAlcGridItem.Controls.Add(this.checkBox_UsingICcardOnlyElnoria);
+		this.flowLayoutPanel_DisplayAlcGridItem.Controls.Add(this.checkBox_UsingICcardOnlyKokusai);
 		this.flowLayoutPanel_DisplayAlcGridItem.Controls.Add(this.panel_BLD);
 		this.flowLayoutPanel_DisplayAlcGridItem.Controls.Add(this.panel_Taion);
 		this.flowLayoutPanel_DisplayAlcGridItem.Location = new System.Drawing.Point(19, 41);
@@ -1183,18 +1183,18 @@ public class setting_8_displayScreen : System.Windows.Forms.UserControl {
 		this.checkBox_UsingICRData.Text = "免許期限";
 		this.checkBox_UsingICRData.UseVisualStyleBackColor = true;
 		// 
-		// checkBox_UsingICcardOnlyElnoria
+		// checkBox_UsingICcardOnlyKokusai
 		// 
-		this.checkBox_UsingICcardOnlyElnoria.AutoSize = true;
-		this.checkBox_UsingICcardOnlyElnoria.Font = new System.Drawing.Font("Meiryo UI", 14F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel, ((byte)(128)));
-		this.checkBox_UsingICcardOnlyElnoria.Location = new System.Drawing.Point(236, 2);
-		this.checkBox_UsingICcardOnlyElnoria.Margin = new System.Windows.Forms.Padding(0, 2, 35, 0);
-		this.checkBox_UsingICcardOnlyElnoria.Name = "checkBox_UsingICcardOnlyElnoria";
-		this.checkBox_UsingICcardOnlyElnoria.Size = new System.Drawing.Size(73, 22);
-		this.checkBox_UsingICcardOnlyElnoria.TabIndex = 2;
-		this.checkBox_UsingICcardOnlyElnoria.Text = "ICカード";
-		this.checkBox_UsingICcardOnlyElnoria.UseVisualStyleBackColor = true;
-		this.checkBox_UsingICcardOnlyElnoria.Visible = false;
+		this.checkBox_UsingICcardOnlyKokusai.AutoSize = true;
+		this.checkBox_UsingICcardOnlyKokusai.Font = new System.Drawing.Font("Meiryo UI", 14F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel, ((byte)(128)));
+		this.checkBox_UsingICcardOnlyKokusai.Location = new System.Drawing.Point(236, 2);
+		this.checkBox_UsingICcardOnlyKokusai.Margin = new System.Windows.Forms.Padding(0, 2, 35, 0);
+		this.checkBox_UsingICcardOnlyKokusai.Name = "checkBox_UsingICcardOnlyKokusai";
+		this.checkBox_UsingICcardOnlyKokusai.Size = new System.Drawing.Size(73, 22);
+		this.checkBox_UsingICcardOnlyKokusai.TabIndex = 2;
+		this.checkBox_UsingICcardOnlyKokusai.Text = "ICカード";
+		this.checkBox_UsingICcardOnlyKokusai.UseVisualStyleBackColor = true;
+		this.checkBox_UsingICcardOnlyKokusai.Visible = false;
 		// 
 		// panel_BLD
 		// 
@@ -1522,7 +1522,7 @@ public class setting_8_displayScreen : System.Windows.Forms.UserControl {
 		// 
 		this.flowLayoutPanel_DisplayBldGridItem.Controls.Add(this.checkBox_BLDUsingLocationData);
 		this.flowLayoutPanel_DisplayBldGridItem.Controls.Add(this.checkBox_BLDUsingICRData);
-		this.flowLayoutPanel_DisplayBldGridItem.Controls.Add(this.checkBox_BldUsingICcardOnlyElnoria);
+		this.flowLayoutPanel_DisplayBldGridItem.Controls.Add(this.checkBox_BldUsingICcardOnlyKokusai);
 		this.flowLayoutPanel_DisplayBldGridItem.Controls.Add(this.checkBox_BLDUsingPulse);
 		this.flowLayoutPanel_DisplayBldGridItem.Controls.Add(this.checkBox_UsingBLDTemperatureData);
 		this.flowLayoutPanel_DisplayBldGridItem.Location = new System.Drawing.Point(25, 45);
@@ -1554,18 +1554,18 @@ public class setting_8_displayScreen : System.Windows.Forms.UserControl {
 		this.checkBox_BLDUsingICRData.Text = "免許期限";
 		this.checkBox_BLDUsingICRData.UseVisualStyleBackColor = true;
 		// 
-		// checkBox_BldUsingICcardOnlyElnoria
+		// checkBox_BldUsingICcardOnlyKokusai
 		// 
-		this.checkBox_BldUsingICcardOnlyElnoria.AutoSize = true;
-		this.checkBox_BldUsingICcardOnlyElnoria.Font = new System.Drawing.Font("Meiryo UI", 14F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel, ((byte)(128)));
-		this.checkBox_BldUsingICcardOnlyElnoria.Location = new System.Drawing.Point(286, 2);
-		this.checkBox_BldUsingICcardOnlyElnoria.Margin = new System.Windows.Forms.Padding(0, 2, 60, 0);
-		this.checkBox_BldUsingICcardOnlyElnoria.Name = "checkBox_BldUsingICcardOnlyElnoria";
-		this.checkBox_BldUsingICcardOnlyElnoria.Size = new System.Drawing.Size(73, 22);
-		this.checkBox_BldUsingICcardOnlyElnoria.TabIndex = 3;
-		this.checkBox_BldUsingICcardOnlyElnoria.Text = "ICカード";
-		this.checkBox_BldUsingICcardOnlyElnoria.UseVisualStyleBackColor = true;
-		this.checkBox_BldUsingICcardOnlyElnoria.Visible = false;
+		this.checkBox_BldUsingICcardOnlyKokusai.AutoSize = true;
+		this.checkBox_BldUsingICcardOnlyKokusai.Font = new System.Drawing.Font("Meiryo UI", 14F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel, ((byte)(128)));
+		this.checkBox_BldUsingICcardOnlyKokusai.Location = new System.Drawing.Point(286, 2);
+		this.checkBox_BldUsingICcardOnlyKokusai.Margin = new System.Windows.Forms.Padding(0, 2, 60, 0);
+		this.checkBox_BldUsingICcardOnlyKokusai.Name = "checkBox_BldUsingICcardOnlyKokusai";
+		this.checkBox_BldUsingICcardOnlyKokusai.Size = new System.Drawing.Size(73, 22);
+		this.checkBox_BldUsingICcardOnlyKokusai.TabIndex = 3;
+		this.checkBox_BldUsingICcardOnlyKokusai.Text = "ICカード";
+		this.checkBox_BldUsingICcardOnlyKokusai.UseVisualStyleBackColor = true;
+		this.checkBox_BldUsingICcardOnlyKokusai.Visible = false;
 		// 
 		// checkBox_BLDUsingPulse
 		// 
@@ -2093,8 +2093,8 @@ public class setting_8_displayScreen : System.Windows.Forms.UserControl {
 	public System.Windows.Forms.Panel panel_SubElement_DisplayBLDGridItem;
 	public System.Windows.Forms.FlowLayoutPanel flowLayoutPanel_DisplayBldGridItem;
 	public System.Windows.Forms.Panel panel_SubElementTitle_DisplayBldGridItem;
-	public System.Windows.Forms.CheckBox checkBox_BldUsingICcardOnlyElnoria;
-	public System.Windows.Forms.CheckBox checkBox_UsingICcardOnlyElnoria;
+	public System.Windows.Forms.CheckBox checkBox_BldUsingICcardOnlyKokusai;
+	public System.Windows.Forms.CheckBox checkBox_UsingICcardOnlyKokusai;
 	public System.Windows.Forms.FlowLayoutPanel flowLayoutPanel_Content_DataSaveManagement;
 	public System.Windows.Forms.Panel panel_Element_password;
 	protected System.Windows.Forms.Panel panel_Element_measurement_useTypte;
