@@ -34,6 +34,7 @@ namespace AlcRec.SubForm
             : base()
         {
             comboBox_HanteiLv = new ComboBox();
+            comboBox_HanteiLv.Name = "comboBox_HanteiLv";
             comboBox_HanteiLv.DropDownStyle = ComboBoxStyle.DropDownList;
             comboBox_HanteiLv.Location = new Point(250, 46);
             comboBox_HanteiLv.Size = new Size(75, 20);
