@@ -136,10 +136,10 @@ namespace AlcRec.FormLogic
             bool it = _ctrl.checkBox_ITTenko.Checked;
             _ctrl.radioButton_MeasureBeforeTenko_IT.Enabled = it;
             _ctrl.radioButton_MeasureDuringTenko_IT.Enabled = it && !fixedBefore && isUseALCPRO2;
+            // 点呼前に測定：測定完了直後の自動開始と点呼可能な時間、点呼中に測定：IT点呼を使用する時間帯
             _ctrl.panel_optionBeforeTenko_IT.Enabled = it && _ctrl.radioButton_MeasureBeforeTenko_IT.Checked;
-            _ctrl.panel_optionTimeRange_IT.Enabled = it;
-            _ctrl.comboBox_ITTenkoClientStartTimeRange.Enabled = it && _ctrl.checkBox_UseITTenkoTimeZone.Checked;
-            _ctrl.comboBox_ITTenkoClientEndTimeRange.Enabled = it && _ctrl.checkBox_UseITTenkoTimeZone.Checked;
+            _ctrl.panel_optionMeasureDuringTenko_IT.Enabled = it && _ctrl.radioButton_MeasureDuringTenko_IT.Checked;
+            _ctrl.panel_optionTimeRange_IT.Enabled = _ctrl.checkBox_UseITTenkoTimeZone.Checked;
 
             bool face = _ctrl.checkBox_FaceTenko.Checked;
             _ctrl.radioButton_MeasureBeforeTenko_Face.Enabled = face;
@@ -327,7 +327,8 @@ namespace AlcRec.FormLogic
         protected virtual bool ErrorCheck()
         {
             _errProvider.Clear();
-            if (_ctrl.checkBox_ITTenko.Checked && _ctrl.checkBox_UseITTenkoTimeZone.Checked
+            if (_ctrl.checkBox_ITTenko.Checked && _ctrl.radioButton_MeasureDuringTenko_IT.Checked
+                && _ctrl.checkBox_UseITTenkoTimeZone.Checked
                 && itTenkoClientStartTimeRangeHour == itTenkoClientEndTimeRangeHour)
             {
                 _msgObj.cd = setting_11_Logic_MsgConst.SET11_WRN_START_AND_END_SAMETIME;
