@@ -198,9 +198,9 @@ namespace AlcRec.FormLogic
 			_ctrl.radioButton_DisplayMode_3_AttendanceLeavingPair.Text = "乗務紐付き単位表示";
 			// サブ項目
 			_ctrl.label_SubElementTitle_MailDisplay.Text = "測定結果メールの表示方法";
-			_ctrl.checkBox_UsingICcardOnlyElnoria.Text = "ICカード";
+			_ctrl.checkBox_UsingICcardOnlyKokusai.Text = "ICカード";
 			_ctrl.label_SubElementTitle_ALCResult.Text = "アルコール測定結果";
-			_ctrl.checkBox_BldUsingICcardOnlyElnoria.Text = "ICカード";
+			_ctrl.checkBox_BldUsingICcardOnlyKokusai.Text = "ICカード";
 			_ctrl.label_SubElementTitle_BLDResult.Text = "血圧測定結果";
 		}
 
@@ -439,7 +439,7 @@ namespace AlcRec.FormLogic
 			}
 			_ctrl.checkBox_UsingLocationData.Checked = isUseingLocationData;
 			_ctrl.checkBox_UsingICRData.Checked = isUseingICRData;
-			_ctrl.checkBox_UsingICcardOnlyElnoria.Checked = isUsingICcardOnlyElnoria;
+			_ctrl.checkBox_UsingICcardOnlyKokusai.Checked = isUsingICcardOnlyElnoria;
 
 			_ctrl.checkBox_BLD.Checked = isUsingBldData;
 			_SetControlEnabled(7, isUsingBldData);
@@ -496,7 +496,7 @@ namespace AlcRec.FormLogic
 			// 血圧測定結果
 			_ctrl.checkBox_BLDUsingLocationData.Checked = isUseBldMeasurePlace;
 			_ctrl.checkBox_BLDUsingICRData.Checked = isUseBldUsingICRData;
-			_ctrl.checkBox_BldUsingICcardOnlyElnoria.Checked = isUseBldUsingICcardOnlyElnoria;
+			_ctrl.checkBox_BldUsingICcardOnlyKokusai.Checked = isUseBldUsingICcardOnlyElnoria;
 			_ctrl.checkBox_BLDUsingPulse.Checked = isUsePulseInBldList;
 			_ctrl.checkBox_UsingBLDTemperatureData.Checked = isUsingBLDTemperatureData;
 			// Values other than 0 or 1 leave both radio buttons unchecked.
@@ -539,7 +539,7 @@ namespace AlcRec.FormLogic
 			_ctrl.checkBox_DisplayManageMenuUsePassword.CheckedChanged += _CheckBoxChanged;
 			_ctrl.checkBox_UsingLocationData.CheckedChanged += _CheckBoxChanged;
 			_ctrl.checkBox_UsingICRData.CheckedChanged += _CheckBoxChanged;
-			_ctrl.checkBox_UsingICcardOnlyElnoria.CheckedChanged += _CheckBoxChanged;
+			_ctrl.checkBox_UsingICcardOnlyKokusai.CheckedChanged += _CheckBoxChanged;
 			_ctrl.checkBox_BLD.CheckedChanged += _CheckBoxChanged;
 			_ctrl.checkBox_UsingPulse.CheckedChanged += _CheckBoxChanged;
 			_ctrl.checkBox_UsingTemperatureData.CheckedChanged += _CheckBoxChanged;
@@ -547,7 +547,7 @@ namespace AlcRec.FormLogic
 
 			_ctrl.checkBox_BLDUsingLocationData.CheckedChanged += _CheckBoxChanged;
 			_ctrl.checkBox_BLDUsingICRData.CheckedChanged += _CheckBoxChanged;
-			_ctrl.checkBox_BldUsingICcardOnlyElnoria.CheckedChanged += _CheckBoxChanged;
+			_ctrl.checkBox_BldUsingICcardOnlyKokusai.CheckedChanged += _CheckBoxChanged;
 			_ctrl.checkBox_BLDUsingPulse.CheckedChanged += _CheckBoxChanged;
 			_ctrl.checkBox_UsingBLDTemperatureData.CheckedChanged += _CheckBoxChanged;
 
@@ -625,7 +625,7 @@ namespace AlcRec.FormLogic
 			}
 			isUseingLocationData = _ctrl.checkBox_UsingLocationData.Checked;
 			isUseingICRData = _ctrl.checkBox_UsingICRData.Checked;
-			isUsingICcardOnlyElnoria = _ctrl.checkBox_UsingICcardOnlyElnoria.Checked;
+			isUsingICcardOnlyElnoria = _ctrl.checkBox_UsingICcardOnlyKokusai.Checked;
 
 			isUsingBldData = _ctrl.checkBox_BLD.Checked;
 			kvp = (KeyValuePair)_ctrl.comboBox_BLDDisplayType.SelectedItem;
@@ -657,7 +657,7 @@ namespace AlcRec.FormLogic
 			// 血圧表示欄
 			isUseBldMeasurePlace = _ctrl.checkBox_BLDUsingLocationData.Checked;
 			isUseBldUsingICRData = _ctrl.checkBox_BLDUsingICRData.Checked;
-			isUseBldUsingICcardOnlyElnoria = _ctrl.checkBox_BldUsingICcardOnlyElnoria.Checked;
+			isUseBldUsingICcardOnlyElnoria = _ctrl.checkBox_BldUsingICcardOnlyKokusai.Checked;
 			isUsePulseInBldList = _ctrl.checkBox_BLDUsingPulse.Checked;
 			isUsingBLDTemperatureData = _ctrl.checkBox_UsingBLDTemperatureData.Checked;
 
