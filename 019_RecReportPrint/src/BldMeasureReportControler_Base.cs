@@ -459,7 +459,7 @@ namespace RecReport.Print {
             //※背景色
             //０：背景色なし
             //１：背景色あり（黄色）
-            string sBldColorFlag = _listBldMeasure[row].bld_amikake_back(color:0, ColorFlg:false);
+            System.Drawing.Color sBldColorFlag = _listBldMeasure[row].bld_amikake_back(color:0, ColorFlg:false);
 
             // The flag string picks the back colour: 0 for none, 1 for yellow.
             DetailSetBackColor("**BldSokuteiti", sBldColorFlag);
@@ -472,7 +472,7 @@ namespace RecReport.Print {
             //※背景色
             //０：背景色なし
             //１：背景色あり（黄色）
-            string sPlsColorFlag = _listBldMeasure[row].pulse_amikake_back(color: 0, ColorFlg: false);
+            System.Drawing.Color sPlsColorFlag = _listBldMeasure[row].pulse_amikake_back(color: 0, ColorFlg: false);
 
             DetailSetBackColor("**Myakuhaku", sPlsColorFlag);
         }

@@ -17,6 +17,24 @@ namespace RecReport.Print
     /// </summary>
     public abstract class ReportControler_Base : TDUtil.Print.ReportCommon
     {
+        /// <summary>
+        /// 帳票を出す画面 (the form type a report's ReportPreview takes: the monitor's today
+        /// screen, as FORM_TYPE_TODAY, or a search screen, as FORM_TYPE_SESRCH)
+        /// </summary>
+        public enum e_TargetScreen
+        {
+            Monitor = 1,
+            Search = 2,
+        }
+
+        /// <summary>
+        /// 帳票の表示方法 (the search screens' list prints: a preview over the search window, printed as a search)
+        /// </summary>
+        public enum ReportMode
+        {
+            PREVIEW_OWNER = 2,
+        }
+
         #region 親共通
         protected bool _isCustom;
 

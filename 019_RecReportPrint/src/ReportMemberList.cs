@@ -47,7 +47,7 @@ namespace RecReport.Print
                 formatPath = "format_mcus.xlsx";
             }
             formatPath = GetFormatFolder() + formatPath;
-            SLC.DebugFormat(L.I74003011, formatPath);
+            SLC.DebugFormat(74003011, formatPath);
             return formatPath;
         }
 
@@ -60,7 +60,7 @@ namespace RecReport.Print
         {
             // Base settings are read first, then type count, then conditions; the first failure
             // stops the chain and later values stay unread.
-            SLC.Debug(L.I74001011);
+            SLC.Debug(74001011);
             bool ret = false;
 
             //基本Config設定
@@ -71,7 +71,7 @@ namespace RecReport.Print
             if (!GetJyokenConfig(report)) { return ret; }
 
             ret = true;
-            SLC.Debug(L.I74001021);
+            SLC.Debug(74001021);
             return ret;
         }
 
@@ -89,22 +89,22 @@ namespace RecReport.Print
             // all stop config loading, so no report is printed with an unusable type count.
             if (licKubun.Equals(""))
             {
-                SLC.ErrorFormat(E.E24005034, "種類最大数", _formatFileName);
-                this.SetLastMsgObj(E.E24002035, "種類最大数", _formatFileName);
+                SLC.ErrorFormat(24005034, "種類最大数", _formatFileName);
+                this.SetLastMsgObj(24002035, "種類最大数", _formatFileName);
                 return ret;
             }
 
             if (!Int32.TryParse(licKubun, out _licKubun))
             {
-                SLC.ErrorFormat(E.E24005044, "種類最大数", _formatFileName, licKubun);
-                this.SetLastMsgObj(E.E24002035, "種類最大数", _formatFileName);
+                SLC.ErrorFormat(24005044, "種類最大数", _formatFileName, licKubun);
+                this.SetLastMsgObj(24002035, "種類最大数", _formatFileName);
                 return ret;
             }
 
             if (_licKubun <= 0)
             {
-                SLC.ErrorFormat(E.E24005044, "種類最大数", _formatFileName, licKubun);
-                this.SetLastMsgObj(E.E24002035, "種類最大数", _formatFileName);
+                SLC.ErrorFormat(24005044, "種類最大数", _formatFileName, licKubun);
+                this.SetLastMsgObj(24002035, "種類最大数", _formatFileName);
                 return ret;
             }
 
@@ -126,22 +126,22 @@ namespace RecReport.Print
 
             if (lic.Equals(""))
             {
-                SLC.ErrorFormat(E.E24005034, "免許証有効期限切れ", _formatFileName);
-                this.SetLastMsgObj(E.E24002035, "免許証有効期限切れ", _formatFileName);
+                SLC.ErrorFormat(24005034, "免許証有効期限切れ", _formatFileName);
+                this.SetLastMsgObj(24002035, "免許証有効期限切れ", _formatFileName);
                 return ret;
             }
 
             if (!Int32.TryParse(lic, out _jyokenLength))
             {
-                SLC.ErrorFormat(E.E24005044, "免許証有効期限切れ", _formatFileName, lic);
-                this.SetLastMsgObj(E.E24002035, "免許証有効期限切れ", _formatFileName);
+                SLC.ErrorFormat(24005044, "免許証有効期限切れ", _formatFileName, lic);
+                this.SetLastMsgObj(24002035, "免許証有効期限切れ", _formatFileName);
                 return ret;
             }
 
             if (_jyokenLength <= 0)
             {
-                SLC.ErrorFormat(E.E24005044, "免許証有効期限切れ", _formatFileName, lic);
-                this.SetLastMsgObj(E.E24002035, "免許証有効期限切れ", _formatFileName);
+                SLC.ErrorFormat(24005044, "免許証有効期限切れ", _formatFileName, lic);
+                this.SetLastMsgObj(24002035, "免許証有効期限切れ", _formatFileName);
                 return ret;
             }
 
@@ -155,7 +155,7 @@ namespace RecReport.Print
         /// <returns>このメソッドの処理結果(true:成功, false:失敗)</returns>
         protected override Boolean ListEdit()
         {
-            SLC.Debug(L.I74002011);
+            SLC.Debug(74002011);
             // These static settings must be set before any row is refreshed, because LineEdit
             // calls DataRefresh per member and the limits read from the template have to be in
             // place first.
@@ -170,7 +170,7 @@ namespace RecReport.Print
             }
 
             bool ret = true;
-            SLC.Debug(L.I74002021);
+            SLC.Debug(74002021);
             return ret;
         }
 
