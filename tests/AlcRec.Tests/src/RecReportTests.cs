@@ -28,6 +28,10 @@ namespace AlcRec.Tests
     class LicenseList : ReportLicenseList { public string Folder; protected override string GetFormatFolder() { return Folder; } }
     class FeedbackList : ReportAlcoholFeedbackList { public string Folder; protected override string GetFormatFolder() { return Folder; } }
     class PersonalAnalyze : ReportBldPersonalAnalyze { public string Folder; protected override string GetFormatFolder() { return Folder; } }
+    class BldList : ReportBldResultList { public string Folder; protected override string GetFormatFolder() { return Folder; } }
+    class WeeklyList : ReportResultWeeklyList { public string Folder; protected override string GetFormatFolder() { return Folder; } }
+    class PairList : ReportResultAttendanceLeavingList { public string Folder; protected override string GetFormatFolder() { return Folder; } }
+    class PairPhotoList : ReportResultAttendanceLeavingPhotoList { public string Folder; protected override string GetFormatFolder() { return Folder; } }
 
     readonly GlobalSettingClass _saved = GlobalData.Setting;
     readonly string _folder = Programs.TempFolder() + Path.DirectorySeparatorChar;
@@ -263,6 +267,109 @@ namespace AlcRec.Tests
 
       string header = "A1\t 個人分析結果(血圧) |B1\t 2024年04月 |C1\t " + new DateTime(2024, 4, 1).ToShortDateString() + " ～  |A2\t 001 |B2\t 山田 ";
       Assert.Equal(("page 1|" + header + "|image\timage 400x200|page 2|" + header + "|image\timage 300x200").Split('|'), File.ReadAllLines(text));
+    }
+
+    [Fact]
+    public void BloodPressureListPrintsOneRowPerCheck()
+    {
+      Format("format_bldcus.xlsx", "A1:E1", "A2:E2", new[]
+      {
+        new[] { "**PrintName" },
+        new[] { "**No", "**ID", "**Name", "**BldSokuteiti", "**Myakuhaku" },
+      });
+      var list = new List<BldMeasureObject>
+      {
+        new BldMeasureObject { member_id = "001", member_name = "山田", bld_hi = 128, bld_low = 82, bld_pulse = 70 },
+        new BldMeasureObject { member_id = "002", member_name = "鈴木", bld_hi = 151, bld_low = 95, bld_pulse = 88 },
+      };
+      var report = new BldList { Folder = _folder, ModalWindow = true };
+      string xlsx = _folder + "out.xlsx";
+
+      Assert.True(Preview(() => report.ReportPreview(BldMeasureReportControler_Base.FORM_TYPE_TODAY, list), v => v.SaveAs(xlsx, ExcelVersion.Xlsx)));
+
+      string[][] page = Cells(xlsx, 1);
+      Assert.Equal(new[] { " 1 ", "      001 ", " 山田 ", " 128/82 ", " 70 " }, page[1].Take(5));
+      Assert.Equal(new[] { " 2 ", "      002 ", " 鈴木 ", " 151/95 ", " 88 " }, page[2].Take(5));
+      Assert.Equal(3, page.Length);
+    }
+
+    [Fact]
+    public void WeeklyListPrintsAMembersWeekOnOneRow()
+    {
+      Format("format_lcus.xlsx", "A1:D1", "A2:D2", new[]
+      {
+        new[] { "**PrintName" },
+        new[] { "**Name", "**Sokuteiti1", "**SokuteiDate1", "**Sokuteiti2" },
+      });
+      var week = new AlcMeasureWeeklyObject { member_name = "山田" };
+      week.MeasureObjectDayList[0] = new AlcMeasureObject { sokutei_dateTime = new DateTime(2024, 4, 1, 8, 5, 0), sokutei_result_str = "0.00" };
+      var report = new WeeklyList { Folder = _folder, ModalWindow = true };
+      string xlsx = _folder + "out.xlsx";
+
+      Assert.True(Preview(() => report.ReportPreview((int)ReportControler_Base.ReportMode.PREVIEW_OWNER, new List<AlcMeasureWeeklyObject> { week }), v => v.SaveAs(xlsx, ExcelVersion.Xlsx)));
+
+      string[][] page = Cells(xlsx, 1);
+      Assert.Equal(new[] { " 山田 ", " 0.00 ", " 08:05 ", "  " }, page[1].Take(4));
+    }
+
+    static AlcMeasureInOutObject Pair(string name, string inResult, string outResult, string inPic = "", string outPic = "")
+    {
+      var pair = new AlcMeasureInOutObject();
+      pair.Common.member_id = "1";
+      pair.Common.member_name = name;
+      pair.Syukko.MeasureObject = new AlcMeasureObject { sokutei_result_str = inResult };
+      pair.Syukko.sokutei_picFileName = inPic;
+      if (outResult != null)
+      {
+        pair.Kiko.MeasureObject = new AlcMeasureObject { sokutei_result_str = outResult };
+        pair.Kiko.sokutei_picFileName = outPic;
+      }
+      return pair;
+    }
+
+    [Fact]
+    public void AttendanceLeavingListPrintsEachPairOnOneRow()
+    {
+      Format("format_tying_cus.xlsx", "A1:C1", "A2:C2", new[]
+      {
+        new[] { "**PrintName" },
+        new[] { "**Name", "**ShukkoSokuteiti", "**KikoSokuteiti" },
+      });
+      var list = new List<AlcMeasureInOutObject> { Pair("山田", "0.00", "0.10"), Pair("鈴木", "0.05", null) };
+      var report = new PairList { Folder = _folder, ModalWindow = true };
+      string xlsx = _folder + "out.xlsx";
+
+      Assert.True(Preview(() => report.ReportPreview(MeasureReportControler_base.FORM_TYPE_TYING, list), v => v.SaveAs(xlsx, ExcelVersion.Xlsx)));
+
+      string[][] page = Cells(xlsx, 1);
+      Assert.Equal(new[] { " 山田 ", " 0.00 ", " 0.10 " }, page[1].Take(3));
+      Assert.Equal(new[] { " 鈴木 ", " 0.05 ", "  " }, page[2].Take(3));
+    }
+
+    [Fact]
+    public void AttendanceLeavingPhotoListPutsBothPicturesOfAPair()
+    {
+      string pics = Path.Combine(GlobalData.Setting.CommonSection.applicationDataFolder, "jpg2404");
+      Directory.CreateDirectory(pics);
+      string inPic = "240401083000" + "00000001.jpg", outPic = "240401180000" + "00000001.jpg";
+      foreach (string pic in new[] { inPic, outPic })
+      {
+        using (var bmp = new Bitmap(40, 30)) bmp.Save(Path.Combine(pics, pic), ImageFormat.Jpeg);
+      }
+      Format("format_tying_p_cus.xlsx", "A1:C1", "A2:C2", new[]
+      {
+        new[] { "**PrintName" },
+        new[] { "**Name", "**ShukkoImage", "**KikoImage" },
+      }, "D2", "B2", "E2", "C2");
+      var report = new PairPhotoList { Folder = _folder, ModalWindow = true, MaxDetail = 6 };
+      string text = _folder + "out.txt";
+
+      Assert.True(Preview(() => report.ReportPreview((short)ReportControler_Base.e_TargetScreen.Search, new List<AlcMeasureInOutObject> { Pair("山田", "0.00", "0.10", inPic, outPic) }), v => v.SavePDF(text)));
+
+      string[] lines = File.ReadAllLines(text);
+      Assert.Contains("A2\t 山田 ", lines);
+      Assert.Contains("image\t" + GlobalData.Setting.CommonSection.applicationDataFolder + "\\jpg2404\\" + inPic, lines);
+      Assert.Contains("image\t" + GlobalData.Setting.CommonSection.applicationDataFolder + "\\jpg2404\\" + outPic, lines);
     }
 
     [Fact]
