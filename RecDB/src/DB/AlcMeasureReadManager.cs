@@ -70,6 +70,22 @@ namespace RecDB.DB
             }
         }
 
+        /// <summary>件数: how many checks match the conditions (-1 on failure).</summary>
+        public virtual int AlcMeasureReadCount(AlcMeasureSelectObject sel)
+        {
+            try
+            {
+                Dictionary<string, object> p = new Dictionary<string, object>();
+                string where = WhereOf(sel, p);
+                return Convert.ToInt32(RecDBAccess.AlcTable.Scalar("SELECT COUNT(*) FROM T_AlcMeasure" + where.Substring(0, where.IndexOf(" ORDER BY")), p));
+            }
+            catch (Exception ex)
+            {
+                ReadFailed(ex);
+                return -1;
+            }
+        }
+
         /// <summary>CSV出力用: the checks received on the business day of date.</summary>
         public virtual bool AlcMeasureReadOutputCSV(DateTime date, out List<AlcMeasureObject> list)
         {
