@@ -26,7 +26,10 @@ namespace RecCore.Global
         public short emphasisDecisionLv;
         public bool isAPPInitialState_OnlyMeasrue;
         public bool isDisplayManageMenuUsePassword;
-        /// <summary>Only the measurement window is shown (no main window).</summary>
-        public bool isOnlyMeasureWindow;
+        /// <summary>Only the measurement window is shown (the setting the display page saves as isAPPInitialState_OnlyMeasrue).</summary>
+        public bool isOnlyMeasureWindow
+        {
+            get { return isAPPInitialState_OnlyMeasrue; }
+        }
     }
 }

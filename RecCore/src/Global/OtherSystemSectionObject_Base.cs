@@ -7,6 +7,10 @@ namespace RecCore.Global
     {
         public bool isUseOtherSystemDataLink;
         public bool isUseIncludingEnglishID;
-        public bool isUseOtherSystemLinkMode;
+        /// <summary>The program runs linked with the other system (the setting the page saves as isUseOtherSystemDataLink).</summary>
+        public bool isUseOtherSystemLinkMode
+        {
+            get { return isUseOtherSystemDataLink; }
+        }
     }
 }

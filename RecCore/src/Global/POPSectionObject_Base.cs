@@ -28,7 +28,10 @@ namespace RecCore.Global
         public int popPort;
         public short emailServerReserveDay;
         public bool isUsePOPSSLServer;
-        /// <summary>Results are received by mail (POP).</summary>
-        public bool isUseEmailReceive;
+        /// <summary>Results are received by mail: a POP server is set and some kind of result mail is to be taken in.</summary>
+        public bool isUseEmailReceive
+        {
+            get { return !string.IsNullOrEmpty(popServerHostName) && (isReceiveOtherPointAppMail || isReceiveMobileMail || isReceiveBldMail); }
+        }
     }
 }
