@@ -1,4 +1,7 @@
 using System;
+using System.Security.Cryptography;
+using System.Text;
+using RecCore.Common;
 using TDCore.Global;
 
 namespace RecCore.Object
@@ -81,6 +84,60 @@ namespace RecCore.Object
         public bool isMenber_life { get; set; } = true;
         /// <summary>The PC (TCP client) the record came from.</summary>
         public string guid { get; set; } = string.Empty;
+
+        /// <summary>
+        /// 暗証番号1 in plain text: lic_pin1 decrypted with the member's key ("LicPin" + "PIN1" + the ID and "1", each
+        /// padded to 8), as the registration encrypts it with AESEncryption.EncryptString; empty when there is none or
+        /// it does not open with that key.
+        /// </summary>
+        public string lic_pin1_Decrypt
+        {
+            get
+            {
+                if (string.IsNullOrEmpty(lic_pin1))
+                {
+                    return string.Empty;
+                }
+                string password = "LicPin" + "PIN1" + (member_id ?? string.Empty).IDHeadSpAdd() + "1".IDHeadSpAdd();
+                return new PinDecryption().Decrypt(lic_pin1, password);
+            }
+        }
+
+        /// <summary>The decryption of AESEncryption.EncryptString's text (Base64 of the IV and the AES-CBC cipher text), with its key.</summary>
+        private class PinDecryption : AESEncryption
+        {
+            public string Decrypt(string encrypted, string password)
+            {
+                try
+                {
+                    byte[] data = Convert.FromBase64String(encrypted);
+                    using (SymmetricAlgorithm key = CreateKey(password))
+                    {
+                        int ivLength = key.BlockSize / 8;
+                        if (data.Length <= ivLength)
+                        {
+                            return string.Empty;
+                        }
+                        byte[] iv = new byte[ivLength];
+                        Array.Copy(data, iv, ivLength);
+                        key.IV = iv;
+                        using (ICryptoTransform decryptor = key.CreateDecryptor())
+                        {
+                            byte[] plain = decryptor.TransformFinalBlock(data, ivLength, data.Length - ivLength);
+                            return Encoding.UTF8.GetString(plain);
+                        }
+                    }
+                }
+                catch (FormatException)
+                {
+                    return string.Empty;
+                }
+                catch (CryptographicException)
+                {
+                    return string.Empty;
+                }
+            }
+        }
 
         public object Clone()
         {

@@ -219,5 +219,18 @@ namespace AlcRec.Tests
         levels.AddRange(saved);
       }
     }
+
+    [Fact]
+    public void LicencePinEncryptedAtRegistrationIsShownAgainOnlyForItsMember()
+    {
+      // As IDRegisterDetailClass encrypts the PIN it saves.
+      string encrypted = "";
+      new AESEncryption().EncryptString("1234", "LicPin" + "PIN1" + ConvertUtil.IDHeadSpAdd("1001") + ConvertUtil.IDHeadSpAdd("1"), ref encrypted);
+
+      Assert.NotEqual("1234", encrypted);
+      Assert.Equal("1234", new LicenceObject { member_id = "1001", lic_pin1 = encrypted }.lic_pin1_Decrypt);
+      Assert.NotEqual("1234", new LicenceObject { member_id = "1002", lic_pin1 = encrypted }.lic_pin1_Decrypt);
+      Assert.Equal(string.Empty, new LicenceObject { member_id = "1001" }.lic_pin1_Decrypt);
+    }
   }
 }
