@@ -15,6 +15,8 @@ namespace RecCore.Object
         public short inclAlc_result { get; set; }
 
         public string conf_datetime_str { get { return conf_datetime.ToString("yyyy/MM/dd"); } }
+        /// <summary>The day of the week (日, 月, ... 土).</summary>
+        public string conf_dayofweek_str { get { return "日月火水木金土".Substring((int)conf_datetime.DayOfWeek, 1); } }
         public string broken_result_str { get { return ResultText(broken_result); } }
         public string power_result_str { get { return ResultText(power_result); } }
         public string noAlc_result_str { get { return ResultText(noAlc_result); } }
