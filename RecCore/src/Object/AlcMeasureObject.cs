@@ -32,8 +32,6 @@ namespace RecCore.Object
 
         /// <summary>The alcohol reading.</summary>
         public float sokutei_result { get; set; }
-        /// <summary>Time of the check as text.</summary>
-        public string sokutei_time_str { get; set; }
         /// <summary>File name of the picture taken at the check.</summary>
         public string sokutei_picFileName { get; set; }
         /// <summary>Days left until the driving licence expires.</summary>
@@ -83,6 +81,84 @@ namespace RecCore.Object
         public short bld_pulse_per { get; set; }
         public DateTime bld_date { get { return bld_dateTime; } set { bld_dateTime = value; } }
         public string bld_place { get; set; } = string.Empty;
+
+        // The texts and colours the lists, details and reports show: made from the values unless the program set
+        // them (DataRefresh makes them from the values again).
+        /// <summary>The ID, padded with spaces in front to the list's width.</summary>
+        public string member_id_spAdd { get { return _member_id_spAdd ?? ((member_id ?? string.Empty).PadLeft(8)); } set { _member_id_spAdd = value; } }
+        private string _member_id_spAdd;
+        /// <summary>Time of the check.</summary>
+        public string sokutei_dateTime_str { get { return _sokutei_dateTime_str ?? (sokutei_dateTime.ToString("yyyy/MM/dd HH:mm:ss")); } set { _sokutei_dateTime_str = value; } }
+        private string _sokutei_dateTime_str;
+        /// <summary>Time of day of the check.</summary>
+        public string sokutei_time_str { get { return _sokutei_time_str ?? (sokutei_dateTime.ToString("HH:mm:ss")); } set { _sokutei_time_str = value; } }
+        private string _sokutei_time_str;
+        /// <summary>The reading (in its unit's digits; empty without one).</summary>
+        public string sokutei_result_str { get { return _sokutei_result_str ?? (sokutei_result < 0 ? string.Empty : sokutei_result.ToString(sokutei_resultUnit == (short)SokuteiTaniSection.Bac ? "0.000" : "0.00")); } set { _sokutei_result_str = value; } }
+        private string _sokutei_result_str;
+        /// <summary>The judgement level's name (its number when the level has none; empty without a reading).</summary>
+        public string sokutei_hanteiLv_str { get { return _sokutei_hanteiLv_str ?? (HanteiLvText()); } set { _sokutei_hanteiLv_str = value; } }
+        private string _sokutei_hanteiLv_str;
+        /// <summary>Where the check was taken: the place's name, else its address.</summary>
+        public string sokutei_place_str { get { return _sokutei_place_str ?? (string.IsNullOrEmpty(sokutei_placeName) ? sokutei_placeAddress ?? string.Empty : sokutei_placeName); } set { _sokutei_place_str = value; } }
+        private string _sokutei_place_str;
+        /// <summary>Days left on the licence at the check (empty when unknown).</summary>
+        public string sokutei_licLimitDays_str { get { return _sokutei_licLimitDays_str ?? (sokutei_licLimitDays < 0 ? string.Empty : sokutei_licLimitDays + "日"); } set { _sokutei_licLimitDays_str = value; } }
+        private string _sokutei_licLimitDays_str;
+        /// <summary>The remark as the detail shows it.</summary>
+        public string biko_str_detail { get { return _biko_str_detail ?? (biko_str ?? string.Empty); } set { _biko_str_detail = value; } }
+        private string _biko_str_detail;
+        /// <summary>The 勤務区分's name.</summary>
+        public string kinmu_kubun_str { get { return _kinmu_kubun_str ?? (KinmuKubunName(kinmu_kubun)); } set { _kinmu_kubun_str = value; } }
+        private string _kinmu_kubun_str;
+        /// <summary>The names of the check's groups (as they stood at the check).</summary>
+        public string group1_cd_Name { get { return _group1_cd_Name ?? (GroupName(1)); } set { _group1_cd_Name = value; } }
+        private string _group1_cd_Name;
+        public string group2_cd_Name { get { return _group2_cd_Name ?? (GroupName(2)); } set { _group2_cd_Name = value; } }
+        private string _group2_cd_Name;
+        /// <summary>The car number (empty with none).</summary>
+        public string car_no_str { get { return _car_no_str ?? (car_no > 0 ? car_no.ToString() : string.Empty); } set { _car_no_str = value; } }
+        private string _car_no_str;
+        /// <summary>The bound blood pressure (upper/lower), pulse and temperature (empty without them).</summary>
+        public string bld_str { get { return _bld_str ?? (HasBld ? bld_hi + "/" + bld_low : string.Empty); } set { _bld_str = value; } }
+        private string _bld_str;
+        public string bld_pulse_str { get { return _bld_pulse_str ?? (HasBld ? bld_pulse.ToString() : string.Empty); } set { _bld_pulse_str = value; } }
+        private string _bld_pulse_str;
+        public string bld_taion_str { get { return _bld_taion_str ?? (bld_taion > 0 ? bld_taion.ToString("0.0") : string.Empty); } set { _bld_taion_str = value; } }
+        private string _bld_taion_str;
+        /// <summary>The same as the reports print them.</summary>
+        public string bld_dateTime_prtStr { get { return _bld_dateTime_prtStr ?? (HasBld ? bld_dateTime.ToString("MM/dd HH:mm") : string.Empty); } set { _bld_dateTime_prtStr = value; } }
+        private string _bld_dateTime_prtStr;
+        public string bld_str_print { get { return _bld_str_print ?? (bld_str); } set { _bld_str_print = value; } }
+        private string _bld_str_print;
+        public string bld_taion_str_print { get { return _bld_taion_str_print ?? (bld_taion_str); } set { _bld_taion_str_print = value; } }
+        private string _bld_taion_str_print;
+        /// <summary>The red band (赤帯) of a reading from the monitor's emphasised level up: red with white text.</summary>
+        public Color hanteiLv_amikake_back { get { return _hanteiLv_amikake_back ?? (IsAkaobi ? GlobalConstClass_Base.ColorSection.RED_500 : GlobalConstClass_Base.ColorSection.WHITE); } set { _hanteiLv_amikake_back = value; } }
+        private Color? _hanteiLv_amikake_back;
+        public Color hanteiLv_amikake_fore { get { return _hanteiLv_amikake_fore ?? (IsAkaobi ? GlobalConstClass_Base.ColorSection.WHITE : GlobalConstClass_Base.ColorSection.BLACK); } set { _hanteiLv_amikake_fore = value; } }
+        private Color? _hanteiLv_amikake_fore;
+        public Color sokutei_result_amikake_fore { get { return _sokutei_result_amikake_fore ?? (hanteiLv_amikake_fore); } set { _sokutei_result_amikake_fore = value; } }
+        private Color? _sokutei_result_amikake_fore;
+        /// <summary>The place of a mailed result in the colour the monitor settings give its kind.</summary>
+        public Color sokutei_place_fontColor { get { return _sokutei_place_fontColor ?? (PlaceFontColor()); } set { _sokutei_place_fontColor = value; } }
+        private Color? _sokutei_place_fontColor;
+        public Color sokutei_place_backColor { get { return _sokutei_place_backColor ?? (GlobalConstClass_Base.ColorSection.WHITE); } set { _sokutei_place_backColor = value; } }
+        private Color? _sokutei_place_backColor;
+        /// <summary>The licence days within the warning (red) or caution (orange) period.</summary>
+        public Color licLimitDays_amikake { get { return _licLimitDays_amikake ?? (LicLimitDaysColor()); } set { _licLimitDays_amikake = value; } }
+        private Color? _licLimitDays_amikake;
+        /// <summary>Blood pressure and pulse out of their range.</summary>
+        public Color bld_amikake_back { get { return _bld_amikake_back ?? (JudgeBldHiValue > 0 || JudgeBldLowValue > 0 ? GlobalConstClass_Base.ColorSection.BROWN_75 : GlobalConstClass_Base.ColorSection.WHITE); } set { _bld_amikake_back = value; } }
+        private Color? _bld_amikake_back;
+        public Color pulse_amikake_back { get { return _pulse_amikake_back ?? (JudgePulseValue > 0 ? GlobalConstClass_Base.ColorSection.BROWN_75 : GlobalConstClass_Base.ColorSection.WHITE); } set { _pulse_amikake_back = value; } }
+        private Color? _pulse_amikake_back;
+        /// <summary>A temperature over (pink) or under (blue) the warning values of the temperature settings.</summary>
+        public Color bld_taion_amikake { get { return _bld_taion_amikake ?? (TaionColor()); } set { _bld_taion_amikake = value; } }
+        private Color? _bld_taion_amikake;
+        /// <summary>判定レベル of the reading (the settings' levels it reaches; 0 without a reading) unless set.</summary>
+        public short sokutei_hanteiLv { get { return _sokutei_hanteiLv ?? (sokutei_result < 0 ? (short)0 : ConvertUtil.ConvertSokutei_resultToHanteiLv(sokutei_result)); } set { _sokutei_hanteiLv = value; } }
+        private short? _sokutei_hanteiLv;
 
         /// <summary>
         /// 確認コード of the result mail: 0-9999 from the member ID, the reading, the time of the
@@ -330,57 +406,98 @@ namespace RecCore.Object
         }
 
         /// <summary>
-        /// Makes the texts the lists show from the values: the time, the reading (with its judgement level),
-        /// the 勤務区分, the car number and the blood pressure and temperature; and their colours.
+        /// Makes the texts and colours the lists show from the values again (forgets what the program set).
         /// </summary>
         public virtual void DataRefresh()
         {
-            member_id_spAdd = (member_id ?? string.Empty).PadLeft(8);
-            sokutei_dateTime_str = sokutei_dateTime.ToString("yyyy/MM/dd HH:mm:ss");
-            sokutei_time_str = sokutei_dateTime.ToString("HH:mm:ss");
-            if (sokutei_result >= 0)
-            {
-                sokutei_hanteiLv = ConvertUtil.ConvertSokutei_resultToHanteiLv(sokutei_result);
-                sokutei_result_str = sokutei_result.ToString(sokutei_resultUnit == (short)SokuteiTaniSection.Bac ? "0.000" : "0.00");
-                sokutei_hanteiLv_str = sokutei_hanteiLv.ToString();
-            }
-            else
-            {
-                sokutei_result_str = string.Empty;
-                sokutei_hanteiLv_str = string.Empty;
-            }
-            kinmu_kubun_str = KinmuKubunName(kinmu_kubun);
-            car_no_str = car_no > 0 ? car_no.ToString() : string.Empty;
-            bld_str = HasBld ? bld_hi + "/" + bld_low : string.Empty;
-            bld_pulse_str = HasBld ? bld_pulse.ToString() : string.Empty;
-            bld_taion_str = bld_taion > 0 ? bld_taion.ToString("0.0") : string.Empty;
-            DataRefreshColors();
+            _member_id_spAdd = null;
+            _sokutei_dateTime_str = null;
+            _sokutei_time_str = null;
+            _sokutei_result_str = null;
+            _sokutei_hanteiLv_str = null;
+            _sokutei_place_str = null;
+            _sokutei_licLimitDays_str = null;
+            _biko_str_detail = null;
+            _kinmu_kubun_str = null;
+            _group1_cd_Name = null;
+            _group2_cd_Name = null;
+            _car_no_str = null;
+            _bld_str = null;
+            _bld_pulse_str = null;
+            _bld_taion_str = null;
+            _bld_dateTime_prtStr = null;
+            _bld_str_print = null;
+            _bld_taion_str_print = null;
+            _hanteiLv_amikake_back = null;
+            _hanteiLv_amikake_fore = null;
+            _sokutei_result_amikake_fore = null;
+            _sokutei_place_fontColor = null;
+            _sokutei_place_backColor = null;
+            _licLimitDays_amikake = null;
+            _bld_amikake_back = null;
+            _pulse_amikake_back = null;
+            _bld_taion_amikake = null;
+            _sokutei_hanteiLv = null;
         }
 
-        /// <summary>
-        /// The colours of the texts: the red band (赤帯) from the monitor's emphasised level up, the mailed results' place
-        /// in the colours the monitor settings give them, the licence days within the warning (red) and caution
-        /// (orange) periods, blood pressure and pulse out of their range.
-        /// </summary>
-        protected virtual void DataRefreshColors()
+        private bool IsAkaobi
+        {
+            get { return sokutei_result >= 0 && sokutei_hanteiLv > 0 && sokutei_hanteiLv >= GlobalData.Setting.MonitorSection.emphasisDecisionLv; }
+        }
+
+        private string HanteiLvText()
+        {
+            if (sokutei_result < 0)
+            {
+                return string.Empty;
+            }
+            string name = sokutei_hanteiLv_if_str;
+            return string.IsNullOrEmpty(name) ? sokutei_hanteiLv.ToString() : name;
+        }
+
+        private string GroupName(int groupType)
+        {
+            GroupObject group = GetGroup(groupType);
+            return group == null ? string.Empty : group.group_name;
+        }
+
+        private Color PlaceFontColor()
         {
             MonitorSectionObject_Base monitor = GlobalData.Setting.MonitorSection;
-            bool akaobi = sokutei_result >= 0 && sokutei_hanteiLv > 0 && sokutei_hanteiLv >= monitor.emphasisDecisionLv;
-            hanteiLv_amikake_back = akaobi ? GlobalConstClass_Base.ColorSection.RED_500 : GlobalConstClass_Base.ColorSection.WHITE;
-            hanteiLv_amikake_fore = akaobi ? GlobalConstClass_Base.ColorSection.WHITE : GlobalConstClass_Base.ColorSection.BLACK;
-            sokutei_result_amikake_fore = hanteiLv_amikake_fore;
-            sokutei_place_fontColor = isMobile ? monitor.fontColorOfMobileEmail
-                : sokutei_way == 21 ? monitor.fontColorOfPRO2Email
-                : GlobalConstClass_Base.ColorSection.BLACK;
-            if (sokutei_place_fontColor.IsEmpty)
+            Color color = isMobile ? monitor.fontColorOfMobileEmail : sokutei_way == 21 ? monitor.fontColorOfPRO2Email : Color.Empty;
+            return color.IsEmpty ? GlobalConstClass_Base.ColorSection.BLACK : color;
+        }
+
+        private Color LicLimitDaysColor()
+        {
+            MonitorSectionObject_Base monitor = GlobalData.Setting.MonitorSection;
+            if (sokutei_licLimitDays >= 0 && sokutei_licLimitDays <= monitor.warningLicensePeriodDay)
             {
-                sokutei_place_fontColor = GlobalConstClass_Base.ColorSection.BLACK;
+                return GlobalConstClass_Base.ColorSection.RED_200;
             }
-            licLimitDays_amikake = sokutei_licLimitDays >= 0 && sokutei_licLimitDays <= monitor.warningLicensePeriodDay ? GlobalConstClass_Base.ColorSection.RED_200
-                : sokutei_licLimitDays >= 0 && sokutei_licLimitDays <= monitor.cautionLicensePeriodDay ? GlobalConstClass_Base.ColorSection.ORANGE_100
-                : GlobalConstClass_Base.ColorSection.WHITE;
-            bld_amikake_back = JudgeBldHiValue > 0 || JudgeBldLowValue > 0 ? GlobalConstClass_Base.ColorSection.BROWN_75 : GlobalConstClass_Base.ColorSection.WHITE;
-            pulse_amikake_back = JudgePulseValue > 0 ? GlobalConstClass_Base.ColorSection.BROWN_75 : GlobalConstClass_Base.ColorSection.WHITE;
+            if (sokutei_licLimitDays >= 0 && sokutei_licLimitDays <= monitor.cautionLicensePeriodDay)
+            {
+                return GlobalConstClass_Base.ColorSection.ORANGE_100;
+            }
+            return GlobalConstClass_Base.ColorSection.WHITE;
+        }
+
+        private Color TaionColor()
+        {
+            TemperatureSectionObject_Base temperature = GlobalData.Setting.TemperatureSection;
+            if (bld_taion <= 0)
+            {
+                return GlobalConstClass_Base.ColorSection.WHITE;
+            }
+            if (temperature.temperatureDataWarningValue_High > 0 && bld_taion >= temperature.temperatureDataWarningValue_High)
+            {
+                return GlobalConstClass_Base.ColorSection.PINK_100;
+            }
+            if (temperature.temperatureDataWarningValue_Low > 0 && bld_taion <= temperature.temperatureDataWarningValue_Low)
+            {
+                return GlobalConstClass_Base.ColorSection.BLUE_075;
+            }
+            return GlobalConstClass_Base.ColorSection.WHITE;
         }
 
         /// <summary>The name of the judgement level of the reading (the settings' level names); empty without a reading.</summary>

@@ -7,8 +7,9 @@ using RecCore.Global;
 namespace RecCore.Object
 {
     /// <summary>
-    /// An alcohol check as the lists and reports show it: its texts and colours as the program hands them on,
-    /// and the names of the attendance items (by AttendanceLeavingSection.attendanceLeavingItemName).
+    /// An alcohol check as the lists and reports show it: the member's name, the names of the attendance items
+    /// (by AttendanceLeavingSection.attendanceLeavingItemName) and the list's row colours; the check's own texts and
+    /// colours are AlcMeasureObject's.
     /// </summary>
     [Serializable]
     public class AlcMeasureObject_Base : AlcMeasureObject_Property
@@ -17,38 +18,10 @@ namespace RecCore.Object
         public static readonly string[] syukkoArray = { AlcObject_Lang.JOMUMAE, AlcObject_Lang.SYUKKO, AlcObject_Lang.SYUKKIN, AlcObject_Lang.SHIGYO };
         public static readonly string[] kikoArray = { AlcObject_Lang.JOMUGO, AlcObject_Lang.KIKO, AlcObject_Lang.TAIKIN, AlcObject_Lang.SYUGYO };
 
-        /// <summary>The ID, padded with spaces in front to the list's width.</summary>
-        public string member_id_spAdd { get; set; } = string.Empty;
         public string member_name { get; set; } = string.Empty;
         public string member_kana { get; set; } = string.Empty;
-        public string sokutei_dateTime_str { get; set; } = string.Empty;
-        public string sokutei_result_str { get; set; } = string.Empty;
-        public string sokutei_hanteiLv_str { get; set; } = string.Empty;
-        public string sokutei_place_str { get; set; } = string.Empty;
-        public string sokutei_licLimitDays_str { get; set; } = string.Empty;
-        public string biko_str_detail { get; set; } = string.Empty;
-        public string kinmu_kubun_str { get; set; } = string.Empty;
-        public string group1_cd_Name { get; set; } = string.Empty;
-        public string group2_cd_Name { get; set; } = string.Empty;
-        public string car_no_str { get; set; } = string.Empty;
-        public string bld_str { get; set; } = string.Empty;
-        public string bld_pulse_str { get; set; } = string.Empty;
-        public string bld_taion_str { get; set; } = string.Empty;
         /// <summary>The place's name alone (empty when it has none).</summary>
         public string sokutei_placeName { get; set; } = string.Empty;
-        public string bld_dateTime_prtStr { get; set; } = string.Empty;
-        public string bld_str_print { get; set; } = string.Empty;
-        public string bld_taion_str_print { get; set; } = string.Empty;
-
-        public Color hanteiLv_amikake_fore { get; set; } = Color.Black;
-        public Color hanteiLv_amikake_back { get; set; } = Color.White;
-        public Color sokutei_result_amikake_fore { get; set; } = Color.Black;
-        public Color sokutei_place_fontColor { get; set; } = Color.Black;
-        public Color sokutei_place_backColor { get; set; } = Color.White;
-        public Color licLimitDays_amikake { get; set; } = Color.White;
-        public Color bld_amikake_back { get; set; } = Color.White;
-        public Color pulse_amikake_back { get; set; } = Color.White;
-        public Color bld_taion_amikake { get; set; } = Color.White;
 
         /// <summary>
         /// The name of a 勤務区分 (1 going out, 2 coming back; other values have none): the name the settings

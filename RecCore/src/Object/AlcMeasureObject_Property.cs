@@ -26,8 +26,6 @@ namespace RecCore.Object
         public string broken_reason { get; set; } = string.Empty;
         /// <summary>Check code of the picture (to find a changed picture).</summary>
         public byte[] sokutei_picCheckCd { get; set; } = new byte[] { };
-        /// <summary>判定レベル of the reading (0: not detected).</summary>
-        public short sokutei_hanteiLv { get; set; }
         public string biko_str { get; set; } = string.Empty;
         public string bld_biko_str { get; set; } = string.Empty;
         /// <summary>The result mail was sent / is marked to be sent again.</summary>
