@@ -254,5 +254,22 @@ namespace AlcRec.Tests
       Assert.True(new MasterReadManager().MemberReadAll(10, out members));
       Assert.Equal(new[] { "Taro", "Hanako" }, members.Select(m => m.member_name));
     }
+    [Fact]
+    public void TheSensorUnitChecksOfADayAreReadBackAsOneRowOfTheMonth()
+    {
+      DateTime day = new DateTime(2024, 6, 3);
+      var write = new EffectiveConfWriteManager();
+      Assert.True(write.EffectiveConfRegist(10, new EffectiveConfObject { confKind = 1, system_date = day, confResult = 2, edit_datetime = day.AddHours(9) }));
+      Assert.True(write.EffectiveConfRegist(10, new EffectiveConfObject { confKind = 1, system_date = day, confResult = 1, edit_datetime = day.AddHours(10) }));   // checked again: the later result stands
+      Assert.True(write.EffectiveConfRegist(10, new EffectiveConfObject { confKind = 2, system_date = day, confResult = 2, edit_datetime = day.AddHours(9) }));
+      Assert.True(write.EffectiveConfRegist(10, new EffectiveConfObject { confKind = 1, system_date = day.AddMonths(1), confResult = 1 }));
+
+      var list = new List<EffectiveConfDispObject>();
+      Assert.True(new EffectiveConfReadManager().EffectiveConfReadHistory(0, new EffectiveConfSelectObject { system_date_from = new DateTime(2024, 6, 1), system_date_to = new DateTime(2024, 6, 30) }, ref list));
+
+      EffectiveConfDispObject row = Assert.Single(list);
+      Assert.Equal(day, row.conf_datetime);
+      Assert.Equal(new short[] { 1, 2, 0, 0 }, new[] { row.broken_result, row.power_result, row.noAlc_result, row.inclAlc_result });
+    }
   }
 }
