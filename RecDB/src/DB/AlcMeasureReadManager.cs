@@ -45,7 +45,8 @@ namespace RecDB.DB
             {
                 if (!groups[i]) ways.Add(i.ToString());
             }
-            if (ways.Count > 0) where.Add("sokutei_way NOT IN (" + string.Join(", ", ways) + ")");
+            // The measuring ways are grouped by their tens: group 1 the roll-call keys (11, 12), 2 the results mailed in (21-25), ...
+            if (ways.Count > 0) where.Add("sokutei_way / 10 NOT IN (" + string.Join(", ", ways) + ")");
             if (!sel.isMode_mail_sokutei) where.Add("IFNULL(recv_popUID, '') = ''");
             return " WHERE " + string.Join(" AND ", where)
                 + (sel.isSort_receive_date ? " ORDER BY receive_date, sokutei_dateTime" : " ORDER BY sokutei_dateTime, receive_date");

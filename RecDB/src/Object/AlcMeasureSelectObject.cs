@@ -27,7 +27,7 @@ namespace RecDB.Object
         public string member_name = string.Empty;
         /// <summary>The judgement level: only results at or above it (0 is no condition).</summary>
         public float sokutei_result;
-        /// <summary>The measuring ways (sokutei_way N is group N) taken into the result; false leaves the group out.</summary>
+        /// <summary>The groups of measuring ways taken into the result (group N: sokutei_way N0 to N9); false leaves the group out.</summary>
         public bool isSokutei_way_group2 = true;
         public bool isSokutei_way_group4 = true;
         public bool isSokutei_way_group5 = true;

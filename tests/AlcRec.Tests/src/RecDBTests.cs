@@ -107,6 +107,12 @@ namespace AlcRec.Tests
       Assert.True(new AlcMeasureReadManager().AlcMeasureReadPast((int)ALCDbUse.ReadMode_AlcEaweasureList, select, ref list));
       Assert.Equal(new[] { "00000101", "00000102" }, list.Select(m => m.member_id));
       Assert.Equal(2, new AlcMeasureReadManager().AlcMeasureReadCount(select));
+      AlcMeasureObject mailed = Check("00000103", at.AddMinutes(3), 0f);
+      mailed.sokutei_way = 21;   // a result mailed in (group 2)
+      Assert.True(writer.AlcMeasureAdd(1, mailed));
+      Assert.Equal(3, new AlcMeasureReadManager().AlcMeasureReadCount(select));
+      select.isSokutei_way_group2 = false;
+      Assert.Equal(2, new AlcMeasureReadManager().AlcMeasureReadCount(select));
     }
 
     [Fact]
