@@ -218,7 +218,7 @@ CREATE TABLE IF NOT EXISTS M_RecvMailAddress (
 -- @file alctable
 -- alctable_main.accdb
 
--- アルコール測定結果 (measured and unmeasured records)
+-- アルコール測定結果 (measured and unmeasured records; an unmeasured record is kept for each time it was made)
 CREATE TABLE IF NOT EXISTS T_AlcMeasure (
     member_id TEXT NOT NULL,
     member_id_spAdd TEXT,
@@ -276,7 +276,7 @@ CREATE TABLE IF NOT EXISTS T_AlcMeasure (
     sender_receive_date DATETIME,
     edit_datetime DATETIME,
     guid TEXT,
-    PRIMARY KEY (member_id, sokutei_dateTime, receive_date, sokutei_way)
+    PRIMARY KEY (member_id, sokutei_dateTime, receive_date, sokutei_way, misokutei_create_datetime)
 );
 CREATE INDEX IF NOT EXISTS IX_AlcMeasure_receive ON T_AlcMeasure (receive_date);
 CREATE INDEX IF NOT EXISTS IX_AlcMeasure_popuid ON T_AlcMeasure (recv_popRecvDatetime);

@@ -13,6 +13,8 @@ namespace RecDB.DB
     public class AlcMeasureReadManager : RecDBManager_Base
     {
         protected const string SELECT_ALC = "SELECT * FROM T_AlcMeasure";
+        /// <summary>An unmeasured record (未測定: ways 51, 52 ended with 6, as AlcMeasureObject.isMisokutei).</summary>
+        protected const string UNMEASURED = "(sokutei_endWay = 6 AND sokutei_way IN (51, 52))";
 
         protected static bool IsSet(DateTime date)
         {
@@ -24,10 +26,10 @@ namespace RecDB.DB
         {
             List<string> where = new List<string>();
             // 測定済みは測定日時、未測定は作成日時で期間を見る
-            List<string> measured = new List<string> { "IFNULL(isMisokutei_Available, 0) = 0" };
+            List<string> measured = new List<string> { "NOT " + UNMEASURED };
             if (IsSet(sel.sokutei_dateTime_from)) { measured.Add("sokutei_dateTime >= @sf"); p["@sf"] = sel.sokutei_dateTime_from; }
             if (IsSet(sel.sokutei_dateTime_to)) { measured.Add("sokutei_dateTime < @st"); p["@st"] = sel.sokutei_dateTime_to; }
-            List<string> unmeasured = new List<string> { "IFNULL(isMisokutei_Available, 0) = 1" };
+            List<string> unmeasured = new List<string> { UNMEASURED };
             if (IsSet(sel.misokutei_search_dateTime_from)) { unmeasured.Add("misokutei_create_datetime >= @mf"); p["@mf"] = sel.misokutei_search_dateTime_from; }
             if (IsSet(sel.misokutei_search_dateTime_to)) { unmeasured.Add("misokutei_create_datetime < @mt"); p["@mt"] = sel.misokutei_search_dateTime_to; }
             where.Add("((" + string.Join(" AND ", measured) + ") OR (" + string.Join(" AND ", unmeasured) + "))");
@@ -186,7 +188,7 @@ namespace RecDB.DB
         {
             try
             {
-                count = Convert.ToInt32(RecDBAccess.AlcTable.Scalar("SELECT COUNT(*) FROM T_AlcMeasure WHERE system_date = @d AND IFNULL(isMisokutei_Available, 0) = 0",
+                count = Convert.ToInt32(RecDBAccess.AlcTable.Scalar("SELECT COUNT(*) FROM T_AlcMeasure WHERE system_date = @d AND NOT " + UNMEASURED,
                     new Dictionary<string, object> { { "@d", AlcRecUtilityClass.GetSystemDate() } }));
                 return true;
             }
@@ -229,7 +231,7 @@ namespace RecDB.DB
             try
             {
                 list = RecDBAccess.AlcTable.Select<AlcMeasureObject>(SELECT_ALC
-                    + " WHERE sokutei_system_date = @d AND IFNULL(isMisokutei_Available, 0) = 0 AND sokutei_endWay <> 0 ORDER BY sokutei_dateTime",
+                    + " WHERE sokutei_system_date = @d AND NOT " + UNMEASURED + " AND sokutei_endWay <> 0 ORDER BY sokutei_dateTime",
                     new Dictionary<string, object> { { "@d", AlcRecUtilityClass.GetSystemDate() } });
                 return true;
             }

@@ -113,6 +113,20 @@ namespace AlcRec.Tests
       Assert.Equal(3, new AlcMeasureReadManager().AlcMeasureReadCount(select));
       select.isSokutei_way_group2 = false;
       Assert.Equal(2, new AlcMeasureReadManager().AlcMeasureReadCount(select));
+
+      // An unmeasured record (way 51 ended with 6) is found by the time it was made, not by its check time.
+      AlcMeasureObject missing = Check("00000104", at.Date, 0f);
+      missing.sokutei_way = 51;
+      missing.sokutei_endWay = 6;
+      missing.misokutei_create_datetime = at.AddHours(3);
+      Assert.True(writer.AlcMeasureAdd(1, missing));
+      select = new AlcMeasureSelectObject
+      {
+        sokutei_dateTime_from = new DateTime(9999, 12, 31), sokutei_dateTime_to = new DateTime(9999, 12, 31, 23, 59, 59),
+        misokutei_search_dateTime_from = at, misokutei_search_dateTime_to = at.AddDays(1),
+      };
+      Assert.True(new AlcMeasureReadManager().AlcMeasureReadPast(2, select, ref list));
+      Assert.Equal("00000104", Assert.Single(list).member_id);
     }
 
     [Fact]
