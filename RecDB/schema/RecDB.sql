@@ -382,3 +382,14 @@ CREATE TABLE IF NOT EXISTS W_AlcMeasure (
     work_state INTEGER NOT NULL,
     PRIMARY KEY (member_id, sokutei_dateTime)
 );
+
+-- @file mastertdb
+-- master.tdb (in the data folder): the common old master that ALCPROMasterConvert makes from the
+-- live members of membermaster_main.accdb; its member IDs are numbers.
+
+CREATE TABLE IF NOT EXISTS M_Member (
+    member_id INTEGER NOT NULL,
+    member_name TEXT,
+    member_kana TEXT,
+    PRIMARY KEY (member_id)
+);

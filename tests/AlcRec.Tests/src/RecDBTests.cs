@@ -291,5 +291,20 @@ namespace AlcRec.Tests
       Assert.Equal(day, row.conf_datetime);
       Assert.Equal(new short[] { 1, 2, 0, 0 }, new[] { row.broken_result, row.power_result, row.noAlc_result, row.inclAlc_result });
     }
+    [Fact]
+    public void TheOldMasterTakesTheLiveMembersWhoseIDIsANumber()
+    {
+      var regist = new MasterDBRegistManageClass();
+      Assert.True(regist.MemberUpdateWrite(new MemberObject { member_id = "00000101", member_name = "Taro" }, false));
+      Assert.True(regist.MemberUpdateWrite(new MemberObject { member_id = "A12", member_name = "Jiro" }, false));
+      var retired = new MemberObject { member_id = "00000103", member_name = "Saburo" };
+      Assert.True(regist.MemberUpdateWrite(retired, false));
+      Assert.True(regist.MemberDelWrite(retired));
+
+      Assert.True(new ALCPROMasterConvert().ConvertNewToOld());
+
+      Assert.Equal(new[] { "101|Taro" }, Rows(Path.Combine(data, "master.tdb"), "SELECT member_id, member_name FROM M_Member"));
+      Assert.False(File.Exists(Path.Combine(data, "master.tdb.work")));
+    }
   }
 }
