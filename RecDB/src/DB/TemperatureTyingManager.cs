@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Linq;
 using RecCore.Global;
 using RecCore.Object;
 using RecDB.Object;
