@@ -100,6 +100,44 @@ namespace RecFileIO.FileIO
             return Write(Concat(Prefix("出", header), Prefix("退", header)), InOutRows(list, true), path);
         }
 
+        /// <summary>
+        /// カスタマイズCSV出力 (the result CSV button of the main screen): the measurements in the
+        /// layout of OutPutSokuteiResultCsv, into outPath (a file, or a folder that gets
+        /// Result_{formatCd}_yyyyMMddHHmmss.csv). The customized formats' definition files
+        /// (ActivateCsv\FileFormat_{objectCd}{formatCd}.xml) and their edit functions
+        /// (CustamaizeItemEditClass_Base) are not in the build, so every format code gives this layout.
+        /// </summary>
+        public virtual bool CreateCustomizeCSV(List<AlcMeasureObject> list, string outPath, string formatCd, string objectCd, string optionalCd)
+        {
+            return OutPutSokuteiResultCsv(list, CsvPath(outPath, "Result_" + formatCd));
+        }
+
+        /// <summary>カスタマイズCSV出力 of blood-pressure results (BldResult_yyyyMMddHHmmss.csv in a folder).</summary>
+        public virtual bool CreateCustomizeCSV_Bld(List<BldMeasureObject> list, string outPath)
+        {
+            return OutPutSokuteiBldMeasureResultCsv(list, CsvPath(outPath, "BldResult"));
+        }
+
+        /// <summary>
+        /// データ出力の付帯データ: every stored measurement (the past ones the data-out reads) beside
+        /// the list's CSV, as EtcData_{formatCd}_yyyyMMddHHmmss.csv in the folder of outPath.
+        /// </summary>
+        public virtual bool OutPutEtcData(List<AlcMeasureObject> list, string outPath, string formatCd, string objectCd, string optionalCd)
+        {
+            string folder = Directory.Exists(outPath) ? outPath : Path.GetDirectoryName(outPath);
+            return OutPutSokuteiResultCsv(list, CsvPath(folder, "EtcData_" + formatCd));
+        }
+
+        /// <summary>outPath itself when it names a file, else a file name + the time in the folder outPath.</summary>
+        protected virtual string CsvPath(string outPath, string name)
+        {
+            if (Directory.Exists(outPath))
+            {
+                return Path.Combine(outPath, name + "_" + AlcRecUtilityClass.NowDateTime().ToString("yyyyMMddHHmmss") + ".csv");
+            }
+            return Path.HasExtension(outPath) ? outPath : outPath + ".csv";
+        }
+
         /// <summary>The measurements of every day of every week, in order.</summary>
         protected virtual List<string[]> WeekRows(List<AlcMeasureWeeklyObject> list, bool withBld)
         {

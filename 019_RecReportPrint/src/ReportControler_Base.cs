@@ -205,6 +205,21 @@ namespace RecReport.Print
             }
         }
 
+        /// <summary>
+        /// 呼出し元画面の位置と大きさ: the modal preview opens over it (none: where Windows puts it)
+        /// </summary>
+        public virtual System.Drawing.Rectangle Owner { get; set; }
+
+        /// <summary>
+        /// 出力件数 (the number of records the caller hands over; the feedback list passes 0)
+        /// </summary>
+        public virtual int DataCount { get; set; }
+
+        /// <summary>
+        /// 明細の空行埋め (the feedback list turns it off)
+        /// </summary>
+        public virtual bool ReportFill { get; set; } = true;
+
         #endregion
 
         #region オーバライド
@@ -271,6 +286,11 @@ namespace RecReport.Print
             // ViewMode is passed only to the modal form; the non-modal path leaves the viewer's
             // own value, so the print-range display applies only here.
             cForm1.ViewMode = ViewMode;
+            if (!Owner.IsEmpty)
+            {
+                cForm1.StartPosition = FormStartPosition.Manual;
+                cForm1.Bounds = Owner;
+            }
 
             //フォームを表示します
             cForm1.ShowDialog();
