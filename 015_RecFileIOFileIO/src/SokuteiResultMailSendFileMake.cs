@@ -222,6 +222,37 @@ namespace RecFileIO.FileIO
             WriteQueueFile(unSndTimeFilePath, unSndMailFileObj);
         }
 
+        /// <summary>
+        /// 測定結果メールの送信ファイル作成: queues the result mail of a check (subject, text and
+        /// addresses' keys; the forwarding mark when isForward). false when its content cannot be mailed.
+        /// </summary>
+        public virtual bool UnSendMailFileMake(AlcMeasureObject alcMeaObj, bool isForward)
+        {
+            UnSendMailFileObject mail = SetUnSndMailFileObj(alcMeaObj, MakeMailSubject(alcMeaObj, isForward), MakeMailText(alcMeaObj));
+            if (!CheckUnSndMailFileObj(mail))
+            {
+                return false;
+            }
+            string withPicture, withoutPicture;
+            MakeUnSendSokuteiMailData(mail, out withPicture, out withoutPicture);
+            return true;
+        }
+
+        /// <summary>
+        /// 未測定メールの送信ファイル作成: queues the mail of a member who has not checked (its text
+        /// carries the reason, misokutei_txt) as one file *_msk.smd, mailed without a picture.
+        /// </summary>
+        public virtual bool UnSendMisokuteiMailFileMake(AlcMeasureObject alcMeaObj)
+        {
+            UnSendMailFileObject mail = SetUnSndMailFileObj(alcMeaObj, MakeMailSubject(alcMeaObj, false), MakeMailText(alcMeaObj));
+            if (!CheckUnSndMailFileObj(mail))
+            {
+                return false;
+            }
+            WriteQueueFile(QueueFileBaseName(mail.Member_id_spAdd, "_msk.smd") + "_msk.smd", mail);
+            return true;
+        }
+
         /// <summary>Whether queued content can be mailed: a known mail type and a subject.</summary>
         public virtual bool CheckUnSndMailFileObj(UnSendMailFileObject unSndMailFileObj)
         {

@@ -284,6 +284,43 @@ namespace AlcRec.Tests
     }
 
     [Fact]
+    public void MaintenanceDeletesTheMonthsBeforeTheKeptRangeOnceADay()
+    {
+      GlobalData.Setting.ManagerSection.measureDataSaveRangeMonth = 3;
+      DateTime today = AlcRecUtilityClass.GetSystemDate();
+      string old = Path.Combine(data, "jpg" + today.AddMonths(-4).ToString("yyMM"));
+      string kept = Path.Combine(data, "jpg" + today.AddMonths(-3).ToString("yyMM"));
+      string oldLog = Path.Combine(data, "log", "system", today.AddMonths(-5).ToString("yyyyMMdd") + ".log");
+      Directory.CreateDirectory(old);
+      Directory.CreateDirectory(kept);
+      Directory.CreateDirectory(Path.GetDirectoryName(oldLog));
+      File.WriteAllText(oldLog, "");
+      AlcMaintenanceClass mainte = new AlcMaintenanceClass();
+
+      mainte.DeleteFileMaintenance();
+
+      Assert.False(Directory.Exists(old));
+      Assert.False(File.Exists(oldLog));
+      Assert.True(Directory.Exists(kept));
+      Assert.Equal(today, mainte.LastMaintenanceDate.GetSystemDate());
+      // the same business day again: nothing is deleted
+      Directory.CreateDirectory(old);
+      mainte.DeleteFileMaintenance();
+      Assert.True(Directory.Exists(old));
+    }
+
+    [Fact]
+    public void UnmeasuredMailIsQueuedWithoutItsPicture()
+    {
+      AlcMeasureObject m = new AlcMeasureObject { member_id = "1001", member_name = "山田", sokutei_result = -1, misokutei_txt = "休暇", sokutei_dateTime = new DateTime(2024, 5, 1, 9, 0, 0) };
+      Assert.True(new SokuteiResultMailSendFileMake().UnSendMisokuteiMailFileMake(m));
+      string queued = Assert.Single(Directory.GetFiles(Path.Combine(data, "log", "mailsend", "sendyet")));
+      Assert.EndsWith("_1001_msk.smd", queued);
+      string xml = File.ReadAllText(queued);
+      Assert.Contains("未測定理由：休暇", xml);
+    }
+
+    [Fact]
     public void AbstractSystemLogHasTheStartAndTheEnd()
     {
       Log_AbstractSysClass log = new Log_AbstractSysClass();
