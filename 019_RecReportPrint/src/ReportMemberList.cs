@@ -187,7 +187,7 @@ namespace RecReport.Print
             _listMember[row].DataRefresh();
 
             // 測定対象
-            if (_listMember[row].measure_type == MeasureType.AsTaion)
+            if (_listMember[row].measure_type == MemberObject_Base.Member_Measure.NoAlcCheckNessesary)
             {
                 // Alcohol-exempt remark for temperature-only members appears only when
                 // registration of non-measuring members is enabled.
@@ -209,8 +209,8 @@ namespace RecReport.Print
             // From here on remarks are appended with a newline when one already exists, so a row
             // can carry up to three lines, always in the order alcohol, schedule list, blood
             // pressure.
-            if (_listMember[row].measure_type == MeasureType.AsTaion
-             || _listMember[row].measure_type == MeasureType.BldTaion)
+            if (_listMember[row].measure_type == MemberObject_Base.Member_Measure.NoAlcCheckNessesary
+             || _listMember[row].measure_type == MemberObject_Base.Member_Measure.NeedAlwaysAlcCheckUnYotei)
             {
                 if (GlobalData.Setting.UnmeasredManageSection.isUseUnmeasure)
                 {

@@ -31,6 +31,7 @@ namespace AlcRec.Tests
     class BldList : ReportBldResultList { public string Folder; protected override string GetFormatFolder() { return Folder; } }
     class WeeklyList : ReportResultWeeklyList { public string Folder; protected override string GetFormatFolder() { return Folder; } }
     class PairList : ReportResultAttendanceLeavingList { public string Folder; protected override string GetFormatFolder() { return Folder; } }
+    class MemberList : ReportMemberList { public string Folder; protected override string GetFormatFolder() { return Folder; } }
     class PairPhotoList : ReportResultAttendanceLeavingPhotoList { public string Folder; protected override string GetFormatFolder() { return Folder; } }
 
     readonly GlobalSettingClass _saved = GlobalData.Setting;
@@ -370,6 +371,37 @@ namespace AlcRec.Tests
       Assert.Contains("A2\t 山田 ", lines);
       Assert.Contains("image\t" + GlobalData.Setting.CommonSection.applicationDataFolder + "\\jpg2404\\" + inPic, lines);
       Assert.Contains("image\t" + GlobalData.Setting.CommonSection.applicationDataFolder + "\\jpg2404\\" + outPic, lines);
+    }
+
+    [Fact]
+    public void MemberListPrintsEachMemberWithTheRemarkOfTheirMeasureType()
+    {
+      GlobalData.Setting.AttendanceLeavingSection.isUseRegistAlowNoMeasureMember = true;
+      var layout = new[]
+      {
+        new[] { "**PrintName" },
+        new[] { "**No", "**Name", "**LIC_NO", "**Biko" },
+      };
+      var members = new List<MemberObject>
+      {
+        new MemberObject { member_id = "1", member_name = "山田", lic_no = "123456789012", measure_type = MemberObject_Base.Member_Measure.NeedAlwaysAlcCheck, isTaion_alcBld_hissusya = true },
+        new MemberObject { member_id = "2", member_name = "鈴木", measure_type = MemberObject_Base.Member_Measure.NoAlcCheckNessesary, isTaion_alcBld_hissusya = true },
+      };
+      var report = new MemberList { Folder = _folder, ModalWindow = true };
+
+      // the format's count of licence classes (D2) must be a number above 0
+      Format("format_mcus.xlsx", "A1:D1", "A2:D2", layout, "D2", "0", "E2", "20");
+      Assert.False(Preview(() => report.ReportPreview(members), v => { }));
+      Assert.Equal(24002035, report.GetLastMsgObj().cd);
+      Assert.Equal("種類最大数", report.GetLastMsgObj().word[0]);
+
+      Format("format_mcus.xlsx", "A1:D1", "A2:D2", layout, "D2", "4", "E2", "20");
+      string xlsx = _folder + "out.xlsx";
+      Assert.True(Preview(() => report.ReportPreview(members), v => v.SaveAs(xlsx, ExcelVersion.Xlsx)));
+
+      string[][] page = Cells(xlsx, 1);
+      Assert.Equal(new[] { " 1 ", " 山田 ", " 123456789012 ", "  " }, page[1].Take(4));
+      Assert.Equal(new[] { " 2 ", " 鈴木 ", "  ", " アルコール測定不要 " }, page[2].Take(4));
     }
 
     [Fact]
