@@ -206,6 +206,15 @@ namespace AlcRec.Tests
       GroupObject back = Assert.Single(reader.UpdateGroupObject);
       Assert.Equal(new[] { "7", "第一課", "ka1@example.jp" }, new[] { back.group_cd, back.group_name, back.mail_address });
       Assert.Equal("7", reader.UpdateAddressObject[0].ocm_cd);
+
+      // written as the import screen writes it, and read back from the member database
+      Assert.True(new RecDB.DB.MasterDBRegistManageClass().GroupAddListWrite(2, reader.UpdateGroupObject, reader.UpdateAddressObject));
+      List<GroupObject> groups;
+      Assert.True(new RecDB.DB.MasterReadManager().Group2ReadLife(3, out groups));
+      Assert.Equal("第一課", Assert.Single(groups).group_name);
+      List<SendMailAddressObject> addresses;
+      Assert.True(new RecDB.DB.MasterReadManager().SendMailAddressGroup2Read(5, out addresses));
+      Assert.Equal("ka1@example.jp", Assert.Single(addresses).mail_address);
     }
 
     [Fact]
