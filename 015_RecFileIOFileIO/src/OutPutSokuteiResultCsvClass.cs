@@ -15,9 +15,9 @@ namespace RecFileIO.FileIO
     /// </summary>
     public class OutPutSokuteiResultCsvClass
     {
-        /// <summary>エクスポート処理を正常に完了できませんでした。</summary>
+        /// <summary>エクスポート処理を正常に完了できませんでした。 (the code the callers show for a failed export)</summary>
         protected const int MSG_EXPORT_NG = 90201004;
-        /// <summary>エクスポート処理が完了しました。</summary>
+        /// <summary>The export's success, in the same series (its text belongs in OutPutSokuteiResultCsvClass_MsgConst, which is not in the tree).</summary>
         protected const int MSG_EXPORT_OK = 90201002;
 
         /// <summary>The message of the last export.</summary>
