@@ -40,8 +40,48 @@ namespace RecFileIO.FileIO
         protected const int FILE_CREW_IFNO_GROUPUNREGISTERED_ERROR = 65304144;
         protected const int FILE_CREW_IFNO_ALPHANUMERIC_ERROR = 65304154;
 
-        /// <summary>Items of a row (the columns OutPutCrewInformationCsvClass writes).</summary>
-        public const int ITEM_COUNT = 12;
+        /// <summary>
+        /// The columns of a member CSV of a format (CSVSection.crewListCSVFormatCd), as the import
+        /// screen shows them: 2 管理者CSV出力 (what OutPutCrewInformationCsvClass writes), 1 the same
+        /// without フリガナ, 137 the file made from the master (licence number and limit), 140 with
+        /// 所属1コード, any other (101 the other system's file) ID and name only.
+        /// </summary>
+        protected virtual string[] Layout(short formatCd)
+        {
+            switch (formatCd)
+            {
+                case 2:
+                    return OutPutCrewInformationCsvClass.CrewCsvHeader;
+                case 1:
+                    return Array.FindAll(OutPutCrewInformationCsvClass.CrewCsvHeader, x => x != InputCrewInformation_Lang.FURIGANA);
+                case 137:
+                    return new[] { InputCrewInformation_Lang.ID, InputCrewInformation_Lang.NAMAE, InputCrewInformation_Lang.MENKYOSHO_BANGO, InputCrewInformation_Lang.MENKYO_KIGEN };
+                case 140:
+                    return new[] { InputCrewInformation_Lang.ID, InputCrewInformation_Lang.NAMAE, InputCrewInformation_Lang.SHOZOKU1_CODE };
+                default:
+                    return new[] { InputCrewInformation_Lang.ID, InputCrewInformation_Lang.NAMAE };
+            }
+        }
+
+        /// <summary>Puts an item of a row, by its column's heading, into the row object.</summary>
+        protected virtual void SetItem(InPutCrewInformationObject obj, string column, string value)
+        {
+            switch (column)
+            {
+                case InputCrewInformation_Lang.ID: obj.CrewInformationID = value; break;
+                case InputCrewInformation_Lang.NAMAE: obj.CrewInformationName = value; break;
+                case InputCrewInformation_Lang.FURIGANA: obj.CrewInformationNameKana = value; break;
+                case InputCrewInformation_Lang.MENKYOSHO_BANGO: obj.LicenseNumber = value; break;
+                case InputCrewInformation_Lang.KOFUBI: obj.LicenseGetDate = value; break;
+                case InputCrewInformation_Lang.MENKYO_KIGEN: obj.LicenseTimeLimit = value; break;
+                case InputCrewInformation_Lang.SHOZOKU1_CODE: obj.GroupCode1 = value; break;
+                case InputCrewInformation_Lang.SHOZOKU2_CODE: obj.GroupCode2 = value; break;
+                case InputCrewInformation_Lang.SOKUTEI: obj.AlcHissu = value; break;
+                case InputCrewInformation_Lang.KANRI: obj.UnMeasure = value; break;
+                case InputCrewInformation_Lang.KETSUATSU: obj.BldHissu = value; break;
+                case InputCrewInformation_Lang.IC_CARD_BANGOU: obj.ICCardNumber = value; break;
+            }
+        }
         /// <summary>登録可能なIDの桁数</summary>
         protected const int ID_MAX_LENGTH = 20;
         /// <summary>登録可能な名前の文字数</summary>
@@ -96,25 +136,13 @@ namespace RecFileIO.FileIO
                 {
                     continue;
                 }
-                string[] items = new string[ITEM_COUNT];
-                for (int i = 0; i < ITEM_COUNT; i++)
-                {
-                    items[i] = i < row.Length ? row[i].Trim() : string.Empty;
-                }
+                string[] layout = Layout(GlobalData.Setting.CSVSection.crewListCSVFormatCd);
                 InPutCrewInformationObject obj = new InPutCrewInformationObject();
-                obj.CrewInformationID = items[0];
-                obj.CrewInformationName = items[1];
-                obj.CrewInformationNameKana = items[2];
-                obj.LicenseNumber = items[3];
-                obj.LicenseGetDate = items[4];
-                obj.LicenseTimeLimit = items[5];
-                obj.GroupCode1 = items[6];
-                obj.GroupCode2 = items[7];
-                obj.AlcHissu = items[8];
-                obj.UnMeasure = items[9];
-                obj.BldHissu = items[10];
-                obj.ICCardNumber = items[11];
-                if (row.Length < ITEM_COUNT)
+                for (int i = 0; i < layout.Length; i++)
+                {
+                    SetItem(obj, layout[i], i < row.Length ? row[i].Trim() : string.Empty);
+                }
+                if (row.Length < layout.Length)
                 {
                     Refuse(obj, Text(FILE_CREW_IFNO_ITEM_COUNT_ERROR, InputCrewInformation_Lang.SOKUTEISYA, (r + 1).ToString(), (row.Length + 1).ToString(), string.Empty));
                 }

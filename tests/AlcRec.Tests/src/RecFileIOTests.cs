@@ -25,6 +25,7 @@ namespace AlcRec.Tests
       data = Programs.TempFolder();
       GlobalData.Setting.CommonSection.applicationDataFolder = data;
       GlobalData.Setting.CSVSection.isAddHeadingToMemberMasterCSV = true;
+      GlobalData.Setting.CSVSection.crewListCSVFormatCd = 2;   // 管理者CSV出力, the layout the program writes
     }
 
     public void Dispose()
@@ -134,6 +135,15 @@ namespace AlcRec.Tests
       Assert.Equal(new[] { "2001" }, reader.DeleteMemberObject.Select(m => m.member_id));
       Assert.Equal("999", Assert.Single(reader.DeleteLicenceObject).lic_no);
       Assert.Equal(65303033, reader.MsgMoniObj.cd);
+
+      // the file made from the master (format 137): ID, name, licence number and limit
+      GlobalData.Setting.CSVSection.crewListCSVFormatCd = 137;
+      File.WriteAllLines(csv, new[] { "2003,正しい,987654321098,20310101" }, Encoding.GetEncoding("Shift_JIS"));
+      rows = new List<InPutCrewInformationObject>();
+      reader.InPutCrewInformation(rows, csv);
+      Assert.Equal(0, reader.CheckCrewInformation(rows, 0));
+      Assert.Equal("987654321098", Assert.Single(reader.UpDateLicenseObject).lic_no);
+      Assert.Equal(new DateTime(2031, 1, 1), reader.UpDateLicenseObject[0].lic_limDate);
     }
 
     [Fact]
