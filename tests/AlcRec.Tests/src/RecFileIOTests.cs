@@ -25,6 +25,7 @@ namespace AlcRec.Tests
       data = Programs.TempFolder();
       GlobalData.Setting.CommonSection.applicationDataFolder = data;
       GlobalData.Setting.CSVSection.isAddHeadingToMemberMasterCSV = true;
+      GlobalData.Setting.CSVSection.crewListCSVFormatCd = 2;   // 管理者CSV出力, the layout the program writes
     }
 
     public void Dispose()
@@ -134,6 +135,15 @@ namespace AlcRec.Tests
       Assert.Equal(new[] { "2001" }, reader.DeleteMemberObject.Select(m => m.member_id));
       Assert.Equal("999", Assert.Single(reader.DeleteLicenceObject).lic_no);
       Assert.Equal(65303033, reader.MsgMoniObj.cd);
+
+      // the file made from the master (format 137): ID, name, licence number and limit
+      GlobalData.Setting.CSVSection.crewListCSVFormatCd = 137;
+      File.WriteAllLines(csv, new[] { "2003,正しい,987654321098,20310101" }, Encoding.GetEncoding("Shift_JIS"));
+      rows = new List<InPutCrewInformationObject>();
+      reader.InPutCrewInformation(rows, csv);
+      Assert.Equal(0, reader.CheckCrewInformation(rows, 0));
+      Assert.Equal("987654321098", Assert.Single(reader.UpDateLicenseObject).lic_no);
+      Assert.Equal(new DateTime(2031, 1, 1), reader.UpDateLicenseObject[0].lic_limDate);
     }
 
     [Fact]
@@ -206,6 +216,15 @@ namespace AlcRec.Tests
       GroupObject back = Assert.Single(reader.UpdateGroupObject);
       Assert.Equal(new[] { "7", "第一課", "ka1@example.jp" }, new[] { back.group_cd, back.group_name, back.mail_address });
       Assert.Equal("7", reader.UpdateAddressObject[0].ocm_cd);
+
+      // written as the import screen writes it, and read back from the member database
+      Assert.True(new RecDB.DB.MasterDBRegistManageClass().GroupAddListWrite(2, reader.UpdateGroupObject, reader.UpdateAddressObject));
+      List<GroupObject> groups;
+      Assert.True(new RecDB.DB.MasterReadManager().Group2ReadLife(3, out groups));
+      Assert.Equal("第一課", Assert.Single(groups).group_name);
+      List<SendMailAddressObject> addresses;
+      Assert.True(new RecDB.DB.MasterReadManager().SendMailAddressGroup2Read(5, out addresses));
+      Assert.Equal("ka1@example.jp", Assert.Single(addresses).mail_address);
     }
 
     [Fact]
@@ -281,6 +300,43 @@ namespace AlcRec.Tests
       Assert.Equal(0, rlog.AlicMeaObjCount);
       rlog.DeleteRlog();
       Assert.False(File.Exists(file));
+    }
+
+    [Fact]
+    public void MaintenanceDeletesTheMonthsBeforeTheKeptRangeOnceADay()
+    {
+      GlobalData.Setting.ManagerSection.measureDataSaveRangeMonth = 3;
+      DateTime today = AlcRecUtilityClass.GetSystemDate();
+      string old = Path.Combine(data, "jpg" + today.AddMonths(-4).ToString("yyMM"));
+      string kept = Path.Combine(data, "jpg" + today.AddMonths(-3).ToString("yyMM"));
+      string oldLog = Path.Combine(data, "log", "system", today.AddMonths(-5).ToString("yyyyMMdd") + ".log");
+      Directory.CreateDirectory(old);
+      Directory.CreateDirectory(kept);
+      Directory.CreateDirectory(Path.GetDirectoryName(oldLog));
+      File.WriteAllText(oldLog, "");
+      AlcMaintenanceClass mainte = new AlcMaintenanceClass();
+
+      mainte.DeleteFileMaintenance();
+
+      Assert.False(Directory.Exists(old));
+      Assert.False(File.Exists(oldLog));
+      Assert.True(Directory.Exists(kept));
+      Assert.Equal(today, mainte.LastMaintenanceDate.GetSystemDate());
+      // the same business day again: nothing is deleted
+      Directory.CreateDirectory(old);
+      mainte.DeleteFileMaintenance();
+      Assert.True(Directory.Exists(old));
+    }
+
+    [Fact]
+    public void UnmeasuredMailIsQueuedWithoutItsPicture()
+    {
+      AlcMeasureObject m = new AlcMeasureObject { member_id = "1001", member_name = "山田", sokutei_result = -1, misokutei_txt = "休暇", sokutei_dateTime = new DateTime(2024, 5, 1, 9, 0, 0) };
+      Assert.True(new SokuteiResultMailSendFileMake().UnSendMisokuteiMailFileMake(m));
+      string queued = Assert.Single(Directory.GetFiles(Path.Combine(data, "log", "mailsend", "sendyet")));
+      Assert.EndsWith("_1001_msk.smd", queued);
+      string xml = File.ReadAllText(queued);
+      Assert.Contains("未測定理由：休暇", xml);
     }
 
     [Fact]
