@@ -1181,7 +1181,7 @@ namespace AlcRec.ManagementLogic
                 //別窓で一覧表示
                 if (bldMeasuredList != null)
                 {
-                    path = bldMeasuredList.GetResultCSVOutputPath();
+                    path = bldMeasuredList.GetResultCSVOutputPath(false);
                     list = bldMeasuredList.MonitorCurrentBldMeasureList;
                 }             
             }
