@@ -107,6 +107,26 @@ namespace AlcRec.Tests
       Assert.True(new AlcMeasureReadManager().AlcMeasureReadPast((int)ALCDbUse.ReadMode_AlcEaweasureList, select, ref list));
       Assert.Equal(new[] { "00000101", "00000102" }, list.Select(m => m.member_id));
       Assert.Equal(2, new AlcMeasureReadManager().AlcMeasureReadCount(select));
+      AlcMeasureObject mailed = Check("00000103", at.AddMinutes(3), 0f);
+      mailed.sokutei_way = 21;   // a result mailed in (group 2)
+      Assert.True(writer.AlcMeasureAdd(1, mailed));
+      Assert.Equal(3, new AlcMeasureReadManager().AlcMeasureReadCount(select));
+      select.isSokutei_way_group2 = false;
+      Assert.Equal(2, new AlcMeasureReadManager().AlcMeasureReadCount(select));
+
+      // An unmeasured record (way 51 ended with 6) is found by the time it was made, not by its check time.
+      AlcMeasureObject missing = Check("00000104", at.Date, 0f);
+      missing.sokutei_way = 51;
+      missing.sokutei_endWay = 6;
+      missing.misokutei_create_datetime = at.AddHours(3);
+      Assert.True(writer.AlcMeasureAdd(1, missing));
+      select = new AlcMeasureSelectObject
+      {
+        sokutei_dateTime_from = new DateTime(9999, 12, 31), sokutei_dateTime_to = new DateTime(9999, 12, 31, 23, 59, 59),
+        misokutei_search_dateTime_from = at, misokutei_search_dateTime_to = at.AddDays(1),
+      };
+      Assert.True(new AlcMeasureReadManager().AlcMeasureReadPast(2, select, ref list));
+      Assert.Equal("00000104", Assert.Single(list).member_id);
     }
 
     [Fact]
@@ -253,6 +273,38 @@ namespace AlcRec.Tests
       var members = new List<MemberObject>();
       Assert.True(new MasterReadManager().MemberReadAll(10, out members));
       Assert.Equal(new[] { "Taro", "Hanako" }, members.Select(m => m.member_name));
+    }
+    [Fact]
+    public void TheSensorUnitChecksOfADayAreReadBackAsOneRowOfTheMonth()
+    {
+      DateTime day = new DateTime(2024, 6, 3);
+      var write = new EffectiveConfWriteManager();
+      Assert.True(write.EffectiveConfRegist(10, new EffectiveConfObject { confKind = 1, system_date = day, confResult = 2, edit_datetime = day.AddHours(9) }));
+      Assert.True(write.EffectiveConfRegist(10, new EffectiveConfObject { confKind = 1, system_date = day, confResult = 1, edit_datetime = day.AddHours(10) }));   // checked again: the later result stands
+      Assert.True(write.EffectiveConfRegist(10, new EffectiveConfObject { confKind = 2, system_date = day, confResult = 2, edit_datetime = day.AddHours(9) }));
+      Assert.True(write.EffectiveConfRegist(10, new EffectiveConfObject { confKind = 1, system_date = day.AddMonths(1), confResult = 1 }));
+
+      var list = new List<EffectiveConfDispObject>();
+      Assert.True(new EffectiveConfReadManager().EffectiveConfReadHistory(0, new EffectiveConfSelectObject { system_date_from = new DateTime(2024, 6, 1), system_date_to = new DateTime(2024, 6, 30) }, ref list));
+
+      EffectiveConfDispObject row = Assert.Single(list);
+      Assert.Equal(day, row.conf_datetime);
+      Assert.Equal(new short[] { 1, 2, 0, 0 }, new[] { row.broken_result, row.power_result, row.noAlc_result, row.inclAlc_result });
+    }
+    [Fact]
+    public void TheOldMasterTakesTheLiveMembersWhoseIDIsANumber()
+    {
+      var regist = new MasterDBRegistManageClass();
+      Assert.True(regist.MemberUpdateWrite(new MemberObject { member_id = "00000101", member_name = "Taro" }, false));
+      Assert.True(regist.MemberUpdateWrite(new MemberObject { member_id = "A12", member_name = "Jiro" }, false));
+      var retired = new MemberObject { member_id = "00000103", member_name = "Saburo" };
+      Assert.True(regist.MemberUpdateWrite(retired, false));
+      Assert.True(regist.MemberDelWrite(retired));
+
+      Assert.True(new ALCPROMasterConvert().ConvertNewToOld());
+
+      Assert.Equal(new[] { "101|Taro" }, Rows(Path.Combine(data, "master.tdb"), "SELECT member_id, member_name FROM M_Member"));
+      Assert.False(File.Exists(Path.Combine(data, "master.tdb.work")));
     }
   }
 }
