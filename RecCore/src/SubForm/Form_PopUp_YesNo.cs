@@ -5,7 +5,8 @@ namespace RecCore.SubForm
 {
     /// <summary>
     /// A question with the buttons Yes and No, a warning line and a box for details (shown when
-    /// made visible): BtnValue is 1 after Yes, 2 after No.
+    /// made visible): BtnValue is 1 after Yes, 2 after No. Yes is the right-hand button (the callers read it as
+    /// PopDialogSelect.RIGHT), No the left-hand one.
     /// </summary>
     public class Form_PopUp_YesNo : PopupBase
     {
@@ -39,8 +40,8 @@ namespace RecCore.SubForm
             richTextBox_info.SetBounds(10, 124, 440, 166);
             richTextBox_info.ReadOnly = true;
             richTextBox_info.Visible = false;
-            button_Yes.SetBounds(260, 300, 90, 30);
-            button_No.SetBounds(360, 300, 90, 30);
+            button_Yes.SetBounds(360, 300, 90, 30);
+            button_No.SetBounds(260, 300, 90, 30);
             button_Yes.Text = "はい";
             button_No.Text = "いいえ";
             button_Yes.Click += (s, e) => Answer((int)BtnCommand.CommandYes);

@@ -12,8 +12,8 @@ namespace RecCore.SubForm
             ClientSize = new Size(420, 220);
             label_Title.SetBounds(10, 10, 400, 24);
             label_Detail.SetBounds(10, 40, 400, 130);
-            button_Yes.SetBounds(220, 180, 90, 30);
-            button_No.SetBounds(320, 180, 90, 30);
+            button_Yes.SetBounds(320, 180, 90, 30);
+            button_No.SetBounds(220, 180, 90, 30);
         }
     }
 }

@@ -12,8 +12,8 @@ namespace RecCore.SubForm
             ClientSize = new Size(360, 170);
             label_Title.SetBounds(10, 10, 340, 24);
             label_Detail.SetBounds(10, 40, 340, 80);
-            button_Yes.SetBounds(160, 130, 90, 30);
-            button_No.SetBounds(260, 130, 90, 30);
+            button_Yes.SetBounds(260, 130, 90, 30);
+            button_No.SetBounds(160, 130, 90, 30);
         }
     }
 }

@@ -55,6 +55,10 @@ namespace AlcRec.Tests
       int yes = Answer(new Form_PopUp_YesNo_S { LblTitleName = "登録者の削除", txtDetail = "削除しますか" }, p => ((Form_PopUp_YesNo)p).button_Yes);
       int no = Answer(new Form_PopUp_YesNo_M(), p => ((Form_PopUp_YesNo)p).button_No);
 
+      using (var layout = new Form_PopUp_YesNo_S())
+      {
+        Assert.True(layout.button_Yes.Left > layout.button_No.Left, "RIGHT is the right-hand button");
+      }
       Assert.Equal((int)PopDialogSelect.RIGHT, yes);
       Assert.Equal((int)PopupBase.BtnCommand.CommandYes, yes);
       Assert.Equal((int)PopDialogSelect.LEFT, no);
