@@ -2,7 +2,6 @@ using TDCore.FileIO;
 using TDCore.Global;
 using RecCore.Global;
 using RecCore.Object;
-using TDUtil.Common;
 using TDUtil.FileIO;
 
 namespace RecFileIO.FileIO

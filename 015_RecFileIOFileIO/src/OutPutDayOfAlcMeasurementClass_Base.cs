@@ -6,7 +6,6 @@ using RecCore.Global;
 using RecCore.Object;
 using TDCore.FileIO;
 using TDCore.Global;
-using TDUtil.Common;
 using TDUtil.FileIO;
 
 namespace RecFileIO.FileIO

@@ -156,5 +156,26 @@ namespace TDUtil.FileIO
             SLC.Debug(_msgLogObj.cd);
             return true;
         }
+
+        /// <summary>
+        /// Writes the rows to a CSV file, the items of a row joined by commas as they are given
+        /// (EncloseDoubleQuotes quotes an item); append as for a StreamWriter. A failure throws.
+        /// </summary>
+        public virtual void OutPutCsv(string filePath, bool append, Encoding encoding, System.Collections.Generic.List<System.Collections.Generic.List<string>> rows)
+        {
+            using (StreamWriter writer = new StreamWriter(filePath, append, encoding))
+            {
+                foreach (System.Collections.Generic.List<string> row in rows)
+                {
+                    writer.WriteLine(string.Join(",", row));
+                }
+            }
+        }
+
+        /// <summary>The item in double quotes, a double quote in it doubled (CSV).</summary>
+        public virtual string EncloseDoubleQuotes(string item)
+        {
+            return "\"" + (item ?? string.Empty).Replace("\"", "\"\"") + "\"";
+        }
     }
 }
