@@ -331,7 +331,7 @@ namespace AlcRec.ManagementLogic
                             break;
                         }
                         GetAlcInfo?.Invoke(this, EventArgs.Empty);
-                        if (tempAlcMeasObj == null) _SetSokuteiStatus(SOKUTEI_READY);
+                        if (tempAlcMeasObj == null && sokuteiStatus != SOKUTEI_READY) _SetSokuteiStatus(SOKUTEI_READY);
                         break;
 
                     case AlcSerialComm_Base.ReqCommand.STATUS:
