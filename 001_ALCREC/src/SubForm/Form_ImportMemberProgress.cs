@@ -31,7 +31,7 @@ namespace AlcRec.SubForm
         public virtual List<MemberObject> DeleteMemberObject { get; set; } = new List<MemberObject>();
         /// <summary>登録・更新する免許証情報</summary>
         public virtual List<LicenceObject> UpdateLicenseObject { get; set; } = new List<LicenceObject>();
-        /// <summary>退職扱いにする測定者の免許証情報（測定者の退職とともに扱われる）</summary>
+        /// <summary>削除する免許証情報</summary>
         public virtual List<LicenceObject> DeleteLicenseObject { get; set; } = new List<LicenceObject>();
 
         public Form_ImportMemberProgress()
@@ -68,7 +68,7 @@ namespace AlcRec.SubForm
 
         /// <summary>
         /// データベースへの書込み：登録・更新する測定者を、その免許証情報とともに一定件数ずつ書き、
-        /// 退職扱いの測定者を退職にする。一つでも失敗すれば false。
+        /// 削除する免許証情報を消し、退職扱いの測定者を退職にする。一つでも失敗すれば false。
         /// </summary>
         public virtual bool WriteDatabase()
         {
@@ -83,7 +83,7 @@ namespace AlcRec.SubForm
                 List<MemberObject> members = UpdateMemberObject.Skip(i).Take(WRITE_UNIT).ToList();
                 List<LicenceObject> licences = UpdateLicenseObject
                     .Where(l => members.Exists(m => m.member_id == l.member_id)).ToList();
-                if (!regist.MemberAndLicenseAddListWriteWait(members, licences, true, false))
+                if (!regist.MemberAndLicenseAddListWriteWait(members, licences, false, false))
                 {
                     return false;
                 }
@@ -93,11 +93,15 @@ namespace AlcRec.SubForm
             List<LicenceObject> restLicences = UpdateLicenseObject
                 .Where(l => !UpdateMemberObject.Exists(m => m.member_id == l.member_id)).ToList();
             if (restLicences.Count > 0
-                && !regist.MemberAndLicenseAddListWriteWait(new List<MemberObject>(), restLicences, true, false))
+                && !regist.MemberAndLicenseAddListWriteWait(new List<MemberObject>(), restLicences, false, false))
             {
                 return false;
             }
 
+            if (DeleteLicenseObject.Count > 0 && !regist.LicDeleteWrite(DeleteLicenseObject))
+            {
+                return false;
+            }
             foreach (MemberObject member in DeleteMemberObject)
             {
                 if (!regist.MemberDelWrite(member))
