@@ -31,7 +31,7 @@ namespace AlcRec.SubForm
         public virtual List<MemberObject> DeleteMemberObject { get; set; } = new List<MemberObject>();
         /// <summary>登録・更新する免許証情報</summary>
         public virtual List<LicenceObject> UpdateLicenseObject { get; set; } = new List<LicenceObject>();
-        /// <summary>削除する免許証情報</summary>
+        /// <summary>退職・破棄する免許証情報（退職する測定者のものと、行が落としたもの）</summary>
         public virtual List<LicenceObject> DeleteLicenseObject { get; set; } = new List<LicenceObject>();
 
         public Form_ImportMemberProgress()
@@ -68,7 +68,7 @@ namespace AlcRec.SubForm
 
         /// <summary>
         /// データベースへの書込み：登録・更新する測定者を、その免許証情報とともに一定件数ずつ書き、
-        /// 削除する免許証情報を消し、退職扱いの測定者を退職にする。一つでも失敗すれば false。
+        /// 行が落とした免許証情報を消し、退職扱いの測定者を（その免許証情報とともに）退職にする。一つでも失敗すれば false。
         /// </summary>
         public virtual bool WriteDatabase()
         {
@@ -98,7 +98,10 @@ namespace AlcRec.SubForm
                 return false;
             }
 
-            if (DeleteLicenseObject.Count > 0 && !regist.LicDeleteWrite(DeleteLicenseObject))
+            // 行が免許証情報を落とした（破棄）測定者の免許証は消す。退職する測定者の免許証は、測定者とともに退職になる。
+            List<LicenceObject> dropped = DeleteLicenseObject
+                .Where(l => !DeleteMemberObject.Exists(m => m.member_id == l.member_id)).ToList();
+            if (dropped.Count > 0 && !regist.LicDeleteWrite(dropped))
             {
                 return false;
             }
