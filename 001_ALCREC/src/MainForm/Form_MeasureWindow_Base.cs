@@ -541,7 +541,8 @@ namespace AlcRec.MainForm
         /// <summary>ALC測定側ポップアップの表示（レベル-1で非表示）</summary>
         protected virtual void SetAlcPopMessage(MsgMonitorObject msgMonitorObj)
         {
-            if (msgMonitorObj.lv == -1)
+            // 待っているメッセージがない時（null）も表示を止めて次を待つ
+            if (msgMonitorObj == null || msgMonitorObj.lv == -1)
             {
                 if (_msgAlcPopForm != null) _msgAlcPopForm.Visible = false;
                 _msgAlcPop_messaingCnt = 8;
@@ -571,7 +572,7 @@ namespace AlcRec.MainForm
         protected virtual void AddErr_S_ControlFlowLayout(MsgMonitorObject msgMoniObj)
         {
             FlowLayoutPanel panel = FlowLayoutPanelErrorS_Base;
-            if (panel == null || msgMoniObj.lv <= -1) return;
+            if (panel == null || msgMoniObj == null || msgMoniObj.lv <= -1) return;
             for (int i = 0; i < panel.Controls.Count; i++)
             {
                 Error_S_Control ctrl = panel.Controls[i] as Error_S_Control;
