@@ -17,6 +17,24 @@ namespace RecReport.Print
     /// </summary>
     public abstract class ReportControler_Base : TDUtil.Print.ReportCommon
     {
+        /// <summary>
+        /// 帳票を出す画面 (the form type a report's ReportPreview takes: the monitor's today
+        /// screen, as FORM_TYPE_TODAY, or a search screen, as FORM_TYPE_SESRCH)
+        /// </summary>
+        public enum e_TargetScreen
+        {
+            Monitor = 1,
+            Search = 2,
+        }
+
+        /// <summary>
+        /// 帳票の表示方法 (the search screens' list prints: a preview over the search window, printed as a search)
+        /// </summary>
+        public enum ReportMode
+        {
+            PREVIEW_OWNER = 2,
+        }
+
         #region 親共通
         protected bool _isCustom;
 
@@ -187,6 +205,21 @@ namespace RecReport.Print
             }
         }
 
+        /// <summary>
+        /// 呼出し元画面の位置と大きさ: the modal preview opens over it (none: where Windows puts it)
+        /// </summary>
+        public virtual System.Drawing.Rectangle Owner { get; set; }
+
+        /// <summary>
+        /// 出力件数 (the number of records the caller hands over; the feedback list passes 0)
+        /// </summary>
+        public virtual int DataCount { get; set; }
+
+        /// <summary>
+        /// 明細の空行埋め (the feedback list turns it off)
+        /// </summary>
+        public virtual bool ReportFill { get; set; } = true;
+
         #endregion
 
         #region オーバライド
@@ -253,6 +286,11 @@ namespace RecReport.Print
             // ViewMode is passed only to the modal form; the non-modal path leaves the viewer's
             // own value, so the print-range display applies only here.
             cForm1.ViewMode = ViewMode;
+            if (!Owner.IsEmpty)
+            {
+                cForm1.StartPosition = FormStartPosition.Manual;
+                cForm1.Bounds = Owner;
+            }
 
             //フォームを表示します
             cForm1.ShowDialog();

@@ -218,7 +218,7 @@ CREATE TABLE IF NOT EXISTS M_RecvMailAddress (
 -- @file alctable
 -- alctable_main.accdb
 
--- アルコール測定結果 (measured and unmeasured records)
+-- アルコール測定結果 (measured and unmeasured records; an unmeasured record is kept for each time it was made)
 CREATE TABLE IF NOT EXISTS T_AlcMeasure (
     member_id TEXT NOT NULL,
     member_id_spAdd TEXT,
@@ -276,7 +276,7 @@ CREATE TABLE IF NOT EXISTS T_AlcMeasure (
     sender_receive_date DATETIME,
     edit_datetime DATETIME,
     guid TEXT,
-    PRIMARY KEY (member_id, sokutei_dateTime, receive_date, sokutei_way)
+    PRIMARY KEY (member_id, sokutei_dateTime, receive_date, sokutei_way, misokutei_create_datetime)
 );
 CREATE INDEX IF NOT EXISTS IX_AlcMeasure_receive ON T_AlcMeasure (receive_date);
 CREATE INDEX IF NOT EXISTS IX_AlcMeasure_popuid ON T_AlcMeasure (recv_popRecvDatetime);
@@ -381,4 +381,15 @@ CREATE TABLE IF NOT EXISTS W_AlcMeasure (
     fw_count INTEGER,
     work_state INTEGER NOT NULL,
     PRIMARY KEY (member_id, sokutei_dateTime)
+);
+
+-- @file mastertdb
+-- master.tdb (in the data folder): the common old master that ALCPROMasterConvert makes from the
+-- live members of membermaster_main.accdb; its member IDs are numbers.
+
+CREATE TABLE IF NOT EXISTS M_Member (
+    member_id INTEGER NOT NULL,
+    member_name TEXT,
+    member_kana TEXT,
+    PRIMARY KEY (member_id)
 );
