@@ -347,6 +347,8 @@ namespace AlcRec.ManagementLogic
         {
             string strOsVersion = string.Empty;
 
+            try
+            {
             using (ManagementClass mc = new ManagementClass("Win32_OperatingSystem"))
             {
                 using (ManagementObjectCollection moc = mc.GetInstances())
@@ -357,6 +359,11 @@ namespace AlcRec.ManagementLogic
                         strOsVersion = mo["Version"].ToString();
                     }
                 }
+            }
+            }
+            catch (NotImplementedException)
+            {
+                // Mono has no WMI: no version is read and the stored versions stay as they are.
             }
 
             // Only a three-part numeric version passes, e.g. "10.0.19045" gives major 10, minor 0,
