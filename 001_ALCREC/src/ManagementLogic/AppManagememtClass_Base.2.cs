@@ -424,10 +424,11 @@ namespace AlcRec.ManagementLogic {
 
         /// <summary>
         /// Under Mono every program's process is named "mono": the program is then the first .exe on
-        /// its command line (/proc); elsewhere the process name.
+        /// its command line (/proc); elsewhere (and for a shell that only names it) the process name.
         /// </summary>
         protected static string ProgramName(Process process) {
 			try {
+				if (!process.ProcessName.StartsWith("mono")) return process.ProcessName;
 				string exe = File.ReadAllText("/proc/" + process.Id + "/cmdline").Split('\0').FirstOrDefault(a => a.EndsWith(".exe", StringComparison.OrdinalIgnoreCase));
 				if (exe != null) return Path.GetFileNameWithoutExtension(exe.Replace('\\', '/'));
 			}
