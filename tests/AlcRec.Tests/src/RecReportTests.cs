@@ -31,6 +31,7 @@ namespace AlcRec.Tests
     class BldList : ReportBldResultList { public string Folder; protected override string GetFormatFolder() { return Folder; } }
     class WeeklyList : ReportResultWeeklyList { public string Folder; protected override string GetFormatFolder() { return Folder; } }
     class PairList : ReportResultAttendanceLeavingList { public string Folder; protected override string GetFormatFolder() { return Folder; } }
+    class SensorUnitList : ReportResultSensorUnitList { public string Folder; protected override string GetFormatFolder() { return Folder; } }
     class MemberList : ReportMemberList { public string Folder; protected override string GetFormatFolder() { return Folder; } }
     class PairPhotoList : ReportResultAttendanceLeavingPhotoList { public string Folder; protected override string GetFormatFolder() { return Folder; } }
 
@@ -402,6 +403,30 @@ namespace AlcRec.Tests
       string[][] page = Cells(xlsx, 1);
       Assert.Equal(new[] { " 1 ", " 山田 ", " 123456789012 ", "  " }, page[1].Take(4));
       Assert.Equal(new[] { " 2 ", " 鈴木 ", "  ", " アルコール測定不要 " }, page[2].Take(4));
+    }
+
+    [Fact]
+    public void SensorUnitListPrintsADayARowWithItsWeekdayAndResults()
+    {
+      Format("format_conf000.xlsx", "A1:B1", "A2:D2", new[]
+      {
+        new[] { "**Tsuki", "**SokuteikiMei" },
+        new[] { "**Nichi", "**Yobi", "**Dengen", "**AlcoholAri" },
+      });
+      var list = new List<EffectiveConfDispObject>
+      {
+        new EffectiveConfDispObject { conf_datetime = new DateTime(2024, 5, 1), power_result = 1, inclAlc_result = 2 },
+        new EffectiveConfDispObject { conf_datetime = new DateTime(2024, 5, 2) },
+      };
+      var report = new SensorUnitList { Folder = _folder, ModalWindow = true };
+      string xlsx = _folder + "out.xlsx";
+
+      Assert.True(Preview(() => report.ReportPreview(list, "ALC-PRO2 No.1"), v => v.SaveAs(xlsx, ExcelVersion.Xlsx)));
+
+      string[][] page = Cells(xlsx, 1);
+      Assert.Equal(new[] { " 2024年 5月 ", "ALC-PRO2 No.1" }, page[0].Take(2));
+      Assert.Equal(new[] { "1", "水", "OK", "NG" }, page[1].Take(4));
+      Assert.Equal(new[] { "2", "木", "", "" }, page[2].Take(4));
     }
 
     [Fact]
