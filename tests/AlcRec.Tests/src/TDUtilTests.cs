@@ -115,6 +115,47 @@ namespace AlcRec.Tests
     }
 
     [Fact]
+    public void TheMainProgramsTerminalLinksToItsBaseAndEachSideHearsTheOtherLeave()
+    {
+      TCPDataMargeSectionObject tcp = GlobalData.Setting.TCPDataMargeSection;
+      tcp.TCPServerRoundlInterval = 1;
+      tcp.TCPServerTimeOutInterval = 30;
+      tcp.TCPClientConnectRetryInterval = 1;
+      tcp.TCPClientConnectWaitInterval = 5;
+      tcp.TCPClientTimeOutInterval = 60;
+      int port = FreePort();
+      var server = new AlcRec.Network.AlcTcpServer(1) { portNumber = port };
+      var client = new AlcRec.Network.AlcTcpClient { ipAddress = "127.0.0.1", portNumber = port };
+      var status = new BlockingQueue<int>();
+      client.ConnectStatus += (s, e) => status.Add(e.cd);
+      server.Start();
+      try
+      {
+        // the base asks the terminal for its version and its terminal information; the terminal
+        // counts itself linked once asked for the latter
+        client.Start();
+        Assert.Equal(AlcRec.Network.AlcTcpClient.StatusClass.CONNECT, status.Take(TimeSpan.FromSeconds(20)));
+        Assert.Single(server.clientList);
+
+        // a terminal that leaves is dropped by the base
+        client.Close();
+        Assert.True(SpinWait.SpinUntil(() => server.clientList.Count == 0, Wait));
+        Assert.NotNull(server.deleteClient);
+
+        // a base that stops is heard by its terminal
+        client.Start();
+        Assert.Equal(AlcRec.Network.AlcTcpClient.StatusClass.CONNECT, status.Take(TimeSpan.FromSeconds(20)));
+        server.Stop();
+        Assert.Equal(AlcRec.Network.AlcTcpClient.StatusClass.DISCONNECT, status.Take(Wait));
+      }
+      finally
+      {
+        client.Close();
+        server.Stop();
+      }
+    }
+
+    [Fact]
     public void AClientFindsNoServerAndAServerFindsItsPortTaken()
     {
       int port = FreePort();
