@@ -235,6 +235,27 @@ namespace AlcRec.Tests
     }
 
     [Fact]
+    public void TheMainProgramsSignalTowerTestRingsTheLevelsLampsAndBuzzerAndReportsTheStop()
+    {
+      using (var tower = new PhnTower())
+      {
+        var conf = new AlcRec.Patlite.PatliteSettingConf();
+        var stopped = new ManualResetEventSlim();
+        conf.PatliteStop += (s, e) => stopped.Set();
+        var level = new PatliteSetting_Object { isUseLevel = true, redLamp = 2, yellowLamp = 1, soundPattern = 1, rumblingTime = 1 };
+        Assert.Equal(0, conf.Play(level, "127.0.0.1", tower.Port));
+        Assert.Equal(new byte[] { 0x20 | 0x02 | 0x08 }, tower.Commands);
+        Assert.True(stopped.Wait(Wait));
+        Assert.Equal(new byte[] { 0x2A, 0x00 }, tower.Commands);
+
+        Assert.Equal(-2, conf.Play(level, "127.0.0.1", FreePort()));
+        Assert.Equal(69101024, conf.MsgObj.cd);
+        Assert.Equal(-1, conf.Stop("", tower.Port));
+        Assert.Equal(69101014, conf.MsgObj.cd);
+      }
+    }
+
+    [Fact]
     public void TheSignalTowerRingsForItsTimeAndIsThenStopped()
     {
       using (var tower = new PhnTower())
