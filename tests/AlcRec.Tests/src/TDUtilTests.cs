@@ -115,6 +115,47 @@ namespace AlcRec.Tests
     }
 
     [Fact]
+    public void TheMainProgramsTerminalLinksToItsBaseAndEachSideHearsTheOtherLeave()
+    {
+      TCPDataMargeSectionObject tcp = GlobalData.Setting.TCPDataMargeSection;
+      tcp.TCPServerRoundlInterval = 1;
+      tcp.TCPServerTimeOutInterval = 30;
+      tcp.TCPClientConnectRetryInterval = 1;
+      tcp.TCPClientConnectWaitInterval = 5;
+      tcp.TCPClientTimeOutInterval = 60;
+      int port = FreePort();
+      var server = new AlcRec.Network.AlcTcpServer(1) { portNumber = port };
+      var client = new AlcRec.Network.AlcTcpClient { ipAddress = "127.0.0.1", portNumber = port };
+      var status = new BlockingQueue<int>();
+      client.ConnectStatus += (s, e) => status.Add(e.cd);
+      server.Start();
+      try
+      {
+        // the base asks the terminal for its version and its terminal information; the terminal
+        // counts itself linked once asked for the latter
+        client.Start();
+        Assert.Equal(AlcRec.Network.AlcTcpClient.StatusClass.CONNECT, status.Take(TimeSpan.FromSeconds(20)));
+        Assert.Single(server.clientList);
+
+        // a terminal that leaves is dropped by the base
+        client.Close();
+        Assert.True(SpinWait.SpinUntil(() => server.clientList.Count == 0, Wait));
+        Assert.NotNull(server.deleteClient);
+
+        // a base that stops is heard by its terminal
+        client.Start();
+        Assert.Equal(AlcRec.Network.AlcTcpClient.StatusClass.CONNECT, status.Take(TimeSpan.FromSeconds(20)));
+        server.Stop();
+        Assert.Equal(AlcRec.Network.AlcTcpClient.StatusClass.DISCONNECT, status.Take(Wait));
+      }
+      finally
+      {
+        client.Close();
+        server.Stop();
+      }
+    }
+
+    [Fact]
     public void AClientFindsNoServerAndAServerFindsItsPortTaken()
     {
       int port = FreePort();
@@ -191,6 +232,27 @@ namespace AlcRec.Tests
       check.CheckCancel();
       Thread.Sleep(300);
       Assert.False(completed);
+    }
+
+    [Fact]
+    public void TheMainProgramsSignalTowerTestRingsTheLevelsLampsAndBuzzerAndReportsTheStop()
+    {
+      using (var tower = new PhnTower())
+      {
+        var conf = new AlcRec.Patlite.PatliteSettingConf();
+        var stopped = new ManualResetEventSlim();
+        conf.PatliteStop += (s, e) => stopped.Set();
+        var level = new PatliteSetting_Object { isUseLevel = true, redLamp = 2, yellowLamp = 1, soundPattern = 1, rumblingTime = 1 };
+        Assert.Equal(0, conf.Play(level, "127.0.0.1", tower.Port));
+        Assert.Equal(new byte[] { 0x20 | 0x02 | 0x08 }, tower.Commands);
+        Assert.True(stopped.Wait(Wait));
+        Assert.Equal(new byte[] { 0x2A, 0x00 }, tower.Commands);
+
+        Assert.Equal(-2, conf.Play(level, "127.0.0.1", FreePort()));
+        Assert.Equal(69101024, conf.MsgObj.cd);
+        Assert.Equal(-1, conf.Stop("", tower.Port));
+        Assert.Equal(69101014, conf.MsgObj.cd);
+      }
     }
 
     [Fact]
