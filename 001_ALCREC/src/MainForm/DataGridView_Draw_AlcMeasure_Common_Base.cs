@@ -512,7 +512,7 @@ namespace AlcRec.MainForm
                 }
                 col.DefaultCellStyle.Alignment = GRID[i].ALIGNMENT;
                 col.Visible = GRID[i].VISIBLE;
-                col.Width = GRID[i].WIDTH;
+                col.Width = Math.Max(GRID[i].WIDTH, col.MinimumWidth);
                 col.ReadOnly = GRID[i].READONLY;
                 // WIDTH 0 hands sizing to the grid. A saved width applied later by GridStateLord
                 // replaces the auto-sized value only for columns that have a SETTING key.

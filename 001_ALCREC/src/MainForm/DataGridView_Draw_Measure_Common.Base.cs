@@ -467,7 +467,7 @@ namespace AlcRec.MainForm
 			{
 				// Puts widths back to the GRID defaults, then returns to the default sort in
 				// ascending order.
-				_dataGridView_BldMeasureList.Columns[i].Width = GRID[i].WIDTH;
+				_dataGridView_BldMeasureList.Columns[i].Width = Math.Max(GRID[i].WIDTH, _dataGridView_BldMeasureList.Columns[i].MinimumWidth);
 			}
 			_monitorLogic.selectSortCd = _monitorLogic.defaultSortCd;
 			_monitorLogic.isUpsideDownMeasure = false;
@@ -562,7 +562,7 @@ namespace AlcRec.MainForm
 
 				newcolumn.DefaultCellStyle.Alignment = GRID[index].ALIGNMENT;
 				newcolumn.Visible = GRID[index].VISIBLE;
-				newcolumn.Width = GRID[index].WIDTH;
+				newcolumn.Width = Math.Max(GRID[index].WIDTH, newcolumn.MinimumWidth);
 				newcolumn.ReadOnly = GRID[index].READONLY;
 
 				// A width of 0 means the column sizes itself to the displayed cells.

@@ -442,7 +442,7 @@ namespace AlcRec.MainForm
             // the grid columns line up with GRID.List by index.
             for (int i = 0; i < GRID.List.Count; i++)
             {
-                _dataGridView_MeasureList.Columns[i].Width = GRID[i].WIDTH;
+                _dataGridView_MeasureList.Columns[i].Width = Math.Max(GRID[i].WIDTH, _dataGridView_MeasureList.Columns[i].MinimumWidth);
             }
             // Resetting widths also resets the sort to the default ascending order, so no glyph is
             // shown afterwards.

@@ -344,7 +344,7 @@ namespace AlcRec.MainForm
             // the grid columns.
             for (int i = 0; i < GRID.List.Count; i++)
             {
-                _dataGridView_MeasureList.Columns[i].Width = GRID[i].WIDTH;
+                _dataGridView_MeasureList.Columns[i].Width = Math.Max(GRID[i].WIDTH, _dataGridView_MeasureList.Columns[i].MinimumWidth);
             }
             // The reset also returns to the default sort, ascending.
             _monitorLogic.selectSortCd = _monitorLogic.defaultSortCd;

@@ -990,7 +990,7 @@ namespace AlcRec.MainForm
 
                 column.DefaultCellStyle.Alignment = GRID[count].ALIGNMENT;
                 column.Visible = GRID[count].VISIBLE;
-                column.Width = GRID[count].WIDTH;
+                column.Width = Math.Max(GRID[count].WIDTH, column.MinimumWidth);
                 column.ReadOnly = GRID[count].READONLY;
                 // WIDTH 0 marks an attendance column, which is sized to its displayed content
                 // instead of a fixed width.
