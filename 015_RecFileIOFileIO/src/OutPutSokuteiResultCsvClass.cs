@@ -15,9 +15,9 @@ namespace RecFileIO.FileIO
     /// </summary>
     public class OutPutSokuteiResultCsvClass
     {
-        /// <summary>エクスポート処理を正常に完了できませんでした。</summary>
+        /// <summary>エクスポート処理を正常に完了できませんでした。 (the code the callers show for a failed export)</summary>
         protected const int MSG_EXPORT_NG = 90201004;
-        /// <summary>エクスポート処理が完了しました。</summary>
+        /// <summary>The export's success, in the same series (its text belongs in OutPutSokuteiResultCsvClass_MsgConst, which is not in the tree).</summary>
         protected const int MSG_EXPORT_OK = 90201002;
 
         /// <summary>The message of the last export.</summary>
@@ -25,8 +25,9 @@ namespace RecFileIO.FileIO
 
         protected SystemLogClass _SLC = new SystemLogClass();
 
-        protected static readonly string[] ResultHeader = { "測定日時", "ID", "名前", "所属1", "所属2", "測定結果", "判定", "測定場所", "勤務区分", "備考" };
+        public static readonly string[] ResultHeader = { "測定日時", "ID", "名前", "所属1", "所属2", "測定結果", "判定", "測定場所", "勤務区分", "備考" };
         protected static readonly string[] BldHeader = { "最高血圧", "最低血圧", "脈拍", "体温" };
+        public static readonly string[] BldResultHeader = { "測定日時", "ID", "名前", "最高血圧", "最低血圧", "脈拍", "測定場所" };
 
         /// <summary>A measurement's items in the order of ResultHeader.</summary>
         public virtual string[] ResultItems(AlcMeasureObject obj)
@@ -68,7 +69,7 @@ namespace RecFileIO.FileIO
             {
                 rows.Add(BldResultItems(obj));
             }
-            return Write(new[] { "測定日時", "ID", "名前", "最高血圧", "最低血圧", "脈拍", "測定場所" }, rows, path);
+            return Write(BldResultHeader, rows, path);
         }
 
         /// <summary>A blood-pressure measurement's items.</summary>
@@ -97,6 +98,44 @@ namespace RecFileIO.FileIO
         {
             string[] header = Concat(ResultHeader, BldHeader);
             return Write(Concat(Prefix("出", header), Prefix("退", header)), InOutRows(list, true), path);
+        }
+
+        /// <summary>
+        /// カスタマイズCSV出力 (the result CSV button of the main screen): the measurements in the
+        /// layout of OutPutSokuteiResultCsv, into outPath (a file, or a folder that gets
+        /// Result_{formatCd}_yyyyMMddHHmmss.csv). The customized formats' definition files
+        /// (ActivateCsv\FileFormat_{objectCd}{formatCd}.xml) and their edit functions
+        /// (CustamaizeItemEditClass_Base) are not in the build, so every format code gives this layout.
+        /// </summary>
+        public virtual bool CreateCustomizeCSV(List<AlcMeasureObject> list, string outPath, string formatCd, string objectCd, string optionalCd)
+        {
+            return OutPutSokuteiResultCsv(list, CsvPath(outPath, "Result_" + formatCd));
+        }
+
+        /// <summary>カスタマイズCSV出力 of blood-pressure results (BldResult_yyyyMMddHHmmss.csv in a folder).</summary>
+        public virtual bool CreateCustomizeCSV_Bld(List<BldMeasureObject> list, string outPath)
+        {
+            return OutPutSokuteiBldMeasureResultCsv(list, CsvPath(outPath, "BldResult"));
+        }
+
+        /// <summary>
+        /// データ出力の付帯データ: every stored measurement (the past ones the data-out reads) beside
+        /// the list's CSV, as EtcData_{formatCd}_yyyyMMddHHmmss.csv in the folder of outPath.
+        /// </summary>
+        public virtual bool OutPutEtcData(List<AlcMeasureObject> list, string outPath, string formatCd, string objectCd, string optionalCd)
+        {
+            string folder = Directory.Exists(outPath) ? outPath : Path.GetDirectoryName(outPath);
+            return OutPutSokuteiResultCsv(list, CsvPath(folder, "EtcData_" + formatCd));
+        }
+
+        /// <summary>outPath itself when it names a file, else a file name + the time in the folder outPath.</summary>
+        protected virtual string CsvPath(string outPath, string name)
+        {
+            if (Directory.Exists(outPath))
+            {
+                return Path.Combine(outPath, name + "_" + AlcRecUtilityClass.NowDateTime().ToString("yyyyMMddHHmmss") + ".csv");
+            }
+            return Path.HasExtension(outPath) ? outPath : outPath + ".csv";
         }
 
         /// <summary>The measurements of every day of every week, in order.</summary>
