@@ -516,12 +516,12 @@ namespace AlcRec.MainForm
                 col.ReadOnly = GRID[i].READONLY;
                 // WIDTH 0 hands sizing to the grid. A saved width applied later by GridStateLord
                 // replaces the auto-sized value only for columns that have a SETTING key.
+                _dataGridView_MeasureList.Columns.Add(col);
                 if (GRID[i].WIDTH == 0)
                 {
                     col.AutoSizeMode = DataGridViewAutoSizeColumnMode.DisplayedCells;
                 }
 
-                _dataGridView_MeasureList.Columns.Add(col);
             }
 
             #endregion
