@@ -565,13 +565,12 @@ namespace AlcRec.MainForm
 				newcolumn.Width = Math.Max(GRID[index].WIDTH, newcolumn.MinimumWidth);
 				newcolumn.ReadOnly = GRID[index].READONLY;
 
+				_dataGridView_BldMeasureList.Columns.Add(newcolumn);
 				// A width of 0 means the column sizes itself to the displayed cells.
 				if(GRID[index].WIDTH == 0)
 				{
 					newcolumn.AutoSizeMode = DataGridViewAutoSizeColumnMode.DisplayedCells;
 				}
-
-				_dataGridView_BldMeasureList.Columns.Add(newcolumn);
 			}
 
 			// Stored widths are applied only after every column exists. The stored group codes are

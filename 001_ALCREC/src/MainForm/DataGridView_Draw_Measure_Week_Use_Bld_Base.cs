@@ -994,12 +994,11 @@ namespace AlcRec.MainForm
                 column.ReadOnly = GRID[count].READONLY;
                 // WIDTH 0 marks an attendance column, which is sized to its displayed content
                 // instead of a fixed width.
+                _dataGridView_MeasureList.Columns.Add(column);
                 if (GRID[count].WIDTH == 0)
                 {
                     column.AutoSizeMode = DataGridViewAutoSizeColumnMode.DisplayedCells;
                 }
-
-                _dataGridView_MeasureList.Columns.Add(column);
 
             }
             //整列状態を復元する。
