@@ -512,16 +512,16 @@ namespace AlcRec.MainForm
                 }
                 col.DefaultCellStyle.Alignment = GRID[i].ALIGNMENT;
                 col.Visible = GRID[i].VISIBLE;
-                col.Width = GRID[i].WIDTH;
+                col.Width = Math.Max(GRID[i].WIDTH, col.MinimumWidth);
                 col.ReadOnly = GRID[i].READONLY;
                 // WIDTH 0 hands sizing to the grid. A saved width applied later by GridStateLord
                 // replaces the auto-sized value only for columns that have a SETTING key.
+                _dataGridView_MeasureList.Columns.Add(col);
                 if (GRID[i].WIDTH == 0)
                 {
                     col.AutoSizeMode = DataGridViewAutoSizeColumnMode.DisplayedCells;
                 }
 
-                _dataGridView_MeasureList.Columns.Add(col);
             }
 
             #endregion
