@@ -9,7 +9,7 @@ namespace RecCore.Global
         public bool isUseNoMeasureAttendanceLeavingData;
         public bool isDisplayNoMeasureAttendanceLeavingData;
         public bool isUseRegistAlowNoMeasureMember;
-        public short attendanceLeavingItemName;
+        public short attendanceLeavingItemName = 1;
         public short attendanceLeavingLinkingSpan;
         public bool isUsingCarNo;
         public bool isLockAttendanceLeaving;

@@ -45,7 +45,8 @@ namespace RecCore.Global
                 Queue<MsgObject> queue;
                 if (!_monitorMsgQueue.TryGetValue(type, out queue) || queue.Count == 0)
                 {
-                    return null;
+                    // Nothing waiting: level -1, which the windows' timers read as "no message".
+                    return new MsgMonitorObject { lv = -1 };
                 }
                 msg = queue.Dequeue();
             }

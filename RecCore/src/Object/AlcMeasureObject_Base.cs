@@ -14,9 +14,10 @@ namespace RecCore.Object
     [Serializable]
     public class AlcMeasureObject_Base : AlcMeasureObject_Property
     {
-        public static readonly string[] inOutNameArray = { AlcObject_Lang.JOMU, AlcObject_Lang.SYUKKIKO, AlcObject_Lang.SYUTTAIKIN, AlcObject_Lang.SHIGYOSYUGYO };
-        public static readonly string[] syukkoArray = { AlcObject_Lang.JOMUMAE, AlcObject_Lang.SYUKKO, AlcObject_Lang.SYUKKIN, AlcObject_Lang.SHIGYO };
-        public static readonly string[] kikoArray = { AlcObject_Lang.JOMUGO, AlcObject_Lang.KIKO, AlcObject_Lang.TAIKIN, AlcObject_Lang.SYUGYO };
+        // Indexed by the attendance item's code, 1 to 4 (the settings page lists 1 to 4); 0 names none.
+        public static readonly string[] inOutNameArray = { string.Empty, AlcObject_Lang.JOMU, AlcObject_Lang.SYUKKIKO, AlcObject_Lang.SYUTTAIKIN, AlcObject_Lang.SHIGYOSYUGYO };
+        public static readonly string[] syukkoArray = { string.Empty, AlcObject_Lang.JOMUMAE, AlcObject_Lang.SYUKKO, AlcObject_Lang.SYUKKIN, AlcObject_Lang.SHIGYO };
+        public static readonly string[] kikoArray = { string.Empty, AlcObject_Lang.JOMUGO, AlcObject_Lang.KIKO, AlcObject_Lang.TAIKIN, AlcObject_Lang.SYUGYO };
 
         public string member_name { get; set; } = string.Empty;
         public string member_kana { get; set; } = string.Empty;
@@ -31,9 +32,9 @@ namespace RecCore.Object
         {
             InternationalSectionObject_Base names = GlobalData.Setting.InternationalSection;
             int item = GlobalData.Setting.AttendanceLeavingSection.attendanceLeavingItemName;
-            if (item < 0 || item >= syukkoArray.Length)
+            if (item < 1 || item >= syukkoArray.Length)
             {
-                item = 0;
+                item = 1;
             }
             string name;
             switch (kinmuKubun)

@@ -133,7 +133,7 @@ namespace AlcRec.Tests
 
       Assert.Equal(1, MonitorMsgManageClass.GetMonitorMsg(type).cd);
       Assert.Equal(2, MonitorMsgManageClass.GetMonitorMsg(type).cd);
-      Assert.Null(MonitorMsgManageClass.GetMonitorMsg(type));
+      Assert.Equal(-1, MonitorMsgManageClass.GetMonitorMsg(type).lv);
     }
 
     [Fact]
