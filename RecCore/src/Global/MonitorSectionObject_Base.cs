@@ -10,7 +10,7 @@ namespace RecCore.Global
         public Color fontColorOfMobileEmail;
         public Color fontColorOfPRO2Email;
         public short calibrationAlertNum;
-        public short displayResultFontSize;
+        public short displayResultFontSize = 14;
         public short displayMode_MeasurePointCd;
         public short displayMode_ForEmailCd;
         public short displayResultTotalRangeNum;
