@@ -100,8 +100,9 @@ namespace AlcRec.Tests
       {
         try
         {
-          // The data folder check asks (popup) and ends; no maintenance makes the folder.
+          // The data folder check asks (popup, waiting for its answer) and ends; no maintenance makes the folder.
           Assert.False(WaitFor(p, 20, () => Directory.Exists(data)));
+          Assert.False(p.HasExited);
         }
         finally
         {
