@@ -333,7 +333,7 @@ namespace AlcRec.FormLogic
 
         public GridMasterLength_Base()
         {
-            PHOTO = 0;
+            PHOTO = 5; // 5 = DataGridView column MinimumWidth: Mono refuses a smaller width (.NET raised it to 5)
             DATA_NO = 36;
             GROUP1_NAME = 74;
             GROUP2_NAME = 74;
@@ -349,12 +349,12 @@ namespace AlcRec.FormLogic
             MANAGE = 41;
             BDP = 41;
             TAION_ONLY = 41;
-            START_DATE = 0;
+            START_DATE = 5;
             TERM_DATE = 236;
             EDIT_BUTTON = 37;
             DELETE_BUTTON = 37;
             REVIVAL_BUTTON = 37;
-            IS_DUPLICATE = 0;
+            IS_DUPLICATE = 5;
             IS_SYOKUJI_TEATE = 41;
         }
     }
