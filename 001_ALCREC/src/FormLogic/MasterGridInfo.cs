@@ -295,7 +295,7 @@ namespace AlcRec.FormLogic
         /// to 41 it is never reset, so a later read after the feature is turned off still returns
         /// 41.
         /// </summary>
-        protected int _is_picture = 0;
+        protected int _is_picture = 5; // hidden width: Mono refuses below the MinimumWidth 5
         public virtual int IS_PICTURE
         {
             get
