@@ -311,6 +311,7 @@ namespace AlcRec.FormLogic {
 		/// </summary>
 		/// <remarks></remarks>
 		protected virtual void _UpdateMaster() {
+			AppManagememtClass.ReadMemberMaster(); // the master in memory is reread from the database each save wrote
 
 			// Recreated on each call, so past rows from an earlier master are never mixed in.
 			_PastMemberMasterDataList = new List<MemberObject>();
