@@ -1,0 +1,83 @@
+using System;
+using System.Linq;
+using AlcRec.FormLogic;
+using AlcRec.MainForm;
+using AlcRec.ManagementLogic;
+using RecCore.Global;
+using RecDB.DB;
+using Xunit;
+
+namespace AlcRec.Tests
+{
+  /// <summary>
+  /// 001's member registration as 測定者登録 joins it: the detail input (IDRegisterDetailClass) saves through
+  /// RecDB and the registration list rereads the master (AppManagememtClass.ReadMemberMaster), then edit and retire.
+  /// </summary>
+  public class MembersTests : IDisposable
+  {
+    /// <summary>The detail input with its form and its 登録 check-and-save, as the 登録 button runs them.</summary>
+    class Detail : IDRegisterDetailClass
+    {
+      public Form_IDRegisterDetailInput Form { get { return settings; } }
+      public bool Regist(string id, string name)
+      {
+        settings.textBox_Input_ID.Text = id;
+        settings.textBox_Input_Name.Text = name;
+        return _RegistProc();
+      }
+    }
+
+    public MembersTests()
+    {
+      Assert.NotNull(SystemLog.DataFolder);
+      GlobalData.Setting = new GlobalSettingClass();
+      GlobalData.Master = new GlobalMasterClass();
+      GlobalData.Setting.CommonSection.applicationDataFolder = Programs.TempFolder();
+    }
+
+    public void Dispose()
+    {
+      GlobalData.Setting = new GlobalSettingClass();
+      GlobalData.Master = new GlobalMasterClass();
+    }
+
+    static bool Regist(int mode, string id, string name, RecCore.Object.MemberObject edit = null)
+    {
+      var d = new Detail { startMode = mode, _editMemObj = edit };
+      using (d.Form)
+      {
+        bool ok = d.Regist(id, name);
+        AppManagememtClass.ReadMemberMaster();
+        return ok;
+      }
+    }
+
+    static string Names()
+    {
+      return string.Join(",", GlobalData.Master.CurrentMemberMasterDataList.OrderBy(m => m.member_id).Select(m => m.member_id + ":" + m.member_name));
+    }
+
+    [Fact]
+    public void AMemberIsAddedChangedAndRetiredAndAnEmptyNameOrATakenIdIsRefused()
+    {
+      Assert.True(Regist(0, "0101", "Taro Yamada"));
+      Assert.True(Regist(0, "102", "Hanako Sato"));
+      Assert.Equal("101:Taro Yamada,102:Hanako Sato", Names());
+
+      Assert.False(Regist(0, "103", "  "));          // 氏名 is required
+      Assert.False(Regist(0, "101", "Someone"));     // a new member may not take an ID in use
+      Assert.False(Regist(0, "000", "Zero"));        // an ID of zeros is no ID
+      Assert.Equal("101:Taro Yamada,102:Hanako Sato", Names());
+
+      var taro = GlobalData.Master.CurrentMemberMasterDataList.First(m => m.member_id == "101");
+      Assert.True(Regist(1, "101", "Taro Tanaka", taro));
+      Assert.Equal("101:Taro Tanaka,102:Hanako Sato", Names());
+
+      // 削除 in the list retires the member: it leaves the current list and stays in the history.
+      Assert.True(new MasterDBRegistManageClass().MemberDelWrite(GlobalData.Master.CurrentMemberMasterDataList.First(m => m.member_id == "102")));
+      AppManagememtClass.ReadMemberMaster();
+      Assert.Equal("101:Taro Tanaka", Names());
+      Assert.Contains(GlobalData.Master.AllMemberMasterDataFilterList, m => m.member_id == "102");
+    }
+  }
+}
