@@ -79,5 +79,33 @@ namespace AlcRec.Tests
       Assert.Equal("101:Taro Tanaka", Names());
       Assert.Contains(GlobalData.Master.AllMemberMasterDataFilterList, m => m.member_id == "102");
     }
+
+    /// <summary>The group input with its 登録 button's handler (the form is not shown, so no click reaches it).</summary>
+    class GroupDetail : Form_GroupRegisterDetailInput
+    {
+      public void Register() { button_register_Click(button_register, EventArgs.Empty); }
+    }
+
+    static bool AddGroup(string code, string name)
+    {
+      using (var form = new GroupDetail { Group = new RecCore.Object.GroupObject { group_type = 1 } })
+      {
+        form.textBox_Input_GroupCode.Text = code;
+        form.textBox_Input_GroupName.Text = name;
+        form.Register();
+        AppManagememtClass.ReadMasterDB();
+        return form.DialogResult == System.Windows.Forms.DialogResult.OK;
+      }
+    }
+
+    [Fact]
+    public void AGroupIsAddedAndAnEmptyNameOrATakenCodeIsRefused()
+    {
+      Assert.True(AddGroup("01", "Tokyo"));
+      Assert.True(AddGroup("2", "Osaka"));
+      Assert.False(AddGroup("3", ""));           // 名称 is required
+      Assert.False(AddGroup("1", "Nagoya"));     // a new group may not take a code in use
+      Assert.Equal("1:Tokyo,2:Osaka", string.Join(",", GlobalData.Master.CurrentGroup1MasterDataList.OrderBy(g => g.group_cd).Select(g => g.group_cd + ":" + g.group_name)));
+    }
   }
 }
