@@ -189,6 +189,7 @@ namespace AlcRec.MainForm
         /// <param name="group_type">更新するグループタイプ (1 .. グループ1、2 .. グループ2、それ以外 .. 両方)</param>
         protected virtual void UpdateMaster(int group_type = 0)
         {
+            ManagementLogic.AppManagememtClass.ReadMasterDB(); // the groups in memory are reread from the database the input wrote
             // One flag covers both groups, so the warning is shown at most once per call even when
             // both groups have future entries.
             bool isFutureGroupIn = false;

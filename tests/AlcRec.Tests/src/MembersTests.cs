@@ -86,6 +86,12 @@ namespace AlcRec.Tests
       public void Register() { button_register_Click(button_register, EventArgs.Empty); }
     }
 
+    /// <summary>The group list's redraw after an OK from the input, as its 新規 button runs it.</summary>
+    class GroupMain : Form_GroupRegsitrationMain
+    {
+      public int Redraw() { UpdateMaster(1); return dataGridView_Group1.Rows.Count; }
+    }
+
     static bool AddGroup(string code, string name)
     {
       using (var form = new GroupDetail { Group = new RecCore.Object.GroupObject { group_type = 1 } })
@@ -93,8 +99,9 @@ namespace AlcRec.Tests
         form.textBox_Input_GroupCode.Text = code;
         form.textBox_Input_GroupName.Text = name;
         form.Register();
+        bool ok = form.DialogResult == System.Windows.Forms.DialogResult.OK;
         AppManagememtClass.ReadMasterDB();
-        return form.DialogResult == System.Windows.Forms.DialogResult.OK;
+        return ok;
       }
     }
 
@@ -106,6 +113,9 @@ namespace AlcRec.Tests
       Assert.False(AddGroup("3", ""));           // 名称 is required
       Assert.False(AddGroup("1", "Nagoya"));     // a new group may not take a code in use
       Assert.Equal("1:Tokyo,2:Osaka", string.Join(",", GlobalData.Master.CurrentGroup1MasterDataList.OrderBy(g => g.group_cd).Select(g => g.group_cd + ":" + g.group_name)));
+      // The group list rereads the groups the input wrote when it redraws after an OK.
+      GlobalData.Master = new GlobalMasterClass();
+      using (var main = new GroupMain()) Assert.Equal(2, main.Redraw());
     }
   }
 }
