@@ -570,7 +570,7 @@ namespace AlcRec.ManagementLogic
             obj.sokutei_endWay = _endWay;
             obj.sokutei_dateTime = now;
             obj.sokutei_system_date = AlcRecUtilityClass.GetSystemDate();
-            obj.system_date = now;
+            obj.system_date = AlcRecUtilityClass.GetSystemDate(now);
             obj.receive_date = now;
             obj.sokutei_time_str = now.ToString("HH:mm:ss");
             obj.sokutei_dateTime_str = now.ToString("yyyy/MM/dd HH:mm:ss");
