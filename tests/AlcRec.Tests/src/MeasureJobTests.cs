@@ -1,0 +1,62 @@
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using RecCore.Global;
+using RecCore.Object;
+using RecDB.DB;
+using RecFileIO.FileIO;
+using Xunit;
+
+namespace AlcRec.Tests
+{
+  /// <summary>
+  /// A check finished on the simulated ALC-PRO2, then kept as QueueLogic_Sokutei_Finish keeps it:
+  /// its mail queued (SokuteiResultMailSendFileMake), written (AlcMeasureWriteManager) and found again
+  /// in today's list (AlcMeasureReadToday, which reads the business day the process stamps).
+  /// </summary>
+  public class MeasureJobTests
+  {
+    readonly string data = Programs.TempFolder();
+
+    public MeasureJobTests()
+    {
+      GlobalData.Setting.MeasureSection.isUseALCPRO2 = true;
+      GlobalData.Setting.CommonSection.systemStartMode = 0;
+      GlobalData.Setting.CommonSection.applicationDataFolder = data;
+      GlobalData.Activation.Phase01Section.isPhase01function = false;
+      GlobalData.Activation.Phase03Section.isBldRelatefunction = false;
+      GlobalData.Master.CurrentMemberMasterDataList = new List<MemberObject>
+      {
+        new MemberObject { member_id = "00001234", member_name = "試験 太郎", member_kana = "ｼｹﾝ ﾀﾛｳ" },
+      };
+      Directory.CreateDirectory(Path.Combine(data, "Database"));
+    }
+
+    [Fact]
+    public void AFinishedCheckIsQueuedForMailWrittenAndInTodaysList()
+    {
+      AlcMeasureObject result;
+      using (var d = new JoinedDetector())
+      {
+        d.Detector.KeyInput("1234", 0);
+        d.AsksForBlow();
+        d.Detector.Blow(0.25f);
+        Assert.True(d.Raised(22));
+        result = d.Manager.alcMeasObj;
+      }
+      Assert.Equal(AlcRecUtilityClass.GetSystemDate(), result.system_date);
+
+      Assert.True(new SokuteiResultMailSendFileMake().UnSendMailFileMake(result, false));
+      string[] queued = Directory.GetFiles(Path.Combine(data, "log", "mailsend", "sendyet"));   // with and without the picture
+      Assert.Equal(2, queued.Length);
+      Assert.All(queued, f => Assert.Contains("00001234", File.ReadAllText(f)));
+
+      Assert.True(new AlcMeasureWriteManager().AlcMeasureAdd(1, result));
+      var today = new List<AlcMeasureObject>();
+      Assert.True(new AlcMeasureReadManager().AlcMeasureReadToday(0, ref today));
+      AlcMeasureObject row = Assert.Single(today);
+      Assert.Equal("試験 太郎", row.member_name);
+      Assert.Equal(0.25f, row.sokutei_result, 3);
+    }
+  }
+}
