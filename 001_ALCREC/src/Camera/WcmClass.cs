@@ -180,7 +180,8 @@ namespace AlcRec.Camera
                 _SLC.Info(WcmClass_LogConst.WCM_FOLDER_NOT_CREATE, ex);
                 return false;
             }
-            int ret = _manager.Shot(_devIndex, _folder, _name);
+            // GDI+ saves the JPEG without Mono's IOMAP: the folder is given with the platform's separator
+            int ret = _manager.Shot(_devIndex, _folder.Replace('\\', Path.DirectorySeparatorChar), _name);
             if (ret != 0)
             {
                 _SLC.Info(WcmClass_LogConst.WCM_CAMERA_CANNOT_SHOT);
