@@ -15,7 +15,7 @@ namespace RecCore.Global
         public short displayMode_ForEmailCd = 1;
         public short displayResultTotalRangeNum;
         public short displayResultShiftTime_findOut;
-        public short displayMode_ALCResultListCd;
+        public short displayMode_ALCResultListCd = 1;
         public bool isDisplayInformationOfTD;
         public bool isUseMainWindowSeparate;
         public short userSideWindowCameraSize;
