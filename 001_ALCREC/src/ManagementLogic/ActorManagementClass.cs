@@ -6,9 +6,9 @@ namespace AlcRec.ManagementLogic
         /// <summary>表示形式と同じ値</summary>
         public enum RESULT_MODE_CD
         {
-            MODE_DISPLAY_LIST = 0,
-            MODE_DISPLAY_WEEK = 1,
-            MODE_DISPLAY_LIST_PAIR = 2,
+            MODE_DISPLAY_LIST = 1,
+            MODE_DISPLAY_WEEK = 2,
+            MODE_DISPLAY_LIST_PAIR = 3,
         }
     }
 }
