@@ -12,10 +12,10 @@ namespace RecCore.Global
         public short calibrationAlertNum;
         public short displayResultFontSize = 14;
         public short displayMode_MeasurePointCd;
-        public short displayMode_ForEmailCd;
+        public short displayMode_ForEmailCd = 1;
         public short displayResultTotalRangeNum;
         public short displayResultShiftTime_findOut;
-        public short displayMode_ALCResultListCd;
+        public short displayMode_ALCResultListCd = 1;
         public bool isDisplayInformationOfTD;
         public bool isUseMainWindowSeparate;
         public short userSideWindowCameraSize;
