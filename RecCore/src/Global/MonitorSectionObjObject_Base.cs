@@ -7,7 +7,8 @@ namespace RecCore.Global
     /// </summary>
     public class MonitorSectionObjObject_Base
     {
-        public List<FloatObject> decisionLvList = new List<FloatObject>();
-        public List<FloatObject> decisionBACLvList = new List<FloatObject>();
+        /// <summary>The judgement levels (page 2 takes the new rows' defaults from a new object): A to E as page 2 resets them.</summary>
+        public List<FloatObject> decisionLvList = new List<FloatObject> { new FloatObject { name = "A", dataValue = 0.000f }, new FloatObject { name = "B", dataValue = 0.050f }, new FloatObject { name = "C", dataValue = 0.080f }, new FloatObject { name = "D", dataValue = 0.120f }, new FloatObject { name = "E", dataValue = 0.150f } };
+        public List<FloatObject> decisionBACLvList = new List<FloatObject> { new FloatObject { name = "A", dataValue = 0.000f }, new FloatObject { name = "B", dataValue = 0.010f }, new FloatObject { name = "C", dataValue = 0.016f }, new FloatObject { name = "D", dataValue = 0.024f }, new FloatObject { name = "E", dataValue = 0.030f } };
     }
 }
