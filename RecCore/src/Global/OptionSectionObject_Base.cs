@@ -7,6 +7,7 @@ namespace RecCore.Global
     /// </summary>
     public class OptionSectionObject_Base
     {
-        public List<GuidanceMessage_Object> guidanceMessageList = new List<GuidanceMessage_Object>();
+        /// <summary>The three guidance messages of page 2 (none in use until set there).</summary>
+        public List<GuidanceMessage_Object> guidanceMessageList = new List<GuidanceMessage_Object> { new GuidanceMessage_Object(), new GuidanceMessage_Object(), new GuidanceMessage_Object() };
     }
 }
