@@ -10,7 +10,7 @@ namespace RecCore.Global
         public bool isUseGroup2;
         public string Group2Name = string.Empty;
         public bool isUseGroupMail;
-        public short selectMailSendGroup;
+        public short selectMailSendGroup = 1; // 1: 所属1 (page 12 offers 1 to 3)
         public short notBelongingMemberMailSend;
     }
 }
