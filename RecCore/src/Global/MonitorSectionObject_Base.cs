@@ -12,7 +12,7 @@ namespace RecCore.Global
         public short calibrationAlertNum;
         public short displayResultFontSize = 14;
         public short displayMode_MeasurePointCd;
-        public short displayMode_ForEmailCd;
+        public short displayMode_ForEmailCd = 1; // 1: 日付で区切る (page 8: 2 asks for a count)
         public short displayResultTotalRangeNum;
         public short displayResultShiftTime_findOut;
         public short displayMode_ALCResultListCd;
