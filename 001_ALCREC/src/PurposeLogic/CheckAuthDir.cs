@@ -13,7 +13,6 @@ namespace AlcRec.PurposeLogic
         {
             // Upper-casing makes both the system-folder match and the default-folder match below
             // case-insensitive; a null path throws here.
-            _path = _path.ToUpper();
 
             bool retb = true;
 
@@ -25,7 +24,7 @@ namespace AlcRec.PurposeLogic
                 {
                     // Substring match, so any path containing one of these names anywhere (for
                     // example a folder merely named "Windows") is rejected.
-                    if (_path.Contains(pathstr))
+                    if (_path.ToUpper().Contains(pathstr))  // the test file below goes into the folder as given (a case-sensitive file system has no upper-case copy)
                     {
                         retb = false;
                         break;
