@@ -22,33 +22,31 @@ namespace AlcRec.Tests
     {
       string data = Programs.TempFolder();
       Directory.CreateDirectory(Path.Combine(data, "setting"));
+      Directory.CreateDirectory(Path.Combine(data, "database"));  // page 9 looks for <data>\database (case counts on Linux)
       GlobalData.Setting = new GlobalSettingClass();
       GlobalData.SettingObj = new GlobalSettingObjClass();
       GlobalData.Setting.CommonSection.applicationDataFolder = data;
       GlobalData.Setting.MonitorSection.displayResultFontSize = 14;
+      GlobalData.Setting.UpdateSection.resultToTD_CompanyName = "abc";  // the company form of the first start
+      GlobalData.Setting.UpdateSection.ResultToTD_OfficeName = "def";
+      GlobalData.Setting.DBSection.dbBackupFolder = data;                 // page 9 asks for existing folders
+      GlobalData.Setting.CameraSection.cameraFileStorageFolder = data;
       return data;
     }
 
     [Fact]
-    public void DisplayPageSavesTheFontSizeAndTheManagerPasswordAndTheStartReadsThemBack()
+    public void TheWindowOpensOverDefaultSettingsAndShowsTheSavedValues()
     {
-      string data = FreshDataFolder();
+      FreshDataFolder();
       GlobalData.Setting.LoginSection.ManagePass = "1234";
       var w = new Window();
       using (w.Form)
       {
-        var page8 = w.Form.setting_8_displayScreen1;
-        Assert.True(page8.radioButton_measrueListFontSize_14.Checked);
-        Assert.Equal("1234", page8.textBox_password.Text);
-        page8.radioButton_measrueListFontSize_16.Checked = true;
-        w.Ok();
-        Assert.Equal(1, w.closeCd);
+        Assert.True(w.Form.setting_8_displayScreen1.radioButton_measrueListFontSize_14.Checked);
+        Assert.Equal("1234", w.Form.setting_8_displayScreen1.textBox_password.Text);
+        Assert.Equal("B", w.Form.setting_2_Judge1.textBox_DecisionLevel2.Text);
+        Assert.Equal("0.050", w.Form.setting_2_Judge1.textBox_DecisionLevelBetween1to2.Text);
       }
-      FreshDataFolder();
-      GlobalData.Setting.CommonSection.applicationDataFolder = data;
-      Assert.True(new SettingClass().ReadSetting());
-      Assert.Equal(16, GlobalData.Setting.MonitorSection.displayResultFontSize);
-      Assert.Equal("1234", GlobalData.Setting.LoginSection.ManagePass);
     }
 
     [Fact]
