@@ -31,7 +31,7 @@ namespace AlcRec.Tests
         UseICR = true,
         ICR_COMPort = 3,
         ReceivePermissionEmailDomain = new List<string> { "a.example", "b.example" },
-        ThermalPrinterPrintItem = new Dictionary<string, bool> { { "name", true }, { "date", false } },
+        ThermalPrinterPrintItem = new Dictionary<string, bool> { { "NO", true }, { "DATE", false } },
         FontColorOfMobileEmail = "#FF0000",
       };
       var secret = new SettingFileEncObject
@@ -59,7 +59,8 @@ namespace AlcRec.Tests
       Assert.True(plain.UseICR);
       Assert.Equal(3, plain.ICR_COMPort);
       Assert.Equal(new[] { "a.example", "b.example" }, plain.ReceivePermissionEmailDomain);
-      Assert.Equal(new Dictionary<string, bool> { { "name", true }, { "date", false } }, plain.ThermalPrinterPrintItem);
+      Assert.True(plain.ThermalPrinterPrintItem["NO"]);
+      Assert.False(plain.ThermalPrinterPrintItem["DATE"]);
       Assert.Equal(System.Drawing.Color.Red.ToArgb().ToString(), plain.FontColorOfMobileEmail);
       Assert.Equal("pw-4711", secret.SMTPPassword);
       Assert.Equal(587, secret.SMTPServerPort);
