@@ -63,7 +63,13 @@ namespace AlcRec.Tests
     }
   }
 
-  public class RecIPCTests : IClassFixture<RecorderAndChecker>
+  /// <summary>The recorder's end takes the channel and the socket "recproc" for the whole test run before the
+  /// roll-call manager (SokuteiTenkoTests) opens its own, which then only logs that they are taken.</summary>
+  [CollectionDefinition("recorder link")]
+  public class RecorderLink : ICollectionFixture<RecorderAndChecker> { }
+
+  [Collection("recorder link")]
+  public class RecIPCTests
   {
     readonly RecorderAndChecker link;
 

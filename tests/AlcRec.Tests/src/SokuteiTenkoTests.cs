@@ -77,6 +77,7 @@ namespace AlcRec.Tests
     }
   }
 
+  [Collection("recorder link")]
   public class SokuteiTenkoTests
   {
     public SokuteiTenkoTests()
