@@ -367,8 +367,9 @@ namespace AlcRec.ManagementLogic
                 using (System.Diagnostics.Process rc = new System.Diagnostics.Process())
                 {
                     // The program is looked up next to this assembly, not in the working
-                    // directory.
-                    rc.StartInfo.FileName = System.IO.Path.GetDirectoryName(System.Reflection.Assembly.GetExecutingAssembly().Location) + "\\ALCRecDsds.exe";
+                    // directory (joined with the platform's separator: under Mono a backslash left in
+                    // the path makes the started program look for its libraries in the wrong folder).
+                    rc.StartInfo.FileName = System.IO.Path.Combine(System.IO.Path.GetDirectoryName(System.Reflection.Assembly.GetExecutingAssembly().Location), "ALCRecDsds.exe");
                     rc.StartInfo.CreateNoWindow = true;
                     // Disposing the Process object releases only the handle; the started program
                     // keeps running.
