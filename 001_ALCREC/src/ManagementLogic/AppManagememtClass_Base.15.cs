@@ -58,12 +58,15 @@ namespace AlcRec.ManagementLogic
         /// <param name="_mode"></param>
         protected virtual void _CheckRecDataLink(string _mode)
         {
-            if (Process.GetProcessesByName("RecDataLink").Length == 0)
+            // Under Mono every program's process is named "mono": ProgramName reads the program
+            // from the command line.
+            if (Process.GetProcesses().Count(p => ProgramName(p) == "RecDataLink") == 0)
             {
                 RecRegistry.SystemIO.RegistrySettingClass registryClass = new RecRegistry.SystemIO.RegistrySettingClass();
                 //ｺﾏﾝﾄﾞﾗｲﾝ生成
                 ProcessStartInfo processInfo = new ProcessStartInfo();
-                processInfo.FileName = Path.Combine(registryClass.ReadSystemPath(), "RecDataLink");
+                // Named with its ".exe", which Windows adds by itself and Mono does not.
+                processInfo.FileName = Path.Combine(registryClass.ReadSystemPath(), "RecDataLink.exe");
                 processInfo.UseShellExecute = true;
                 // The paths are wrapped in quotes so folders containing spaces stay single
                 // arguments. With mode "A" and dailyLimitOclock 4 the line reads: A 4
