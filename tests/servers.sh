@@ -50,6 +50,8 @@ write_enable=YES
 seccomp_sandbox=NO
 secure_chroot_dir=/var/run/vsftpd/empty
 pam_service_name=vsftpd
+# Paths go as UTF-8 (advertised in FEAT): the update folder of the demo edition has Japanese in its name.
+utf8_filesystem=YES
 CONF
 mkdir -p /var/run/vsftpd/empty
 # The daemons get no terminal or pipe of the caller's (a reader would wait on them); their start messages go to the log.
