@@ -13,6 +13,7 @@ cmdport 0
 pidfile /run/chrony-alcrec.pid
 driftfile /var/lib/chrony/alcrec.drift
 CONF
-if ! { [ -f /run/chrony-alcrec.pid ] && kill -0 "$(cat /run/chrony-alcrec.pid)" 2>/dev/null; }; then
+# A pid file left from an earlier boot may name another process now: the pid must be chronyd's.
+if ! { [ -f /run/chrony-alcrec.pid ] && [ "$(cat "/proc/$(cat /run/chrony-alcrec.pid)/comm" 2>/dev/null)" = chronyd ]; }; then
   chronyd -x -f /etc/chrony/alcrec.conf </dev/null >>/var/log/alcrec-servers.log 2>&1
 fi
