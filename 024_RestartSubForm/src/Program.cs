@@ -109,8 +109,9 @@ namespace Restart.SubForm
                 foreach (Process proc in processes)
                 {
                     // Any process with this name blocks the restart, not just the copy that asked
-                    // for it.
-                    if (proc.ProcessName == procName)
+                    // for it. Under Mono every program's process is named "mono": the program is
+                    // then the first .exe on its command line (/proc).
+                    if (proc.ProcessName == procName || ProgramName(proc) == procName)
                     {
                         isLastProc = false;
                         System.Threading.Thread.Sleep(1000);
@@ -126,6 +127,20 @@ namespace Restart.SubForm
             WriteOutPutText("終了失敗:");
             result = false;
             return result;
+        }
+
+        private static string ProgramName(Process process)
+        {
+            try
+            {
+                if (!process.ProcessName.StartsWith("mono")) return process.ProcessName;
+                foreach (string a in File.ReadAllText("/proc/" + process.Id + "/cmdline").Split('\0'))
+                {
+                    if (a.EndsWith(".exe", StringComparison.OrdinalIgnoreCase)) return Path.GetFileNameWithoutExtension(a.Replace('\\', '/'));
+                }
+            }
+            catch (Exception) { }
+            return process.ProcessName;
         }
 
         private static bool RunApplication(string path, string runAppName, string arguments, bool isWaitForExit)

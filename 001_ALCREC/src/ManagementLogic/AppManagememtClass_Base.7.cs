@@ -446,6 +446,8 @@ namespace AlcRec.ManagementLogic
         {
             //アプリケーション再起動
             //現在のアプリケーションを閉じて再起動
+            // Restart is told the program's name (under Mono the process is "mono", so the name is
+            // read from its command line by ProgramName), which it waits for and starts as NAME.exe.
             FileUpdate up = new FileUpdate();
             string runParam = "";
 
@@ -479,7 +481,7 @@ namespace AlcRec.ManagementLogic
                     }
                 }
                 runParam = "\"" + Application.StartupPath + "\" "
-                + Process.GetCurrentProcess().ProcessName + " \""
+                + ProgramName(Process.GetCurrentProcess()) + " \""
                 + GlobalData.Setting.CommonSection.applicationDataFolder + "\\log\""
                 + " alcsd "
                 + strFormState;
@@ -488,7 +490,7 @@ namespace AlcRec.ManagementLogic
             {
                 //隠しモード
                 runParam = "\"" + Application.StartupPath + "\" "
-                + Process.GetCurrentProcess().ProcessName + " \""
+                + ProgramName(Process.GetCurrentProcess()) + " \""
                 + GlobalData.Setting.CommonSection.applicationDataFolder + "\\log\""
                 + " RecRestart";
             }
