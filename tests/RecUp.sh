@@ -13,7 +13,7 @@ cmdport 0
 pidfile /run/chrony-alcrec.pid
 driftfile /var/lib/chrony/alcrec.drift
 CONF
-# A pid file left from an earlier boot may name another process now: the pid must be chronyd's.
-if ! { [ -f /run/chrony-alcrec.pid ] && [ "$(cat "/proc/$(cat /run/chrony-alcrec.pid)/comm" 2>/dev/null)" = chronyd ]; }; then
+# It runs when 127.0.0.1:123 is bound (its pid file may be stale or name a process of another PID namespace).
+if ! grep -q ' 0100007F:007B ' /proc/net/udp; then
   chronyd -x -f /etc/chrony/alcrec.conf </dev/null >>/var/log/alcrec-servers.log 2>&1
 fi

@@ -120,4 +120,38 @@ namespace AlcRec.Tests
       Assert.Equal(new[] { "RecRestart" }, File.ReadAllLines(args));
     }
   }
+
+  /// <summary>The update check as the running program makes it, with its version (SetAppVersion).</summary>
+  public class ProgramUpdateTests : IClassFixture<LocalServers>, IClassFixture<TimeServer>
+  {
+    [Fact]
+    public void TheUpdateCheckOfTheDemoEditionFindsTheFolderNamedAfterItsVersionAndOffersTheUpdate()
+    {
+      using (var site = new UpdateSite())
+      {
+        // the running program's version carries the edition (SetAppVersion: "3.04.000 試用版"), and so does the
+        // last part of its folder on the update server
+        string folder = Path.GetDirectoryName(site.Server), edition = folder + " 試用版";
+        Directory.Move(folder, edition);
+        try
+        {
+          var psi = new ProcessStartInfo("mono", string.Format("\"{0}\" \"{1}\" \"1.00.001 試用版\" {2} S1 check", Path.Combine(site.Install, "RecUpHost.exe"), site.Data, site.Destination))
+          { UseShellExecute = false, RedirectStandardOutput = true };
+          psi.EnvironmentVariables["MONO_IOMAP"] = "all";
+          var output = new StringBuilder();
+          using (Process p = Process.Start(psi))
+          {
+            for (string line = p.StandardOutput.ReadLine(); line != null && !line.StartsWith("result "); line = p.StandardOutput.ReadLine()) output.AppendLine(line);
+            Assert.True(p.WaitForExit(30000), "RecUpHost did not end");
+          }
+          Assert.Contains("|Ver.1.00.001.1\nTool.txt new\n", output.ToString());
+          Assert.Equal(new[] { "1", UpdateSite.Old, site.Data }, site.StartedUpdater());
+        }
+        finally
+        {
+          Directory.Move(edition, folder);
+        }
+      }
+    }
+  }
 }
