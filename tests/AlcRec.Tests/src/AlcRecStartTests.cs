@@ -1,9 +1,14 @@
 using System;
+using System.Linq;
 using System.Diagnostics;
 using System.IO;
 using System.Threading;
+using System.Windows.Forms;
+using AlcRec.FormLogic;
+using AlcRec.PurposeLogic;
 using RecCore.Global;
 using RecSetting.FileIO;
+using TDCore.Global;
 using Xunit;
 
 namespace AlcRec.Tests
@@ -109,6 +114,34 @@ namespace AlcRec.Tests
           if (!p.HasExited) p.Kill();
         }
       }
+    }
+
+    /// <summary>測定者登録 with its form, as the main window's menu creates it.</summary>
+    class Registration : RegistrationManagement
+    {
+      public ComboBox Filter { get { return _registMain.currentMeasureListControl1.comboBox_IDRegisterList_Current_Filter; } }
+    }
+
+    [Fact]
+    public void WithoutAnActivationFileTheActivatedFeaturesStayLocked()
+    {
+      foreach (string name in new[] { "Activation.dat", "Activation2.dat", "ActivationMDS.dat", "Activation3.dat" })
+      {
+        Assert.False(File.Exists(Path.Combine(Application.StartupPath, name)));
+      }
+      GlobalData.Activation = new GlobalActivationClass();
+      GlobalData.Setting = new GlobalSettingClass();
+      GlobalData.Setting.CommonSection.applicationDataFolder = Programs.TempFolder();
+      // The start's ReadActivation: a missing file is no error (no popup), and the flags stay off.
+      var msg = new MsgObject();
+      var act = new ActivationSettingClass();
+      Assert.True(act.Activation(msg) && act.Activation2(msg) && act.ActivationMDS(msg) && act.Activation3(msg));
+      Assert.Equal(64001033, msg.cd);
+      Assert.False(GlobalData.Activation.Phase01Section.isPhase01function || GlobalData.Activation.Phase03Section.isBldRelatefunction);
+      // So 測定者登録 offers no "members without an ID photo" filter, a phase 1 feature.
+      var reg = new Registration();
+      Assert.DoesNotContain(reg.Filter.Items.Cast<AlcUtil.Common.KeyValuePair>(), k => k.Value == "本人確認写真未登録者");
+      Assert.Contains(reg.Filter.Items.Cast<AlcUtil.Common.KeyValuePair>(), k => k.Value == "すべての登録者");
     }
   }
 }
