@@ -19,7 +19,7 @@ namespace RecCore.Global
         public bool isManagerLimit_resultSearch;
         public bool isManagerLimit_GroupRegister;
         public bool isManagerLimit_PersonalAnalysis;
-        public short measureDataSaveRangeMonth;
+        public short measureDataSaveRangeMonth = 3; // page 9 データ保存期間: its first choice, 3ヶ月 (0 lets the result search pick today only)
         public short dailyLimitOclock;
         public bool isUseCheckSensorUnit;
     }
