@@ -406,8 +406,8 @@ namespace AlcRec.MainForm {
             // view mode is set.
             bool unmeasureEnable = GlobalData.Setting.UnmeasredManageSection.isUseUnmeasure;
             bool attendanceEnable = GlobalData.Setting.AttendanceLeavingSection.isUseAttendanceLeaveing;
-            // True when the unmeasured list is shown inside the main window (INTO).
-            bool combinationWindowFlag = (GlobalData.Setting.UnmeasredManageSection.unmeasuredListIntoOrSeparate == (int)RecCore.Const.UnmeasuredManageSection.UnmeasuredListIntoOrSeparate.INTO);
+            // True when the unmeasured list has a window of its own (not INTO), as for the blood-pressure list below.
+            bool combinationWindowFlag = (GlobalData.Setting.UnmeasredManageSection.unmeasuredListIntoOrSeparate != (int)RecCore.Const.UnmeasuredManageSection.UnmeasuredListIntoOrSeparate.INTO);
             bool bldEnable = GlobalData.Setting.BldMeasureSection.isUseBld;
             // This flag is true when the breath-device list setting is anything other than INTO.
             bool bldCombinationWindowFlag = (GlobalData.Setting.BldMeasureSection.bldListIntoOrSeparate != (int)RecCore.Const.BldMeasureSection.BldListIntoOrSeparate.INTO);
