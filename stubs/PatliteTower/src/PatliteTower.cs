@@ -1,7 +1,8 @@
 // Stands for the PATLITE PHN series signal tower (監視灯) on the LAN, as TDUtil.Patlite.Patlite_Base
 // speaks to it: a TCP connection per command, the write command 'W' (0x57) followed by one byte of
 // lamp and buzzer bits, answered with ACK (0x06); anything else is answered with NAK (0x15). It
-// listens on 127.0.0.1 and keeps the command bytes it was sent, in order, for a test to read.
+// listens on 127.0.0.1 and keeps the command bytes it was sent, in order, for a test to read; run as
+// a program (PatliteTower.exe PORT) it prints each command it gets.
 using System;
 using System.Collections.Generic;
 using System.Net;
@@ -21,9 +22,14 @@ namespace PatliteTower
         readonly AutoResetEvent _received = new AutoResetEvent(false);
 
         /// <summary>A tower listening on 127.0.0.1 at a free port.</summary>
-        public PhnTower()
+        public PhnTower() : this(0)
         {
-            _listener = new TcpListener(IPAddress.Loopback, 0);
+        }
+
+        /// <summary>A tower listening on 127.0.0.1 at the port given (0: a free port).</summary>
+        public PhnTower(int port)
+        {
+            _listener = new TcpListener(IPAddress.Loopback, port);
             _listener.Start();
             new Thread(Serve) { IsBackground = true }.Start();
         }
