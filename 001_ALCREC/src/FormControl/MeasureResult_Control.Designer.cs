@@ -140,6 +140,7 @@ namespace AlcRec.FormControl
             this.flowLayoutPanel_BasicInfoAndResult.Name = "flowLayoutPanel_BasicInfoAndResult";
             this.flowLayoutPanel_BasicInfoAndResult.Size = new System.Drawing.Size(220, 341);
             this.flowLayoutPanel_BasicInfoAndResult.TabIndex = 31;
+            this.flowLayoutPanel_BasicInfoAndResult.WrapContents = false;
             //
             // flowLayoutPanel_MemberBasicInfo
             //
@@ -157,6 +158,7 @@ namespace AlcRec.FormControl
             this.flowLayoutPanel_MemberBasicInfo.Name = "flowLayoutPanel_MemberBasicInfo";
             this.flowLayoutPanel_MemberBasicInfo.Size = new System.Drawing.Size(220, 140);
             this.flowLayoutPanel_MemberBasicInfo.TabIndex = 19;
+            this.flowLayoutPanel_MemberBasicInfo.WrapContents = false;
             //
             // panel_BasicInfo_ID
             //

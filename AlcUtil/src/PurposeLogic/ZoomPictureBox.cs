@@ -1,5 +1,6 @@
 using System;
 using System.Drawing;
+using System.IO;
 using System.Windows.Forms;
 
 namespace AlcUtil.PurposeLogic
@@ -12,6 +13,39 @@ namespace AlcUtil.PurposeLogic
     {
         /// <summary>The control whose area the enlarged picture covers.</summary>
         public Control BaseControl { get; set; }
+
+        string _imageLocation;
+        bool _isLocationImage;
+
+        /// <summary>
+        /// The file the picture is read from, read when it is set, so that setting one row's picture after
+        /// another shows the last; a file that cannot be read shows ErrorImage, an empty one clears the picture
+        /// read before. (Mono's PictureBox starts a download at each ImageLocation and throws when the next
+        /// comes before the last is in.)
+        /// </summary>
+        public new string ImageLocation
+        {
+            get { return _imageLocation; }
+            set
+            {
+                _imageLocation = value;
+                if (string.IsNullOrEmpty(value))
+                {
+                    if (_isLocationImage) Image = null;
+                    _isLocationImage = false;
+                    return;
+                }
+                try
+                {
+                    Image = Image.FromStream(new MemoryStream(File.ReadAllBytes(value)));
+                }
+                catch (Exception)
+                {
+                    Image = ErrorImage;
+                }
+                _isLocationImage = true;
+            }
+        }
 
         protected override void OnClick(EventArgs e)
         {

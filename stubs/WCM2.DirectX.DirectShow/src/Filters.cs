@@ -94,7 +94,9 @@ namespace WCM2.DirectX.DirectShow
                 return;
             byte[] bytes = new byte[size];
             Marshal.Copy(buffer, bytes, 0, size);
-            Bitmap frame = new Bitmap(s.Width, s.Height, PixelFormat.Format24bppRgb);
+            // The frame is kept in 32 bits a pixel (the rows are written as 24 through LockBits): Mono's GDI+ draws
+            // no 640x480 24-bit picture into a window, so the preview stayed empty.
+            Bitmap frame = new Bitmap(s.Width, s.Height, PixelFormat.Format32bppRgb);
             BitmapData data = frame.LockBits(new Rectangle(Point.Empty, s), ImageLockMode.WriteOnly, PixelFormat.Format24bppRgb);
             for (int y = 0; y < s.Height; y++)
                 Marshal.Copy(bytes, (s.Height - 1 - y) * s.Width * 3, data.Scan0 + y * data.Stride, s.Width * 3);
