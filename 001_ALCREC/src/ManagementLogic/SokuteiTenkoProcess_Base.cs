@@ -97,7 +97,8 @@ namespace AlcRec.ManagementLogic
         public virtual int sokuteiStatus { get; protected set; } = SOKUTEI_NOT_CONNECT;
         public virtual int tenkoStatus { get; protected set; } = TenkoStatus.ST_WAIT;
         public virtual int bldStatus { get; protected set; }
-        public virtual string alcVersion { get { return (_ASC != null) ? _ASC.alcVersion : string.Empty; } }
+        /// <summary>The detector's ROM version; empty until the detector has answered (Form_AdvancedSensorUnitCheckResult reads its Length).</summary>
+        public virtual string alcVersion { get { return _ASC?.alcVersion ?? string.Empty; } }
         public virtual int alcTimes { get { return (_ASC != null) ? _ASC.alcTimes : 0; } }
 
         /// <summary>測定中のアルコールデータ（ID 受付から結果まで）</summary>
