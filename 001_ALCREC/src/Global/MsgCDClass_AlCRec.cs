@@ -94,6 +94,7 @@ namespace AlcRec.Global
             //ファイル入出力
             list.Add(new SettingClass_MsgConst());
             list.Add(new InPutCrewInformationClass_MsgConst());
+            list.Add(new InPutCrewInformationClass_LogConst());   // the import check's result (MsgMoniObj) texts
             list.Add(new InPutGroupInformationClass_MsgConst());
             list.Add(new OutPutSokuteiEveryCsvClass_MsgConst());
             list.Add(new OutPutSokuteiResultCsvClass_MsgConst());

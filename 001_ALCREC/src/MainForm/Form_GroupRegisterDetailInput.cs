@@ -1,4 +1,4 @@
-#region using
+﻿#region using
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -438,8 +438,9 @@ namespace AlcRec.MainForm
         {
             // The register button has DialogResult.OK, so every click on it ends here; a false
             // flag cancels this one close and resets the flag, so a later close attempt goes
-            // through.
-            if (_close_permition == false)
+            // through. Mono raises FormClosing as the button sets DialogResult, before its Click
+            // handler, so キャンセル (DialogResult.Cancel) passes here itself.
+            if (_close_permition == false && this.DialogResult != DialogResult.Cancel)
             {
                 _close_permition                        = true;
                 e.Cancel                                = true;

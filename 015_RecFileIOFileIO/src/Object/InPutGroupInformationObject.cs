@@ -18,7 +18,7 @@ namespace RecFileIO.Object
         /// <summary>所属コード right-aligned for ordering by number</summary>
         public string group_cd_spAdd
         {
-            get { return group_cd.PadLeft(20); }
+            get { return group_cd.PadLeft(8); }
         }
         /// <summary>所属名</summary>
         public string group_name { get; set; } = string.Empty;
