@@ -679,7 +679,9 @@ namespace AlcRec.ManagementLogic
             {
                 IMCC = new AlcRec.PurposeLogic.ImportMasterCSVControl();
                 IMCC.dispMessage = true;
-                IMCC.importMasterCSV();
+                // The master in memory is read again after an import, as after the syncs above, so the
+                // CSV output below and the lists hold the members taken in.
+                if (IMCC.importMasterCSV()) ReadMasterDB();
             }
 
             // Output comes after every import so the CSV holds the merged crew list.

@@ -35,7 +35,7 @@ namespace AlcRec.PurposeLogic
         }
 
         /// <summary>
-        /// 同期先のマスタを作業フォルダへ取得する。1:更新 0:更新なし -1:失敗
+        /// 同期先のマスタを作業フォルダへ取得し、マスタへマージする。1:更新 0:更新なし -1:失敗
         /// </summary>
         public virtual short ReadSyncMasterDB()
         {
@@ -50,19 +50,21 @@ namespace AlcRec.PurposeLogic
                 MonitorMsgManageClass.AddMonitorMsg(new MsgObject(SyncMasterDBControl_MsgConst.SYNC_MASTER_FILE_NONE_ERROR), MonitorMsgManageClass.DefaultButton);
                 return MaintenanceResult_Error;
             }
+            string copy;
             try
             {
                 string work = Path.Combine(GlobalData.Setting.CommonSection.applicationDataFolder, "database", "syncWorking");
                 Directory.CreateDirectory(work);
-                File.Copy(src, Path.Combine(work, SYNC_MASTER_FILE), true);
+                copy = Path.Combine(work, SYNC_MASTER_FILE);
+                File.Copy(src, copy, true);
             }
             catch (Exception ex)
             {
                 _SLC.Error(SyncMasterDBControl_MsgConst.SYNC_MASTER_FILE_OPEN_FATAL, ex);
                 return MaintenanceResult_Error;
             }
-            _SLC.Info(SyncMasterDBControl_MsgConst.SYNC_MASTER_NONE_INFO);
-            return MaintenanceResult_None;
+            // The linked system's master is merged into the live master as the member database import merges.
+            return SyncAlcMasterControl.MergeMasterDB(copy, _SLC);
         }
     }
 }

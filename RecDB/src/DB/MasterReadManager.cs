@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using Mono.Data.Sqlite;
 using RecCore.Object;
 
 namespace RecDB.DB
@@ -27,6 +28,32 @@ namespace RecDB.DB
             catch (Exception ex)
             {
                 list = new List<T>();
+                return ReadFailed(ex);
+            }
+        }
+
+        /// <summary>
+        /// The groups, members and licences of another member master file (the copy the master
+        /// import and the linked system's sync take in); false where it is not a member master.
+        /// </summary>
+        public virtual bool MasterFileRead(string file, out List<GroupObject> groups, out List<MemberObject> members, out List<LicenceObject> licences)
+        {
+            groups = new List<GroupObject>();
+            members = new List<MemberObject>();
+            licences = new List<LicenceObject>();
+            try
+            {
+                using (SqliteConnection con = new SqliteConnection("Data Source=" + RecDBAccess.LocalPath(file) + ";FailIfMissing=True"))
+                {
+                    con.Open();
+                    groups = RecDBAccess.Select<GroupObject>(con, null, "SELECT * FROM M_Group", null);
+                    members = RecDBAccess.Select<MemberObject>(con, null, "SELECT * FROM M_Member", null);
+                    licences = RecDBAccess.Select<LicenceObject>(con, null, "SELECT * FROM M_Licence", null);
+                }
+                return true;
+            }
+            catch (Exception ex)
+            {
                 return ReadFailed(ex);
             }
         }

@@ -260,6 +260,9 @@ namespace RecDB.DB
             if (value == null || value is DBNull)
             {
                 if (type == typeof(string)) return string.Empty;
+                // A date the row does not hold (a member without licence, through the LEFT JOIN) is the
+                // program's "no date", MIN_DATE, as the objects start with; not 0001-01-01.
+                if (type == typeof(DateTime)) return TDCore.Global.TDUtilGlobalConstClass.CommonSection.MIN_DATE;
                 return type.IsValueType ? Activator.CreateInstance(type) : null;
             }
             if (type == typeof(DateTime))

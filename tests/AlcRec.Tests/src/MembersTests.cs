@@ -1,5 +1,7 @@
 using System;
+using System.IO;
 using System.Linq;
+using AlcRec.PurposeLogic;
 using AlcRec.FormLogic;
 using AlcRec.MainForm;
 using AlcRec.ManagementLogic;
@@ -78,6 +80,79 @@ namespace AlcRec.Tests
       AppManagememtClass.ReadMemberMaster();
       Assert.Equal("101:Taro Tanaka", Names());
       Assert.Contains(GlobalData.Master.AllMemberMasterDataFilterList, m => m.member_id == "102");
+    }
+
+    static string Folder()
+    {
+      return GlobalData.Setting.CommonSection.applicationDataFolder;
+    }
+
+    static void Csv(string path, params string[] rows)
+    {
+      File.WriteAllText(path, string.Join("\r\n", rows) + "\r\n", System.Text.Encoding.GetEncoding(932));
+    }
+
+    /// <summary>
+    /// The start with CSV auto registration and the member CSV output on: ImportMasterCSVControl takes in the
+    /// group and member files (a row with a bad date refused, the others written as error check 2 asks), the
+    /// master is read again and OutPutCrewInformationCsv writes the members taken in.
+    /// </summary>
+    [Fact]
+    public void TheStartTakesInTheMasterCsvFilesAndWritesTheMemberCsv()
+    {
+      var import = GlobalData.Setting.MasterDBImportSection;
+      import.isUseMemberMasterImportAndCSVFileAutoRegist = true;
+      import.isUseCSVAutomaticallyRegist = true;
+      import.CSVAutomaticallyRegistErrorCheck = 2;
+      GlobalData.Setting.GroupSection.isUseGroup1 = true;
+      import.importGroup1CSVFolder = Path.Combine(Folder(), "group1.csv");
+      import.importMemberCSVFolder = Path.Combine(Folder(), "member.csv");
+      Assert.True(AddGroup("1", "Tokyo"));
+      Csv(import.importGroup1CSVFolder, "2,Osaka,", "3,Kyoto,");
+      Csv(import.importMemberCSVFolder, "301,Goro Yamamoto,,111122223333,20210101,20310101,1,,,,,",
+          "302,Rokuro Ueda,,,,,1,,,,,", "303,Nanako Abe,,,20219999,,,,,,,");
+
+      Assert.True(new ImportMasterCSVControl { dispMessage = false }.importMasterCSV());
+      AppManagememtClass.ReadMasterDB();
+      Assert.Equal("301:Goro Yamamoto,302:Rokuro Ueda", Names());
+      Assert.Equal(3, GlobalData.Master.CurrentGroup1MasterDataList.Count);
+
+      string output = Path.Combine(Folder(), "master_out.csv");
+      new RecFileIO.FileIO.OutPutCrewInformationCsvClass().OutPutCrewInformationCsv(GlobalData.Master.CurrentMemberMasterDataList, output);
+      Assert.Equal(new[] { "\"301\",\"Goro Yamamoto\",\"\",\"111122223333\",\"20210101\",\"20310101\",\"1\"",
+                           "\"302\",\"Rokuro Ueda\",\"\",\"\",\"\",\"\",\"1\"" },
+        File.ReadAllLines(output, System.Text.Encoding.GetEncoding(932)).Select(l => string.Join(",", l.Split(',').Take(7))));
+    }
+
+    /// <summary>
+    /// 測定者データ取込 (SyncAlcMasterControl) merges the member database of the import folder into the live
+    /// master: a new group and member added, a changed name taken; a file that is no member master is refused.
+    /// </summary>
+    [Fact]
+    public void TheMemberDatabaseImportMergesTheFolderMasterIntoTheLiveOne()
+    {
+      string live = Folder();
+      GlobalData.Setting.CommonSection.applicationDataFolder = Programs.TempFolder();   // the other master
+      Assert.True(AddGroup("8", "Naha"));
+      Assert.True(Regist(0, "401", "Shiro Okada"));
+      Assert.True(Regist(0, "201", "Ichiro Suzuki-Sync"));
+      string other = Path.Combine(Folder(), "database", "membermaster_main.accdb");
+      GlobalData.Setting.CommonSection.applicationDataFolder = live;
+      Assert.True(AddGroup("1", "Tokyo"));
+      Assert.True(Regist(0, "201", "Ichiro Suzuki"));
+      Assert.True(Regist(0, "202", "Jiro Tanaka"));
+
+      string folder = Programs.TempFolder();
+      File.Copy(other, Path.Combine(folder, "membermaster_main.accdb"));
+      GlobalData.Setting.MasterDBImportSection.importMasterDBFolder = folder;
+      Assert.Equal(SyncAlcMasterControl.MaintenanceResult_CloudReadSuccess, new SyncAlcMasterControl().ReadSyncMasterDB());
+      AppManagememtClass.ReadMasterDB();
+      Assert.Equal("201:Ichiro Suzuki-Sync,202:Jiro Tanaka,401:Shiro Okada", Names());
+      Assert.Equal("1:Tokyo,8:Naha", string.Join(",", GlobalData.Master.CurrentGroup1MasterDataList.OrderBy(g => g.group_cd).Select(g => g.group_cd + ":" + g.group_name)));
+
+      // A file that is no member master is not taken (the screen's full import then puts its backup back).
+      File.WriteAllText(Path.Combine(folder, "membermaster_main.accdb"), "not a database");
+      Assert.Equal((short)RecCore.Constants.DbStatusDivision.MASTER_COMPARE_ERROR, new SyncAlcMasterControl().ReadSyncMasterDB());
     }
 
     /// <summary>The group input with its 登録 button's handler (the form is not shown, so no click reaches it).</summary>
