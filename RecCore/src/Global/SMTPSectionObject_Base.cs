@@ -21,6 +21,10 @@ namespace RecCore.Global
         public string popBefore_Password = string.Empty;
         public int popBefore_Port;
         public bool isUseSMTPSSLServer;
-        public bool isUseEmailSending;
+        /// <summary>Results are sent by mail: an SMTP server is set (page 3 has no switch of its own; the program reads this name).</summary>
+        public bool isUseEmailSending
+        {
+            get { return !string.IsNullOrEmpty(smtpServerHostName); }
+        }
     }
 }

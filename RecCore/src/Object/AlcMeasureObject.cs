@@ -17,8 +17,8 @@ namespace RecCore.Object
         public DateTime sokutei_dateTime { get; set; }
         /// <summary>Company of the person checked.</summary>
         public string company_cd { get; set; }
-        /// <summary>Person checked.</summary>
-        public string member_id { get; set; }
+        /// <summary>Person checked (empty, not null, for the placeholder of a refused mail, which is written with the results taken in).</summary>
+        public string member_id { get; set; } = string.Empty;
         public bool isUseGroup1 { get; set; }
         public bool isUseGroup2 { get; set; }
         /// <summary>How the check ended (0 normally).</summary>

@@ -40,7 +40,6 @@ namespace AlcRec.Tests
       smtp.smtpAccount = "alcrec";
       smtp.smtpPassword = "alcrec-pw";
       smtp.smtpAuthentication = 2;
-      smtp.isUseEmailSending = true;
       POPSectionObject pop = GlobalData.Setting.POPSection;
       pop.popServerHostName = "127.0.0.1";
       pop.popPort = 110;
