@@ -1937,9 +1937,6 @@ namespace AlcRec.Network
         {
             try
             {
-                // the callers join with '\\': compared with the platform's separator (Mono's GetFullPath keeps a '\\')
-                _dir = _dir.Replace('\\', System.IO.Path.DirectorySeparatorChar);
-                _path = _path.Replace('\\', System.IO.Path.DirectorySeparatorChar);
                 string baseDir = System.IO.Path.GetFullPath(_dir).TrimEnd(System.IO.Path.DirectorySeparatorChar) + System.IO.Path.DirectorySeparatorChar;
                 string fullPath = System.IO.Path.GetFullPath(_path);
                 return fullPath.StartsWith(baseDir, StringComparison.OrdinalIgnoreCase) && fullPath.Length > baseDir.Length;
