@@ -57,5 +57,37 @@ namespace AlcRec.Tests
         Assert.Equal(new[] { "00001001", "00001002" }, form.Shown.Select(m => m.member_id).OrderBy(i => i));
       }
     }
+      /// <summary>The weekly search window with its 検索 button's handler (conditions from the final-day picker).</summary>
+    class WeekWindow : Form_resultSearchWeek
+    {
+      public void Search() { button_ResultSearch_Click(button_ResultSearch, EventArgs.Empty); }
+    }
+
+    static List<AlcMeasureObject> Week(DateTime day, short kinmu, params string[] ids)
+    {
+      return ids.Select((id, i) => { var c = Check(id, day.AddHours(8 + i), 0f); c.kinmu_kubun = kinmu; c.sokutei_endWay = 1; return c; }).ToList();
+    }
+
+    [Fact]
+    public void TheWeeklyListPutsEachMembersChecksUnderTheirDaysOfTheSearchedWeek()
+    {
+      DateTime today = AlcRecUtilityClass.GetSystemDate();
+      var checks = Week(today, 1, "101", "102").Concat(Week(today.AddDays(-2), 1, "101")).Concat(Week(today.AddDays(-9), 1, "102")).ToList();
+      Assert.True(new AlcMeasureWriteManager().AlcMeasureAdd(1, checks));
+      using (var form = new WeekWindow())
+      {
+        form.Show();
+        form.Search();
+        var found = new List<AlcMeasureObject>();
+        Assert.True(new AlcMeasureReadManager().AlcMeasureReadPast(4, form.AlcMeaSelctObj, ref found));
+        Assert.Equal(3, found.Count);     // the check nine days ago is outside the week
+        form.SetDataToDataGrid_UpdateMeasureList(found);
+        var rows = form.MonitorCurrentWeeklyMeasureList.OrderBy(w => w.member_id_spAdd).ToList();
+        // one row a member, each check in its day's column (0 = six days before the final day, 6 = the final day)
+        Assert.Equal(new[] { "     101", "     102" }, rows.Select(w => w.member_id_spAdd));
+        Assert.Equal(new[] { 4, 6 }, Enumerable.Range(0, 7).Where(d => rows[0].MeasureObjectDayList[d] != null));
+        Assert.Equal(new[] { 6 }, Enumerable.Range(0, 7).Where(d => rows[1].MeasureObjectDayList[d] != null));
+      }
+    }
   }
 }
