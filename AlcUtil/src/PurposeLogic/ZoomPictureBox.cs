@@ -1,5 +1,6 @@
 using System;
 using System.Drawing;
+using System.IO;
 using System.Windows.Forms;
 
 namespace AlcUtil.PurposeLogic
@@ -12,6 +13,23 @@ namespace AlcUtil.PurposeLogic
     {
         /// <summary>The control whose area the enlarged picture covers.</summary>
         public Control BaseControl { get; set; }
+
+        private string _location;
+
+        /// <summary>
+        /// The photo file shown (none when the path is empty or the file is missing). It is read at once
+        /// through the file API: Mono's PictureBox loads ImageLocation in the background and throws when
+        /// the next photo is set before the last one has loaded.
+        /// </summary>
+        public new string ImageLocation
+        {
+            get { return _location; }
+            set
+            {
+                _location = value;
+                Image = string.IsNullOrEmpty(value) || !File.Exists(value) ? null : Image.FromStream(new MemoryStream(File.ReadAllBytes(value)));
+            }
+        }
 
         protected override void OnClick(EventArgs e)
         {
