@@ -4,10 +4,10 @@ namespace AlcRec.ManagementLogic
     public enum MonitorAlcResultListType
     {
         /// <summary>一覧版</summary>
-        Pattern1_ComboOneColumnPattern = 0,
+        Pattern1_ComboOneColumnPattern = 1,
         /// <summary>週間版</summary>
-        Pattern2_ComboSevenColumnPattern = 1,
+        Pattern2_ComboSevenColumnPattern = 2,
         /// <summary>出退勤（4列）版</summary>
-        Pattern3_ComboFourColumnPattern = 2,
+        Pattern3_ComboFourColumnPattern = 3,
     }
 }
