@@ -90,7 +90,8 @@ namespace AlcRec.Tests
         }
         finally
         {
-          if (!p.HasExited) p.Kill();
+          // Waited for: until it has ended it holds the IPC socket "recproc", which RecIPCTests open.
+          if (!p.HasExited) { p.Kill(); p.WaitForExit(); }
         }
       }
     }
@@ -111,7 +112,7 @@ namespace AlcRec.Tests
         }
         finally
         {
-          if (!p.HasExited) p.Kill();
+          if (!p.HasExited) { p.Kill(); p.WaitForExit(); }
         }
       }
     }
