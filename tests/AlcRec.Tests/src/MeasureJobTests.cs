@@ -1,6 +1,8 @@
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Drawing;
+using AlcRec.MainForm;
 using RecCore.Global;
 using RecCore.Object;
 using RecDB.DB;
@@ -57,6 +59,52 @@ namespace AlcRec.Tests
       AlcMeasureObject row = Assert.Single(today);
       Assert.Equal("試験 太郎", row.member_name);
       Assert.Equal(0.25f, row.sokutei_result, 3);
+    }
+      /// <summary>
+    /// After a check the main window (Form_Main, as QueueLogic_Sokutei_Finish calls it through MainManagementClass)
+    /// shows the value, judgement and time under the ID and name, and today's list holds the row.
+    /// </summary>
+    [Fact]
+    public void AfterACheckTheMainWindowShowsValueJudgementAndTimeAndTodaysList()
+    {
+      AlcMeasureObject result;
+      using (var d = new JoinedDetector())
+      {
+        d.Detector.KeyInput("1234", 0);
+        d.AsksForBlow();
+        d.Detector.Blow(0.12f);
+        Assert.True(d.Raised(22));
+        result = d.Manager.alcMeasObj;
+      }
+      Assert.True(new AlcMeasureWriteManager().AlcMeasureAdd(1, result));
+      var today = new List<AlcMeasureObject>();
+      Assert.True(new AlcMeasureReadManager().AlcMeasureReadToday(0, ref today));
+
+      using (var form = new Form_Main())
+      {
+        form.Show();
+        form.SetMeasureStatus(1);
+        form.SetMeasureResultDisplay(result, false);
+        form.SetDataToDataGrid_UpdateMeasureList(today);
+        System.Windows.Forms.Application.DoEvents();
+
+        var shown = form.measureResult_Control1;
+        Assert.Equal("00001234", shown.TextBox_BasicInfo_ID.Text);
+        Assert.Equal(result.sokutei_result_str, shown.TextBox_Result_Value.Text);
+        Assert.Equal(result.sokutei_hanteiLv_str, shown.TextBox_Result_Judge.Text);
+        Assert.Equal(result.sokutei_date_str, shown.TextBox_Result_Date.Text);
+        Assert.Matches(@"^\d\d:\d\d:\d\d$", shown.TextBox_Result_Time.Text);
+        // the result rows stand in the column of ID and name, under them (Mono wrapped them beside, out of the pane)
+        Rectangle name = shown.TextBox_BasicInfo_Name.RectangleToScreen(shown.TextBox_BasicInfo_Name.ClientRectangle);
+        foreach (var box in new[] { shown.TextBox_Result_Value, shown.TextBox_Result_Judge, shown.TextBox_Result_Time })
+        {
+          Assert.True(box.Visible);
+          Rectangle r = box.RectangleToScreen(box.ClientRectangle);
+          Assert.Equal(name.Left, r.Left);
+          Assert.True(r.Top >= name.Bottom, box.Name + " " + r + " not under the name " + name);
+        }
+        Assert.Equal("試験 太郎", Assert.Single(form.MonitorCurrentMeasureList).member_name);
+      }
     }
   }
 }
