@@ -130,7 +130,7 @@ namespace AlcRec.MainForm
 
         #region 子コントロールからの要求
         /// <summary>
-        /// 子コントロール（TCP表示・体温表示・ヘルプ）からの要求をロジックへ渡す
+        /// 子コントロール（TCP表示・体温表示・ヘルプ・機器管理メニューの有効性確認）からの要求をロジックへ渡す
         /// </summary>
         protected virtual void Logic_Action(object sender, CdNumberEventArgs e)
         {
@@ -140,6 +140,7 @@ namespace AlcRec.MainForm
                 case MS_LogicExecutCd.MAIL_SUPPORT:
                 case MS_LogicExecutCd.TCP_RECONNECT:
                 case MS_LogicExecutCd.RESET_THERMOMETER:
+                case MS_LogicExecutCd.START_TEST:
                     OnLogicExecute(e);
                     break;
             }
