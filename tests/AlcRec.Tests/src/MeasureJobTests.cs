@@ -106,5 +106,34 @@ namespace AlcRec.Tests
         Assert.Equal("試験 太郎", Assert.Single(form.MonitorCurrentMeasureList).member_name);
       }
     }
+      class InstrumentMenu : AlcRec.FormControl.Menu_InstrumentManagementControl
+    {
+      public void CheckSensorUnit() { button_UseCheckSensorUnit_Click(this, System.EventArgs.Empty); }
+    }
+
+    class MainWindow : Form_Main
+    {
+      public void Open(InstrumentMenu menu) { menu.logicExecute_send += Logic_Action; }
+    }
+
+    /// <summary>
+    /// The test measurement: 機器管理's 有効性確認, joined to the main window as button_InstrumentManage_Click joins
+    /// it, reaches the logic as START_TEST (31, which queues the test measurement) with the basic test's options.
+    /// </summary>
+    [Fact]
+    public void TheInstrumentMenusCheckReachesTheLogicAsATestMeasurement()
+    {
+      var codes = new List<int>();
+      using (var form = new MainWindow())
+      {
+        form.logicExecute_send += (s, e) => codes.Add(e.cd);
+        form.Show();
+        var menu = new InstrumentMenu();
+        form.Open(menu);
+        menu.CheckSensorUnit();
+        Assert.Equal(new[] { 31 }, codes);
+        Assert.Equal(1, menu.MeasureOptions.Type);
+      }
+    }
   }
 }
