@@ -1,7 +1,11 @@
 using System;
 using System.IO;
+using System.Windows.Forms;
+using AlcRec.FormControl;
 using AlcRec.FormLogic;
 using AlcRec.MainForm;
+using AlcUtil.SubForm;
+using RecCore.Common;
 using RecCore.Global;
 using RecSetting.FileIO;
 using Xunit;
@@ -16,6 +20,31 @@ namespace AlcRec.Tests
     {
       public Form_Settings Form { get { return settings; } }
       public void Ok() { _ButtonClick(settings.button_settingOK, EventArgs.Empty); }
+      public void Menu(Button b) { _MemuClick(b, EventArgs.Empty); }
+      public Button Shown { get { return _maeMnu; } }
+    }
+
+    /// <summary>The manager login of the main window's menu, typed into and confirmed.</summary>
+    class Login : Menu_LoginControl
+    {
+      public bool? Result;
+      public Login() { login_send += (s, e) => Result = e.loginResult; }
+      public bool? Enter(string password) { Result = null; textBox_Password.Text = password; button_Login_Click(button_Login, EventArgs.Empty); return Result; }
+    }
+
+    /// <summary>The emergency login of the start argument setting, typed into and confirmed.</summary>
+    class Emergency : Form_EmergencyModeLogin
+    {
+      public bool Enter(string password) { textBox_InputPassword.Text = password; Login(); return isResult; }
+    }
+
+    /// <summary>The settings as the next start reads them from the data folder's files.</summary>
+    static void Restart(string data)
+    {
+      GlobalData.Setting = new GlobalSettingClass();
+      GlobalData.SettingObj = new GlobalSettingObjClass();
+      GlobalData.Setting.CommonSection.applicationDataFolder = data;
+      Assert.True(new SettingClass().ReadSetting());
     }
 
     static string FreshDataFolder()
@@ -61,6 +90,110 @@ namespace AlcRec.Tests
         Assert.Equal(0, w.closeCd);
       }
       Assert.False(File.Exists(Path.Combine(data, "setting", "SettingNotEnc.dat")));
+    }
+
+    [Fact]
+    public void ASavedJudgementLimitAndManagerPasswordComeBackAtTheNextStartAndAreActedOn()
+    {
+      string data = FreshDataFolder();
+      GlobalData.Setting.LoginSection.ManagePass = "1234";
+      var w = new Window();
+      using (w.Form)
+      {
+        Assert.Equal(1, ConvertUtil.ConvertSokutei_resultToHanteiLv(0.055f));  // B under the first limit 0.050
+        w.Form.setting_2_Judge1.textBox_DecisionLevelBetween1to2.Text = "0.060";
+        w.Form.setting_8_displayScreen1.textBox_password.Text = "ab12";
+        w.Ok();
+        Assert.Equal(1, w.closeCd);
+      }
+      Restart(data);
+      Assert.Equal(0, ConvertUtil.ConvertSokutei_resultToHanteiLv(0.055f));    // the next check's verdict: A
+      Assert.Equal(1, ConvertUtil.ConvertSokutei_resultToHanteiLv(0.060f));
+      using (var login = new Login())
+      {
+        Assert.False(login.Enter("1234").HasValue);                             // the old password: refused, asked again
+        Assert.True(login.Enter("ab12"));
+      }
+      using (var emergency = new Emergency()) Assert.True(emergency.Enter("ab12"));
+      var again = new Window();
+      using (again.Form) Assert.Equal("0.060", again.Form.setting_2_Judge1.textBox_DecisionLevelBetween1to2.Text);
+    }
+
+    [Fact]
+    public void TheMeasurementListUpdateAndMemberPagesSaveTheirValuesAndShowThemAtTheNextStart()
+    {
+      string data = FreshDataFolder();
+      GlobalData.Setting.LoginSection.ManagePass = "1234";
+      var w = new Window();
+      using (w.Form)
+      {
+        w.Form.setting_1_measurement1.checkBox_UsePermitALCPRO2.Checked = true;             // page 1
+        w.Form.setting_6_List1.textBox_CoporationName.Text = "ACME";                          // page 6
+        w.Form.setting_10_Update1.textBox_ResultToTD_CompanyName.Text = "xyz";                // page 10
+        w.Form.setting_12_memberManageOption1.checkBox_UsingGroup1.Checked = true;           // page 12
+        w.Form.setting_12_memberManageOption1.textBox_group1Name.Text = "G1";
+        w.Ok();
+        Assert.Equal(1, w.closeCd);
+      }
+      Restart(data);
+      Assert.True(GlobalData.Setting.MeasureSection.isUseALCPRO2);
+      Assert.Equal("xyz", GlobalData.Setting.UpdateSection.resultToTD_CompanyName);
+      var again = new Window();
+      using (again.Form)
+      {
+        Assert.True(again.Form.setting_1_measurement1.checkBox_UsePermitALCPRO2.Checked);
+        Assert.Equal("ACME", again.Form.setting_6_List1.textBox_CoporationName.Text);
+        Assert.Equal("xyz", again.Form.setting_10_Update1.textBox_ResultToTD_CompanyName.Text);
+        Assert.True(again.Form.setting_12_memberManageOption1.checkBox_UsingGroup1.Checked);
+        Assert.Equal("G1", again.Form.setting_12_memberManageOption1.textBox_group1Name.Text);
+      }
+    }
+
+    /// <summary>A mistake each open page checks for: a limit below 0.05, a company name with a character the files can't keep, an empty company name, a group on without a name.</summary>
+    [Theory]
+    [InlineData(2)]
+    [InlineData(6)]
+    [InlineData(10)]
+    [InlineData(12)]
+    public void APagesMistakeIsRefusedAndNothingIsSaved(int page)
+    {
+      string data = FreshDataFolder();
+      GlobalData.Setting.LoginSection.ManagePass = "1234";
+      var w = new Window();
+      using (w.Form)
+      {
+        if (page == 2) w.Form.setting_2_Judge1.textBox_DecisionLevelBetween1to2.Text = "0.030";
+        if (page == 6) w.Form.setting_6_List1.textBox_CoporationName.Text = "\U00020BB7";
+        if (page == 10) w.Form.setting_10_Update1.textBox_ResultToTD_CompanyName.Text = "";
+        if (page == 12)
+        {
+          w.Form.setting_12_memberManageOption1.checkBox_UsingGroup1.Checked = true;
+          w.Form.setting_12_memberManageOption1.textBox_group1Name.Text = "";
+        }
+        w.Ok();
+        Assert.Equal(0, w.closeCd);
+      }
+      Assert.False(File.Exists(Path.Combine(data, "setting", "SettingNotEnc.dat")));
+    }
+
+    [Fact]
+    public void ThePagesTheDemoEditionLocksDoNotOpen()
+    {
+      FreshDataFolder();
+      var w = new Window();
+      using (w.Form)
+      {
+        w.Menu(w.Form.button_menu_Judge);
+        foreach (Button locked in new[] { w.Form.button_menu_Mail, w.Form.button_menu_ThermalPrinter, w.Form.button_menu_OtherSystem,
+                                          w.Form.button_menu_DataManagement, w.Form.button_menu_SyncTCP, w.Form.button_menu_TenkoRelated,
+                                          w.Form.button_menu_Patlite, w.Form.button_menu_BldMeasure, w.Form.button_menu_TemperatureMeasurement })
+        {
+          w.Menu(locked);
+          Assert.Same(w.Form.button_menu_Judge, w.Shown);
+        }
+        w.Menu(w.Form.button_menu_Update);
+        Assert.Same(w.Form.button_menu_Update, w.Shown);
+      }
     }
   }
 }
