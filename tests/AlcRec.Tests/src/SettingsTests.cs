@@ -195,5 +195,24 @@ namespace AlcRec.Tests
         Assert.Same(w.Form.button_menu_Update, w.Shown);
       }
     }
+
+    [Fact]
+    public void TheSpecialDevicesPageOpensForItsCustomerAndSavesTheCustomerDisplay()
+    {
+      string data = FreshDataFolder();
+      GlobalData.Setting.LoginSection.ManagePass = "1234";
+      GlobalData.Setting.CustomizeFunctionOnlySelectedUser.isUseFunctionOnlyElnoria = true;   // page 17 is this customer's only
+      var w = new Window();
+      using (w.Form)
+      {
+        w.Menu(w.Form.button_menu_SpecializedDevice);
+        Assert.Same(w.Form.button_menu_SpecializedDevice, w.Shown);
+        w.Form.setting_17_SpecializedDevices1.checkBox_UseCustomerDisplay.Checked = true;
+        w.Ok();
+        Assert.Equal(1, w.closeCd);
+      }
+      Restart(data);
+      Assert.True(GlobalData.Setting.RelatedElnoriaKougyouSection.isUseSpecialDisplayOnlyElnoria);
+    }
   }
 }
