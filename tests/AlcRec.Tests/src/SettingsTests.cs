@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Windows.Forms;
 using AlcRec.FormControl;
@@ -7,12 +8,14 @@ using AlcRec.MainForm;
 using AlcUtil.SubForm;
 using RecCore.Common;
 using RecCore.Global;
+using RecCore.Object;
 using RecSetting.FileIO;
 using Xunit;
 
 namespace AlcRec.Tests
 {
   /// <summary>001's settings window (SettingManagementClass over the demo edition's _C000) as the program opens and saves it.</summary>
+  [Collection("recorder link")]  // a check runs on the simulated detector
   public class SettingsTests
   {
     /// <summary>The settings window as the menu opens it, with its form and OK button reachable.</summary>
@@ -107,8 +110,16 @@ namespace AlcRec.Tests
         Assert.Equal(1, w.closeCd);
       }
       Restart(data);
-      Assert.Equal(0, ConvertUtil.ConvertSokutei_resultToHanteiLv(0.055f));    // the next check's verdict: A
-      Assert.Equal(1, ConvertUtil.ConvertSokutei_resultToHanteiLv(0.060f));
+      GlobalData.Setting.MeasureSection.isUseALCPRO2 = true;
+      GlobalData.Master.CurrentMemberMasterDataList = new List<MemberObject> { new MemberObject { member_id = "00001234", member_name = "試験 太郎" } };
+      using (var d = new JoinedDetector())                                       // the next check, on the simulated ALC-PRO2
+      {
+        d.Detector.KeyInput("1234", 0);
+        d.AsksForBlow();
+        d.Detector.Blow(0.055f);
+        Assert.True(d.Raised(22));
+        Assert.Equal(0, d.Manager.alcMeasObj.sokutei_hanteiLv);                  // A now
+      }
       using (var login = new Login())
       {
         Assert.False(login.Enter("1234").HasValue);                             // the old password: refused, asked again
