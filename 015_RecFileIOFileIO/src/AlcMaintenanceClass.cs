@@ -54,6 +54,16 @@ namespace RecFileIO.FileIO
                     SLC.WarnExceptionFormat(DATAMAINTE_READY_MAKE_FOLDERFILE_ERR, ex, folder);
                 }
             }
+            // The programs name this folder "Database" and "database" (on Windows one folder): where the file
+            // system tells the case apart, "database" is made a link to it.
+            string lower = Path.Combine(dataFolder, GlobalConst.FOLDER_NAME.DATABASE.ToLower());
+            if (Path.DirectorySeparatorChar == '/' && Directory.Exists(folders[1]) && !Directory.Exists(lower))
+            {
+                using (var ln = System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo("ln", "-s " + GlobalConst.FOLDER_NAME.DATABASE + " \"" + lower + "\"") { UseShellExecute = false }))
+                {
+                    ln.WaitForExit();
+                }
+            }
         }
 
         /// <summary>The maintenance management file in the setting folder of the data folder.</summary>

@@ -280,7 +280,7 @@ namespace AlcRec.FormLogic
             foreach ( Process processCls in processAllCls )
             {
                 //検索条件の設定
-                if ( processCls.ProcessName == "ALCRecBK" )
+                if ( ManagementLogic.AppManagememtClass.ProgramName( processCls ) == "ALCRecBK" )
                 {
                     // メッセージ表示
                     this._msgObj.cd = 97109072;

@@ -424,16 +424,22 @@ namespace AlcRec.ManagementLogic {
 
         /// <summary>
         /// Under Mono every program's process is named "mono": the program is then the first .exe on
-        /// its command line (/proc); elsewhere (and for a shell that only names it) the process name.
+        /// its command line (/proc); elsewhere (and for a shell that only names it) the process name;
+        /// empty for a process that has ended since it was listed (Mono reads its name only when asked).
         /// </summary>
-        protected static string ProgramName(Process process) {
+        protected internal static string ProgramName(Process process) {
 			try {
 				if (!process.ProcessName.StartsWith("mono")) return process.ProcessName;
 				string exe = File.ReadAllText("/proc/" + process.Id + "/cmdline").Split('\0').FirstOrDefault(a => a.EndsWith(".exe", StringComparison.OrdinalIgnoreCase));
 				if (exe != null) return Path.GetFileNameWithoutExtension(exe.Replace('\\', '/'));
 			}
 			catch (Exception) { }
-			return process.ProcessName;
+			try {
+				return process.ProcessName;
+			}
+			catch (InvalidOperationException) {
+				return string.Empty;
+			}
 		}
 
         #region CheckLasting()
