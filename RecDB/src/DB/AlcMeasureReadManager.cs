@@ -126,8 +126,8 @@ namespace RecDB.DB
         }
 
         /// <summary>
-        /// TCPサーバー: the reception time of the latest check taken from the linked PC guid, or
-        /// lastDate when none is later.
+        /// TCPサーバー: the linked PC's reception time of the latest check taken from it (guid: the PC's
+        /// GUID, kept as the check's sokutei_officeCd), or lastDate when none was taken.
         /// </summary>
         public virtual DateTime AlcMeasureReadTCPServer(string guid, DateTime lastDate)
         {
@@ -138,11 +138,11 @@ namespace RecDB.DB
         {
             try
             {
-                object max = RecDBAccess.AlcTable.Scalar("SELECT MAX(receive_date) FROM " + table + " WHERE guid = @g",
+                object max = RecDBAccess.AlcTable.Scalar("SELECT MAX(sender_receive_date) FROM " + table + " WHERE sokutei_officeCd = @g",
                     new Dictionary<string, object> { { "@g", guid } });
                 if (max == null || max is DBNull) return lastDate;
                 DateTime latest = (DateTime)RecDBAccess.FromDb(max, typeof(DateTime));
-                return latest > lastDate ? latest : lastDate;
+                return latest;
             }
             catch (Exception ex)
             {

@@ -128,6 +128,23 @@ namespace AlcRec.Tests
     }
 
     [Fact]
+    public void ABaseLinkedAgainAsksAPcForTheChecksAfterTheLastItTookFromThatPc()
+    {
+      DateTime day = DateTime.Today.AddHours(8);
+      AlcMeasureObject Taken(string pc, DateTime sent) => new AlcMeasureObject {
+        member_id = "00002001", sokutei_dateTime = sent, receive_date = sent.AddMinutes(1), sender_receive_date = sent,
+        sokutei_way = 61, sokutei_officeCd = pc, sokutei_system_date = AlcRecUtilityClass.GetSystemDate(sent), system_date = AlcRecUtilityClass.GetSystemDate(sent) };
+      Assert.True(new AlcMeasureWriteManager().AlcMeasureAdd(1, new List<AlcMeasureObject> {
+        Taken("pc-1", day), Taken("pc-1", day.AddMinutes(30)), Taken("pc-2", day.AddMinutes(45)) }));
+
+      // what the terminal-information step of AlcTcpServer_Base sets as the last check taken
+      DateTime linked = DateTime.Now;
+      var read = new AlcMeasureReadManager();
+      Assert.Equal(day.AddMinutes(30), read.AlcMeasureReadTCPServer("pc-1", linked));
+      Assert.Equal(linked, read.AlcMeasureReadTCPServer("pc-3", linked));   // nothing taken yet: only what comes after the link
+    }
+
+    [Fact]
     public void AFinishedCheckRingsTheTowerOfTheSavedSettingsForItsLevel()
     {
       using (var tower = new PhnTower(FreePort()))
