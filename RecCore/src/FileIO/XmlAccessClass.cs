@@ -13,7 +13,8 @@ namespace RecCore.FileIO
     /// Converts an object to an XML document and back. Each public property that can be read and
     /// written is an element named after it with its value in the VALUE attribute; a list holds an
     /// Item element per entry (Key 000, 001, ...), a dictionary an Item per key (Key = the key);
-    /// a value whose type is of the namespace given holds the elements of its own properties.
+    /// a value whose type is of the namespace given holds the elements of its own properties and
+    /// public fields.
     /// </summary>
     public class XmlAccessClass
     {
@@ -94,6 +95,17 @@ namespace RecCore.FileIO
                         elem.AppendChild(child);
                     }
                 }
+                // Such values (the list entries of the settings) keep their data in public fields.
+                foreach (FieldInfo field in value.GetType().GetFields(BindingFlags.Public | BindingFlags.Instance))
+                {
+                    object fieldValue = field.GetValue(value);
+                    if (fieldValue != null)
+                    {
+                        XmlElement child = elem.OwnerDocument.CreateElement(field.Name);
+                        WriteValue(child, fieldValue, nameSpace);
+                        elem.AppendChild(child);
+                    }
+                }
             }
             else
             {
@@ -132,6 +144,19 @@ namespace RecCore.FileIO
                 catch (Exception)
                 {
                     SLC.WarnFormat(XML_VALUE_CONVERT_WARN, prop.Name, child.InnerXml.Length > 0 ? child.InnerXml : child.GetAttribute(GlobalConst.XmlEditSection.SETTING_XML_ATTRIBUTE_NAME));
+                }
+            }
+            foreach (FieldInfo field in obj.GetType().GetFields(BindingFlags.Public | BindingFlags.Instance))
+            {
+                XmlElement child = elem[field.Name];
+                if (child == null) continue;
+                try
+                {
+                    field.SetValue(obj, ReadValue(child, field.FieldType, field.GetValue(obj), nameSpace));
+                }
+                catch (Exception)
+                {
+                    SLC.WarnFormat(XML_VALUE_CONVERT_WARN, field.Name, child.InnerXml.Length > 0 ? child.InnerXml : child.GetAttribute(GlobalConst.XmlEditSection.SETTING_XML_ATTRIBUTE_NAME));
                 }
             }
         }
