@@ -18,6 +18,7 @@ namespace AlcRec.Tests
   public class ProgramLinkTests : IClassFixture<RecDataLinkServers>, IDisposable
   {
     readonly GlobalSettingClass saved = GlobalData.Setting;
+    readonly GlobalSettingObjClass savedObj = GlobalData.SettingObj;
 
     class Host : AppManagememtClass_Base
     {
@@ -28,6 +29,7 @@ namespace AlcRec.Tests
     public void Dispose()
     {
       GlobalData.Setting = saved;
+      GlobalData.SettingObj = savedObj;
     }
 
     /// <summary>The mono processes whose command line names the given program and holds the given text.</summary>
@@ -94,6 +96,28 @@ namespace AlcRec.Tests
         SetValue(demo, "AppPath", appPath);
         SetValue(rec, "AppData", appData);
       }
+    }
+
+    [Fact]
+    public void TheDataLinksCsvOutputSavedWithTheSettingsReadsBack()
+    {
+      // the entry settings page 7 adds when the link is on: format 4 into <data>\RecDataLink\data, where RecDataLink looks
+      string data = Programs.TempFolder();
+      Directory.CreateDirectory(Path.Combine(data, "setting"));
+      GlobalData.Setting = new GlobalSettingClass();
+      GlobalData.SettingObj = new GlobalSettingObjClass();
+      GlobalData.Setting.CommonSection.applicationDataFolder = data;
+      GlobalData.SettingObj.CSVSection.measureCompletedCSVOutputList.Add(new MeasureCompletedCSVOutputObject
+      {
+        measureCompletedCSVFormatCd = 4, measureCompletedCSVObjectCd = 1, measerCompletedCSVFolder = Path.Combine(data, "RecDataLink", "data")
+      });
+      Assert.True(new RecSetting.FileIO.SettingClass().WriteSetting());
+      GlobalData.SettingObj = new GlobalSettingObjClass();
+      Assert.True(new RecSetting.FileIO.SettingClass().ReadSetting());
+      MeasureCompletedCSVOutputObject entry = GlobalData.SettingObj.CSVSection.measureCompletedCSVOutputList.Single();
+      Assert.Equal(4, entry.measureCompletedCSVFormatCd);
+      Assert.Equal(1, entry.measureCompletedCSVObjectCd);
+      Assert.Equal(Path.Combine(data, "RecDataLink", "data"), entry.measerCompletedCSVFolder);
     }
 
     [Fact]
