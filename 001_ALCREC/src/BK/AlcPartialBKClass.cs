@@ -13,12 +13,13 @@ namespace AlcRec.BK
 {
     /// <summary>
     /// 随時バックアップ：データの書き込みのたびに、変わったデータベースと写真・設定をバックアップ先へ写す。
-    /// バックアップ先はデータフォルダと同じ構成（バックアップ先\database, \jpgyyMM, \setting）。
+    /// バックアップ先はデータフォルダと同じ構成（バックアップ先\Database, \jpgyyMM, \setting）。
     /// </summary>
     public class AlcPartialBKClass
     {
-        protected const string DATABASE_FOLDER = "database";
-        protected const string SETTING_FOLDER = "setting";
+        // The data folder's own names (GlobalConst): "Database" is found under no other case on Linux.
+        protected const string DATABASE_FOLDER = GlobalConst.FOLDER_NAME.DATABASE;
+        protected const string SETTING_FOLDER = GlobalConst.FOLDER_NAME.SETTING;
 
         protected SystemLogClass _SLC = new SystemLogClass();
 
