@@ -121,6 +121,22 @@ namespace AlcRec.Tests
     }
 
     [Fact]
+    public void ThePartialBackupOfACheckCopiesTheDataFoldersDatabaseOnlyWhenTheBackupIsOn()
+    {
+      string data = Programs.TempFolder(), backup = Programs.TempFolder();
+      Directory.CreateDirectory(Path.Combine(data, GlobalConst.FOLDER_NAME.DATABASE));
+      File.WriteAllText(Path.Combine(data, GlobalConst.FOLDER_NAME.DATABASE, "alctable_main.accdb"), "db");
+      GlobalData.Setting = new GlobalSettingClass();
+      GlobalData.Setting.CommonSection.applicationDataFolder = data;
+      GlobalData.Setting.BackupSection.backupFolder = backup;
+      Assert.False(new AlcRec.BK.AlcPartialBKClass().MeasureDataBK(null));
+      Assert.Empty(Directory.GetFileSystemEntries(backup));
+      GlobalData.Setting.BackupSection.isUsingPeriodicalBackup = true;
+      Assert.True(new AlcRec.BK.AlcPartialBKClass().MeasureDataBK(null));
+      Assert.Equal("db", File.ReadAllText(Path.Combine(backup, "Database", "alctable_main.accdb")));
+    }
+
+    [Fact]
     public void RestartWaitsForTheMonoProcessOfTheProgramItIsNamedThenStartsItWithRecRestart()
     {
       // the running program: ALCRecDsds (a mono process showing its password entry); the program Restart starts
