@@ -5,10 +5,10 @@ namespace AlcRec.ManagementLogic
     /// </summary>
     public class AlcSokuteiEndWay
     {
-        /// <summary>正常終了</summary>
-        public const short Normal = 0;
-        /// <summary>キャンセル</summary>
-        public const short Cancel = 1;
+        /// <summary>正常終了 (the lists and reports count end way 1 as a finished check)</summary>
+        public const short Normal = 1;
+        /// <summary>キャンセル (AppManagememtClass_C000 returns at end way 0 where AppManagememtClass_Base returns at Cancel)</summary>
+        public const short Cancel = 0;
         /// <summary>タイムアウトによる中断</summary>
         public const short Timeout = 2;
         /// <summary>測定器エラーによる中断</summary>
