@@ -5,11 +5,11 @@ namespace RecCore.Common
     /// </summary>
     public class CommonObject
     {
-        /// <summary>Which result list a window shows: the standard list, the pair (attendance/leaving) list, the weekly list.</summary>
+        /// <summary>Which result list a window shows, as MonitorSection.displayMode_ALCResultListCd holds it: 1 the standard list, 2 the weekly list, 3 the pair (attendance/leaving) list.</summary>
         public enum e_ALCResultListMode
         {
-            Normal = 0,
-            Pair = 1,
+            Normal = 1,
+            Pair = 3,
             Week = 2,
         }
     }

@@ -18,7 +18,7 @@ namespace RecCore.Global
         public string resultSokuteiCSVRservedOutputFolderID = string.Empty;
         public string resultSokuteiCSVRservedOutputFolderPW = string.Empty;
         public string resultSokuteiCSVRservedOutputFileName = string.Empty;
-        public string resultSokuteiCSVOutPutFormatCd = string.Empty;
+        public string resultSokuteiCSVOutPutFormatCd = "001"; // page 6: its first choice, 画面表示項目 (an empty code took the customized output and wrote the blood-pressure CSV of no list)
         public string resultSokuteiCSVOutPutObjectCd = string.Empty;
         public string resultSokuteiCSVOutPutOptionalCd = string.Empty;
         public short MemberMasterCSVOutputSetting;
