@@ -89,5 +89,38 @@ namespace AlcRec.Tests
         Assert.Equal(new[] { 6 }, Enumerable.Range(0, 7).Where(d => rows[1].MeasureObjectDayList[d] != null));
       }
     }
+      /// <summary>The standard search window with its 検索 button's condition check (the period of the two date pickers).</summary>
+    class SearchWindow : Form_resultSearch
+    {
+      public bool Search(DateTime from, DateTime to)
+      {
+        _dtpStart.Value = from;
+        _dtpEnd.Value = to;
+        return SetSearchCondition();
+      }
+    }
+
+    [Fact]
+    public void TheStandardSearchListsThePeriodsChecksAndItsCsvHasARowEachAndAnEndBeforeTheStartIsRefused()
+    {
+      DateTime today = AlcRecUtilityClass.GetSystemDate();
+      Assert.True(new AlcMeasureWriteManager().AlcMeasureAdd(1, Week(today, 1, "101", "102").Concat(Week(today.AddDays(-3), 2, "101")).Concat(Week(today.AddDays(-20), 1, "103")).ToList()));
+      using (var form = new SearchWindow())
+      {
+        form.Show();
+        Assert.False(form.Search(today, today.AddDays(-3)));   // 日付の範囲が未来から過去に設定されています
+        Assert.True(form.Search(today.AddDays(-5), today));
+        var found = new List<AlcMeasureObject>();
+        Assert.True(new AlcMeasureReadManager().AlcMeasureReadPast(4, form.AlcMeaSelctObj, ref found));
+        form.SetDataToDataGrid_UpdateMeasureList(found);
+        Assert.Equal(3, form.MonitorCurrentMeasureList.Count);
+        // CSV出力 writes the list shown (SelfLogic_CsvListOutput_EachSearch) to the file chosen
+        string csv = Path.Combine(GlobalData.Setting.CommonSection.applicationDataFolder, "list.csv");
+        Assert.True(new RecFileIO.FileIO.OutPutSokuteiResultCsvClass().OutPutSokuteiResultCsv(form.MonitorCurrentMeasureList, csv));
+        string[] rows = File.ReadAllLines(csv, System.Text.Encoding.GetEncoding(932));
+        Assert.Equal(3, rows.Length);
+        Assert.Contains(rows, r => r.StartsWith("\"" + today.AddDays(-3).AddHours(8).ToString("yyyy/MM/dd HH:mm:ss") + "\",\"101\"") && r.Contains("乗務後"));
+      }
+    }
   }
 }
