@@ -13,6 +13,7 @@ cmdport 0
 pidfile /run/chrony-alcrec.pid
 driftfile /var/lib/chrony/alcrec.drift
 CONF
-if ! { [ -f /run/chrony-alcrec.pid ] && kill -0 "$(cat /run/chrony-alcrec.pid)" 2>/dev/null; }; then
+# It runs when 127.0.0.1:123 is bound (its pid file may be stale or name a process of another PID namespace).
+if ! grep -q ' 0100007F:007B ' /proc/net/udp; then
   chronyd -x -f /etc/chrony/alcrec.conf </dev/null >>/var/log/alcrec-servers.log 2>&1
 fi

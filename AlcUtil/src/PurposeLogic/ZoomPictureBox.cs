@@ -14,20 +14,36 @@ namespace AlcUtil.PurposeLogic
         /// <summary>The control whose area the enlarged picture covers.</summary>
         public Control BaseControl { get; set; }
 
-        private string _location;
+        string _imageLocation;
+        bool _isLocationImage;
 
         /// <summary>
-        /// The photo file shown (none when the path is empty or the file is missing). It is read at once
-        /// through the file API: Mono's PictureBox loads ImageLocation in the background and throws when
-        /// the next photo is set before the last one has loaded.
+        /// The file the picture is read from, read when it is set, so that setting one row's picture after
+        /// another shows the last; a file that cannot be read shows ErrorImage, an empty one clears the picture
+        /// read before. (Mono's PictureBox starts a download at each ImageLocation and throws when the next
+        /// comes before the last is in.)
         /// </summary>
         public new string ImageLocation
         {
-            get { return _location; }
+            get { return _imageLocation; }
             set
             {
-                _location = value;
-                Image = string.IsNullOrEmpty(value) || !File.Exists(value) ? null : Image.FromStream(new MemoryStream(File.ReadAllBytes(value)));
+                _imageLocation = value;
+                if (string.IsNullOrEmpty(value))
+                {
+                    if (_isLocationImage) Image = null;
+                    _isLocationImage = false;
+                    return;
+                }
+                try
+                {
+                    Image = Image.FromStream(new MemoryStream(File.ReadAllBytes(value)));
+                }
+                catch (Exception)
+                {
+                    Image = ErrorImage;
+                }
+                _isLocationImage = true;
             }
         }
 
