@@ -157,6 +157,7 @@ namespace AlcRec.FormControl
             this.flowLayoutPanel_ResultDetailBase.Controls.Add(this.flowLayoutPanel1);
             this.flowLayoutPanel_ResultDetailBase.Dock = System.Windows.Forms.DockStyle.Fill;
             this.flowLayoutPanel_ResultDetailBase.FlowDirection = System.Windows.Forms.FlowDirection.TopDown;
+            this.flowLayoutPanel_ResultDetailBase.WrapContents = false;
             this.flowLayoutPanel_ResultDetailBase.Location = new System.Drawing.Point(0, 0);
             this.flowLayoutPanel_ResultDetailBase.Margin = new System.Windows.Forms.Padding(0);
             this.flowLayoutPanel_ResultDetailBase.Name = "flowLayoutPanel_ResultDetailBase";
@@ -171,6 +172,7 @@ namespace AlcRec.FormControl
             this.flowLayoutPanel1.Controls.Add(this.flowLayoutPanel_BasicInfoBase);
             this.flowLayoutPanel1.Controls.Add(this.flowLayoutPanel_ResultDataBase);
             this.flowLayoutPanel1.FlowDirection = System.Windows.Forms.FlowDirection.TopDown;
+            this.flowLayoutPanel1.WrapContents = false;
             this.flowLayoutPanel1.Location = new System.Drawing.Point(0, 0);
             this.flowLayoutPanel1.Margin = new System.Windows.Forms.Padding(0);
             this.flowLayoutPanel1.Name = "flowLayoutPanel1";
@@ -184,6 +186,7 @@ namespace AlcRec.FormControl
             this.flowLayoutPanel_BasicInfoBase.Controls.Add(this.panelTitle_BasicInfoData);
             this.flowLayoutPanel_BasicInfoBase.Controls.Add(this.panel_BasicData);
             this.flowLayoutPanel_BasicInfoBase.FlowDirection = System.Windows.Forms.FlowDirection.TopDown;
+            this.flowLayoutPanel_BasicInfoBase.WrapContents = false;
             this.flowLayoutPanel_BasicInfoBase.Location = new System.Drawing.Point(0, 0);
             this.flowLayoutPanel_BasicInfoBase.Margin = new System.Windows.Forms.Padding(0);
             this.flowLayoutPanel_BasicInfoBase.Name = "flowLayoutPanel_BasicInfoBase";
@@ -233,6 +236,7 @@ namespace AlcRec.FormControl
             this.flowLayoutPanel_BasicInfoItems.Controls.Add(this.panel_Item_Group1);
             this.flowLayoutPanel_BasicInfoItems.Controls.Add(this.panel_Item_Group2);
             this.flowLayoutPanel_BasicInfoItems.FlowDirection = System.Windows.Forms.FlowDirection.TopDown;
+            this.flowLayoutPanel_BasicInfoItems.WrapContents = false;
             this.flowLayoutPanel_BasicInfoItems.Location = new System.Drawing.Point(0, 0);
             this.flowLayoutPanel_BasicInfoItems.Margin = new System.Windows.Forms.Padding(0);
             this.flowLayoutPanel_BasicInfoItems.Name = "flowLayoutPanel_BasicInfoItems";
@@ -467,6 +471,7 @@ namespace AlcRec.FormControl
             this.flowLayoutPanel_ResultDataBase.Controls.Add(this.panelTitle_ResultData);
             this.flowLayoutPanel_ResultDataBase.Controls.Add(this.panel_ResultData);
             this.flowLayoutPanel_ResultDataBase.FlowDirection = System.Windows.Forms.FlowDirection.TopDown;
+            this.flowLayoutPanel_ResultDataBase.WrapContents = false;
             this.flowLayoutPanel_ResultDataBase.Location = new System.Drawing.Point(0, 236);
             this.flowLayoutPanel_ResultDataBase.Margin = new System.Windows.Forms.Padding(0);
             this.flowLayoutPanel_ResultDataBase.Name = "flowLayoutPanel_ResultDataBase";
@@ -563,6 +568,7 @@ namespace AlcRec.FormControl
             this.flowLayoutPanel_ResultItems.Controls.Add(this.panel_Item_Temperature);
             this.flowLayoutPanel_ResultItems.Controls.Add(this.panel_Item_Temperature_kisyu);
             this.flowLayoutPanel_ResultItems.FlowDirection = System.Windows.Forms.FlowDirection.TopDown;
+            this.flowLayoutPanel_ResultItems.WrapContents = false;
             this.flowLayoutPanel_ResultItems.Location = new System.Drawing.Point(0, 0);
             this.flowLayoutPanel_ResultItems.Margin = new System.Windows.Forms.Padding(0);
             this.flowLayoutPanel_ResultItems.Name = "flowLayoutPanel_ResultItems";
