@@ -1,6 +1,6 @@
 namespace AlcRec.ManagementLogic
 {
-    /// <summary>測定結果一覧の表示形式（MonitorSection.displayMode_ALCResultListCd: 1 by check, 2 week, 3 pair, as MonitorDisplayMode and page 8 number it）</summary>
+    /// <summary>測定結果一覧の表示形式（MonitorSection.displayMode_ALCResultListCd: 1 標準, 2 週間, 3 乗務前・後）</summary>
     public enum DisplayMode_ALCResultList
     {
         Normal = 1,
