@@ -16,6 +16,7 @@ namespace AlcRec.Tests
   /// its mail queued (SokuteiResultMailSendFileMake), written (AlcMeasureWriteManager) and found again
   /// in today's list (AlcMeasureReadToday, which reads the business day the process stamps).
   /// </summary>
+  [Collection("recorder link")]
   public class MeasureJobTests
   {
     readonly string data = Programs.TempFolder();

@@ -64,7 +64,7 @@ namespace AlcRec.Tests
   }
 
   /// <summary>The recorder's end takes the channel and the socket "recproc" for the whole test run before the
-  /// roll-call manager (SokuteiTenkoTests) opens its own, which then only logs that they are taken.</summary>
+  /// roll-call manager (SokuteiTenkoTests, MeasureJobTests, SettingsTests) opens its own, which then only logs that they are taken.</summary>
   [CollectionDefinition("recorder link")]
   public class RecorderLink : ICollectionFixture<RecorderAndChecker> { }
 
