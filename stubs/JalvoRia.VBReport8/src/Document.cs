@@ -39,9 +39,10 @@ namespace JalvoRia.VBReport8
 			using (FileStream fs = File.Create(fileName)) book.Write(fs);
 		}
 
-		internal void SaveText(string fileName)
+		/// <summary>The pages as plain text; pageBreak goes before each page after the first.</summary>
+		internal void SaveText(string fileName, string pageBreak = "")
 		{
-			File.WriteAllLines(fileName, Pages.SelectMany(p => new[] { "page " + p.PageNo }
+			File.WriteAllLines(fileName, Pages.SelectMany(p => new[] { (p.PageNo > 1 ? pageBreak : "") + "page " + p.PageNo }
 				.Concat(p.Cells.Select(c => new CellReference(c.Key.Item1, c.Key.Item2).FormatAsString() + "\t" + c.Value))
 				.Concat(p.Images.Select(i => "image\t" + i))));
 		}

@@ -16,5 +16,5 @@ namespace JalvoRia.VBReport8
 	public enum CellClearMode { Content, Text }
 
 	/// <summary>Results of the viewer's output calls.</summary>
-	public enum ErrorNo { NoError = 0, NotSupported = 1, SaveError = 2 }
+	public enum ErrorNo { NoError = 0, NotSupported = 1, SaveError = 2, PrintError = 3 }
 }
