@@ -10,7 +10,7 @@ namespace RecFileIO.FileIO
 {
     /// <summary>
     /// 測定完了時CSV出力: each finished measurement is kept as a temporary record (*.tml, one CSV
-    /// line in the layout of OutPutSokuteiResultCsvClass) in csvtemp\NN of the data folder, NN being
+    /// line in the layout of OutPutSokuteiResultCsvClass, or of LinkLine for the data link format) in csvtemp\NN of the data folder, NN being
     /// the entry of the settings' measurement-completed CSV list that outputs it (alcohol results
     /// for the alcohol formats, blood-pressure results for the blood-pressure formats). A pass of
     /// the writer thread writes the kept records of the entries due (those without an output time
@@ -107,7 +107,7 @@ namespace RecFileIO.FileIO
             foreach (AlcMeasureObject obj in list)
             {
                 KeepRecord(obj.sokutei_dateTime.ToString("yyyyMMddHHmmss") + "_" + obj.member_id + ".tml",
-                    OutPutMasterCsvBase.ToCsvLine(new OutPutSokuteiResultCsvClass().ResultItems(obj)), false, timing);
+                    OutPutMasterCsvBase.ToCsvLine(new OutPutSokuteiResultCsvClass().ResultItems(obj)), false, timing, LinkLine(obj));
             }
             Start(timing);
         }
@@ -121,7 +121,19 @@ namespace RecFileIO.FileIO
         protected virtual void Keep(AlcMeasureObject obj, bool bld)
         {
             KeepRecord(obj.sokutei_dateTime.ToString("yyyyMMddHHmmss") + "_" + obj.member_id + ".tml",
-                OutPutMasterCsvBase.ToCsvLine(new OutPutSokuteiResultCsvClass().ResultItems(obj)), bld, null);
+                OutPutMasterCsvBase.ToCsvLine(new OutPutSokuteiResultCsvClass().ResultItems(obj)), bld, null, LinkLine(obj));
+        }
+
+        /// <summary>
+        /// The line of 標準フォーマット３ (MijhunyaType3, the data link format) that RecDataLink reads: split on
+        /// commas without quotes, the 測定者ID in column 1 and the way of measuring (sokutei_way) in column 16;
+        /// 測定日時 and 測定結果 in columns 2 and 3, then the other result items; the columns its link settings
+        /// pick (RecCsvIndex) come from these.
+        /// </summary>
+        protected virtual string LinkLine(AlcMeasureObject obj)
+        {
+            string[] r = new OutPutSokuteiResultCsvClass().ResultItems(obj);
+            return string.Join(",", new[] { obj.member_id, r[0], r[5], r[2], r[3], r[4], r[6], r[7], r[8], r[9], "", "", "", "", "", obj.sokutei_way.ToString() });
         }
 
         /// <summary>Whether an entry outputs blood-pressure results (else alcohol results).</summary>
@@ -131,11 +143,17 @@ namespace RecFileIO.FileIO
                 || entry.measureCompletedCSVFormatCd == (short)MeasureCompletedCSVOutputObject.OutputCsvFormatNo.BloodType2;
         }
 
+        /// <summary>Whether an entry outputs the data link format that RecDataLink reads (no heading line).</summary>
+        protected static bool IsLinkFormat(MeasureCompletedCSVOutputObject entry)
+        {
+            return entry.measureCompletedCSVFormatCd == (short)MeasureCompletedCSVOutputObject.OutputCsvFormatNo.MijhunyaType3;
+        }
+
         /// <summary>
         /// Writes a temporary record into the folder of each entry that outputs its kind (only those
         /// with the output time timing, where one is given).
         /// </summary>
-        protected virtual void KeepRecord(string fileName, string line, bool bld, short? timing)
+        protected virtual void KeepRecord(string fileName, string line, bool bld, short? timing, string linkLine = null)
         {
             List<MeasureCompletedCSVOutputObject> entries = GlobalData.SettingObj.CSVSection.measureCompletedCSVOutputList;
             for (int i = 0; i < entries.Count; i++)
@@ -149,7 +167,7 @@ namespace RecFileIO.FileIO
                 try
                 {
                     Directory.CreateDirectory(folder);
-                    File.WriteAllText(Path.Combine(folder, fileName), line + Environment.NewLine, OutPutMasterCsvBase.CsvEncoding);
+                    File.WriteAllText(Path.Combine(folder, fileName), (IsLinkFormat(entry) && linkLine != null ? linkLine : line) + Environment.NewLine, OutPutMasterCsvBase.CsvEncoding);
                 }
                 catch (Exception ex)
                 {
@@ -215,7 +233,7 @@ namespace RecFileIO.FileIO
                     Directory.CreateDirectory(entry.measerCompletedCSVFolder);
                     using (StreamWriter sw = new StreamWriter(csv, true, OutPutMasterCsvBase.CsvEncoding))
                     {
-                        if (GlobalData.Setting.CSVSection.isAddHeadingToCSV && sw.BaseStream.Length == 0)
+                        if (GlobalData.Setting.CSVSection.isAddHeadingToCSV && sw.BaseStream.Length == 0 && !IsLinkFormat(entry))
                         {
                             sw.WriteLine(OutPutMasterCsvBase.ToCsvLine(IsBldFormat(entry) ? OutPutSokuteiResultCsvClass.BldResultHeader : OutPutSokuteiResultCsvClass.ResultHeader));
                         }
