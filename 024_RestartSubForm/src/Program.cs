@@ -111,7 +111,7 @@ namespace Restart.SubForm
                     // Any process with this name blocks the restart, not just the copy that asked
                     // for it. Under Mono every program's process is named "mono": the program is
                     // then the first .exe on its command line (/proc).
-                    if (proc.ProcessName == procName || ProgramName(proc) == procName)
+                    if (ProgramName(proc) == procName)
                     {
                         isLastProc = false;
                         System.Threading.Thread.Sleep(1000);
@@ -129,6 +129,7 @@ namespace Restart.SubForm
             return result;
         }
 
+        /// <summary>The program's name; empty for a process that has ended since it was listed (Mono reads the name only when asked).</summary>
         private static string ProgramName(Process process)
         {
             try
@@ -138,9 +139,12 @@ namespace Restart.SubForm
                 {
                     if (a.EndsWith(".exe", StringComparison.OrdinalIgnoreCase)) return Path.GetFileNameWithoutExtension(a.Replace('\\', '/'));
                 }
+                return process.ProcessName;
             }
-            catch (Exception) { }
-            return process.ProcessName;
+            catch (Exception)
+            {
+                return string.Empty;
+            }
         }
 
         private static bool RunApplication(string path, string runAppName, string arguments, bool isWaitForExit)
