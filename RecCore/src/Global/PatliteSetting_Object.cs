@@ -4,17 +4,16 @@ namespace RecCore.Global
 {
     /// <summary>
     /// What the signal tower (Patlite) does at one judgement level: each lamp off (0), on (1) or blinking (2),
-    /// the buzzer pattern (0 none, 1, 2) and for how many seconds (0: until stopped). Properties, since the
-    /// settings file (XmlAccessClass) keeps the properties of a list's entries.
+    /// the buzzer pattern (0 none, 1, 2) and for how many seconds (0: until stopped).
     /// </summary>
     [Serializable]
     public class PatliteSetting_Object
     {
-        public bool isUseLevel { get; set; }
-        public short greenLamp { get; set; }
-        public short yellowLamp { get; set; }
-        public short redLamp { get; set; }
-        public short soundPattern { get; set; }
-        public short rumblingTime { get; set; }
+        public bool isUseLevel;
+        public short greenLamp;
+        public short yellowLamp;
+        public short redLamp;
+        public short soundPattern;
+        public short rumblingTime;
     }
 }
