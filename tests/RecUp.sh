@@ -13,7 +13,9 @@ cmdport 0
 pidfile /run/chrony-alcrec.pid
 driftfile /var/lib/chrony/alcrec.drift
 CONF
-# It runs when 127.0.0.1:123 is bound (its pid file may be stale or name a process of another PID namespace).
+# It runs when 127.0.0.1:123 is bound; else its pid file is stale (a pid left in /run by an earlier boot, or
+# one of another PID namespace) and chronyd would refuse to start over it.
 if ! grep -q ' 0100007F:007B ' /proc/net/udp; then
+  rm -f /run/chrony-alcrec.pid
   chronyd -x -f /etc/chrony/alcrec.conf </dev/null >>/var/log/alcrec-servers.log 2>&1
 fi
