@@ -1,7 +1,8 @@
 #!/usr/bin/env bash
 # Configures and starts the local servers the ValleRix tests talk to, on 127.0.0.1 only:
 # postfix (SMTP on 25, AUTH through dovecot), dovecot (POP3 on 110) and vsftpd (FTP on 21),
-# with the test users alcrec (mail to it lands in ~/Maildir, FTP) and alcpop (POP mailbox).
+# with the test users alcrec (mail to it lands in ~/Maildir, FTP; so does the support inquiry, sent to the
+# vendor's fixed address support-alc@vendor.example) and alcpop (POP mailbox).
 # Packages: postfix dovecot-pop3d vsftpd (installed by .ci/run). Idempotent and quiet; run as root.
 set -eu
 for u in alcrec alcpop; do
@@ -38,7 +39,8 @@ service auth {
 }
 CONF
 postconf -e inet_interfaces=loopback-only inet_protocols=ipv4 mydestination=localhost home_mailbox=Maildir/ \
-  smtpd_sasl_type=dovecot smtpd_sasl_path=private/auth smtpd_sasl_auth_enable=yes smtpd_tls_security_level=none
+  smtpd_sasl_type=dovecot smtpd_sasl_path=private/auth smtpd_sasl_auth_enable=yes smtpd_tls_security_level=none \
+  virtual_alias_domains=vendor.example 'virtual_alias_maps=inline:{ support-alc@vendor.example=alcrec@localhost }'
 postconf -F '*/*/chroot = n'
 cat > /etc/vsftpd.alcrec.conf <<'CONF'
 listen=YES

@@ -108,9 +108,9 @@ namespace AlcRec.MainForm {
             this.helpView_Support_Control.PushSupportCall += HelpView_Support_Control_PushSupportCall;
 			//ヘルプを先に前面へ来させるので、最後に隠れていたら
 			this.splitContainer_AdministratorSide.Panel2Collapsed = true;
-			// The base class keeps its own copy of the help panel's collapsed state; it must be
-			// refreshed whenever Panel2Collapsed is changed here, or the two will disagree.
-			base.IsCollapsedHelpSplit = splitContainer_AdministratorSide.Panel2Collapsed;
+			// The state button_help_Click reads; it must be refreshed whenever Panel2Collapsed is
+			// changed here, or the two will disagree.
+			IsCollapsedHelpSplit = splitContainer_AdministratorSide.Panel2Collapsed;
 
             // Both the send and the plain execute callbacks are pointed at Logic_Action on each
             // TCP display, so either path from a display ends in the same handler.

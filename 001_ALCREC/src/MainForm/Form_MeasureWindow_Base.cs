@@ -53,8 +53,6 @@ namespace AlcRec.MainForm
         protected bool isInit = true;
         /// <summary>緊急点呼中</summary>
         protected bool _isNowTenko = false;
-        /// <summary>ヘルプ分割パネルの折り畳み状態</summary>
-        protected bool IsCollapsedHelpSplit { get; set; }
 
         /// <summary>メール受信メッセージの表示残りカウント</summary>
         protected int _mailMessageTimerCnt = -1;

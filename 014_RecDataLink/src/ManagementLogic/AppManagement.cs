@@ -2004,7 +2004,7 @@ namespace RecDataLink.ManagementLogic
 
             try
             {
-                sr = new StreamReader(filePath);
+                sr = new StreamReader(filePath, Encoding.GetEncoding("Shift-JIS"));
                 while (!sr.EndOfStream)
                 {
                     string[] csvRawData = sr.ReadLine().Split(',');

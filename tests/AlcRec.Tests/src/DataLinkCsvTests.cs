@@ -43,12 +43,12 @@ namespace AlcRec.Tests
       var every = new OutPutSokuteiEveryCsvClass();
       every.Initialize();
       // a check at a time, as the measuring screen hands them on
-      every.CreateTempSokuteiResultObj(new AlcMeasureObject { member_id = "12", sokutei_dateTime = new DateTime(2026, 12, 13, 9, 30, 0), sokutei_result_str = "0.150", sokutei_way = 10 });
+      every.CreateTempSokuteiResultObj(new AlcMeasureObject { member_id = "12", member_name = "山田", sokutei_dateTime = new DateTime(2026, 12, 13, 9, 30, 0), sokutei_result_str = "0.150", sokutei_way = 10 });
       every.CreateTempSokuteiResultObj(new AlcMeasureObject { member_id = "345", sokutei_dateTime = new DateTime(2026, 12, 13, 9, 31, 0), sokutei_result_str = "0.000", sokutei_way = 22 });
       RecDataLinkTests.Until(() => Directory.GetFiles(Path.Combine(every.PathCsvTemp, "00"), "*.tml").Length == 0 && every.Stop());
       string[] csvs = Directory.GetFiles(folder, "*.csv");
 
-      RecDataLinkServers.Sql("CREATE TABLE " + table + " (member_id varchar(8), sokutei_date varchar(8), alc_value numeric(6,3))");
+      RecDataLinkServers.Sql("CREATE TABLE " + table + " (member_id varchar(8), sokutei_date varchar(8), alc_value numeric(6,3), member_name varchar(20))");
       GlobalLink.Log.SLC = new SystemLogClass();
       GlobalLink.LinkSetting.ServerType.Type = "DB";
       GlobalLink.LinkSetting.DBConnect.DBType = "Oracle";
@@ -58,6 +58,7 @@ namespace AlcRec.Tests
       GlobalLink.LinkSetting.Measure.Field.Add(new FieldObject { Name = "member_id", RecCsvIndex = 0 });
       GlobalLink.LinkSetting.Measure.Field.Add(new FieldObject { Name = "sokutei_date", RecCsvIndex = 1, TypeUse = "yyyyMMdd" });
       GlobalLink.LinkSetting.Measure.Field.Add(new FieldObject { Name = "alc_value", RecCsvIndex = 2, TypeUse = "0.000" });
+      GlobalLink.LinkSetting.Measure.Field.Add(new FieldObject { Name = "member_name", RecCsvIndex = 3 });
       using (var m = new AppManagement())
       {
         foreach (string csv in csvs)
@@ -65,8 +66,9 @@ namespace AlcRec.Tests
           Assert.Equal(0, m.UpMeasure(csv, Path.GetFileName(csv)));
         }
       }
-      // the mobile check (way 22, column 16) is left out, as the link does without a mobile setting
-      Assert.Equal("12,20261213,0.150;", RecDataLinkServers.Rows("SELECT * FROM " + table));
+      // the mobile check (way 22, column 16) is left out, as the link does without a mobile setting; the name is
+      // read in the writer's Shift_JIS
+      Assert.Equal("12,20261213,0.150,山田;", RecDataLinkServers.Rows("SELECT * FROM " + table));
     }
   }
 }

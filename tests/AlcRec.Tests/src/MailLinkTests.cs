@@ -123,6 +123,23 @@ namespace AlcRec.Tests
     }
 
     [Fact]
+    public void TheSupportInquiryGoesToTheVendorsAddress()
+    {
+      string detail = "問い合わせ " + Guid.NewGuid().ToString("N");
+      // as Form_SupportSendMail fills it and SupportMailSendExecut hands it on
+      new SokuteiResultMailSendManagement().SendSupportMail(new SendSupportMailObject { CompanyName = "試験運送", UserName = "山田", PhoneNumber = "03-0000-0000", InquiryDetail = detail });
+
+      MimeMessage delivered = null;
+      for (int i = 0; i < 100 && delivered == null; i++, Thread.Sleep(100))
+      {
+        delivered = Directory.GetFiles("/home/alcrec/Maildir/new").Select(f => MimeMessage.Load(f)).FirstOrDefault(m => m.TextBody != null && m.TextBody.Contains(detail));
+      }
+      Assert.NotNull(delivered);
+      Assert.Equal("support-alc@vendor.example", delivered.To.Mailboxes.Single().Address);   // postfix hands it to alcrec (tests/servers.sh)
+      Assert.Contains("試験運送", delivered.TextBody);
+    }
+
+    [Fact]
     public void ResultsMailedInAreTakenInAndStoredWithTheRefusedMailsPlaceholder()
     {
       EmptyPopBox();
