@@ -15,6 +15,8 @@ namespace RecDB.DB
         protected const string SELECT_ALC = "SELECT * FROM T_AlcMeasure";
         /// <summary>An unmeasured record (未測定: ways 51, 52 ended with 6, as AlcMeasureObject.isMisokutei).</summary>
         protected const string UNMEASURED = "(sokutei_endWay = 6 AND sokutei_way IN (51, 52))";
+        /// <summary>Not a check: a refused mail, kept only for its UID (way 99, InspectionWaySection.Error).</summary>
+        protected const string NOT_REFUSED_MAIL = "sokutei_way <> 99";
 
         protected static bool IsSet(DateTime date)
         {
@@ -95,7 +97,7 @@ namespace RecDB.DB
             try
             {
                 Dictionary<string, object> p = new Dictionary<string, object> { { "@d", AlcRecUtilityClass.GetSystemDate(date) } };
-                list = RecDBAccess.AlcTable.Select<AlcMeasureObject>(SELECT_ALC + " WHERE system_date = @d ORDER BY receive_date, sokutei_dateTime", p);
+                list = RecDBAccess.AlcTable.Select<AlcMeasureObject>(SELECT_ALC + " WHERE system_date = @d AND " + NOT_REFUSED_MAIL + " ORDER BY receive_date, sokutei_dateTime", p);
                 return true;
             }
             catch (Exception ex)
@@ -172,7 +174,7 @@ namespace RecDB.DB
         {
             try
             {
-                list = RecDBAccess.AlcTable.Select<AlcMeasureObject>(SELECT_ALC + " WHERE system_date = @d ORDER BY receive_date, sokutei_dateTime",
+                list = RecDBAccess.AlcTable.Select<AlcMeasureObject>(SELECT_ALC + " WHERE system_date = @d AND " + NOT_REFUSED_MAIL + " ORDER BY receive_date, sokutei_dateTime",
                     new Dictionary<string, object> { { "@d", AlcRecUtilityClass.GetSystemDate() } });
                 return true;
             }

@@ -162,6 +162,9 @@ namespace AlcRec.Tests
         con.Open();
         Assert.Equal(2L, (long)cmd.ExecuteScalar());
       }
+      var today = new List<AlcMeasureObject>();
+      new AlcMeasureReadManager().AlcMeasureReadToday(10, ref today);       // the main window's list leaves the refused mail out
+      Assert.Equal(new short[] { 21, 22 }, today.Select(r => r.sokutei_way).OrderBy(w => w));
       EmptyPopBox();
     }
 
