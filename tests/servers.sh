@@ -57,8 +57,9 @@ utf8_filesystem=YES
 CONF
 mkdir -p /var/run/vsftpd/empty
 # The daemons get no terminal or pipe of the caller's (a reader would wait on them); their start messages go to the log.
+# A pid file left in /run by an earlier boot may name a live process of today and stop dovecot from starting.
 (
-  if pidof dovecot >/dev/null; then dovecot -c /etc/dovecot/alcrec.conf reload; else rm -f /run/dovecot/anvil-auth-penalty; dovecot -c /etc/dovecot/alcrec.conf; fi
+  if pidof dovecot >/dev/null; then dovecot -c /etc/dovecot/alcrec.conf reload; else rm -f /run/dovecot/anvil-auth-penalty /run/dovecot/master.pid; dovecot -c /etc/dovecot/alcrec.conf; fi
   postfix reload || postfix start
   # A running vsftpd rereads its configuration on SIGHUP (sent to its listener, the oldest).
   if pidof vsftpd >/dev/null; then kill -HUP "$(pgrep -o -x vsftpd)"; else vsftpd /etc/vsftpd.alcrec.conf; fi
