@@ -15,7 +15,8 @@ namespace RecFileIO.FileIO
     /// for the alcohol formats, blood-pressure results for the blood-pressure formats). A pass of
     /// the writer thread writes the kept records of the entries due (those without an output time
     /// at once, the others at their time, all at the daily rollover) into one CSV file
-    /// yyyyMMddHHmmss.csv in the entry's folder and removes them.
+    /// yyyyMMddHHmmss.csv in the entry's folder (the data link format: a file a check, as RecDataLink names
+    /// them) and removes them.
     /// </summary>
     public class OutPutSokuteiEveryCsvClass
     {
@@ -227,30 +228,46 @@ namespace RecFileIO.FileIO
                     continue;
                 }
                 Array.Sort(files, StringComparer.Ordinal);
-                string csv = Path.Combine(entry.measerCompletedCSVFolder, AlcRecUtilityClass.NowDateTime().ToString("yyyyMMddHHmmss") + ".csv");
-                try
+                if (!IsLinkFormat(entry))
                 {
-                    Directory.CreateDirectory(entry.measerCompletedCSVFolder);
-                    using (StreamWriter sw = new StreamWriter(csv, true, OutPutMasterCsvBase.CsvEncoding))
+                    WriteCsv(entry, Path.Combine(entry.measerCompletedCSVFolder, AlcRecUtilityClass.NowDateTime().ToString("yyyyMMddHHmmss") + ".csv"), files);
+                    continue;
+                }
+                // RecDataLink takes a file a check, named <check time yyyyMMdd_HHmmss>-<member ID>.csv: it keeps the part
+                // before "-" as its last upload time and reads the ID after it (the record is yyyyMMddHHmmss_ID.tml)
+                foreach (string file in files)
+                {
+                    string name = Path.GetFileNameWithoutExtension(file);
+                    WriteCsv(entry, Path.Combine(entry.measerCompletedCSVFolder, name.Substring(0, 8) + "_" + name.Substring(8, 6) + "-" + name.Substring(15) + ".csv"), new[] { file });
+                }
+            }
+        }
+
+        /// <summary>Writes the kept record files into the CSV file csv of an entry and removes them.</summary>
+        protected virtual void WriteCsv(MeasureCompletedCSVOutputObject entry, string csv, string[] files)
+        {
+            try
+            {
+                Directory.CreateDirectory(entry.measerCompletedCSVFolder);
+                using (StreamWriter sw = new StreamWriter(csv, true, OutPutMasterCsvBase.CsvEncoding))
+                {
+                    if (GlobalData.Setting.CSVSection.isAddHeadingToCSV && sw.BaseStream.Length == 0 && !IsLinkFormat(entry))
                     {
-                        if (GlobalData.Setting.CSVSection.isAddHeadingToCSV && sw.BaseStream.Length == 0 && !IsLinkFormat(entry))
-                        {
-                            sw.WriteLine(OutPutMasterCsvBase.ToCsvLine(IsBldFormat(entry) ? OutPutSokuteiResultCsvClass.BldResultHeader : OutPutSokuteiResultCsvClass.ResultHeader));
-                        }
-                        foreach (string file in files)
-                        {
-                            sw.Write(File.ReadAllText(file, OutPutMasterCsvBase.CsvEncoding));
-                        }
+                        sw.WriteLine(OutPutMasterCsvBase.ToCsvLine(IsBldFormat(entry) ? OutPutSokuteiResultCsvClass.BldResultHeader : OutPutSokuteiResultCsvClass.ResultHeader));
                     }
                     foreach (string file in files)
                     {
-                        File.Delete(file);
+                        sw.Write(File.ReadAllText(file, OutPutMasterCsvBase.CsvEncoding));
                     }
                 }
-                catch (Exception ex)
+                foreach (string file in files)
                 {
-                    _SLC.ErrorExceptionFormat(MSG_TEMP_NG, ex, csv);
+                    File.Delete(file);
                 }
+            }
+            catch (Exception ex)
+            {
+                _SLC.ErrorExceptionFormat(MSG_TEMP_NG, ex, csv);
             }
         }
     }

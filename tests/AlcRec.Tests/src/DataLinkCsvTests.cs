@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using RecCore.Global;
 using RecCore.Object;
 using RecDataLink.Global;
@@ -47,6 +48,8 @@ namespace AlcRec.Tests
       every.CreateTempSokuteiResultObj(new AlcMeasureObject { member_id = "345", sokutei_dateTime = new DateTime(2026, 12, 13, 9, 31, 0), sokutei_result_str = "0.000", sokutei_way = 22 });
       RecDataLinkTests.Until(() => Directory.GetFiles(Path.Combine(every.PathCsvTemp, "00"), "*.tml").Length == 0 && every.Stop());
       string[] csvs = Directory.GetFiles(folder, "*.csv");
+      // a file a check, named <check time>-<member ID>.csv as RecDataLink reads it
+      Assert.Equal(new[] { "20261213_093000-12.csv", "20261213_093100-345.csv" }, csvs.Select(Path.GetFileName).OrderBy(n => n));
 
       RecDataLinkServers.Sql("CREATE TABLE " + table + " (member_id varchar(8), sokutei_date varchar(8), alc_value numeric(6,3), member_name varchar(20))");
       GlobalLink.Log.SLC = new SystemLogClass();

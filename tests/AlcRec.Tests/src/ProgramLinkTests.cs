@@ -58,7 +58,7 @@ namespace AlcRec.Tests
     [Fact]
     public void TheLinkStartsRecDataLinkFromTheInstallFolderWhichFetchesTheMasterAndTheLinkSettingsAreBackedUp()
     {
-      const string demo = @"SOFTWARE\CalnoZo\AlcRec_Demo\Settings", rec = @"SOFTWARE\CalnoZo\AlcRec\Settings";
+      const string demo = @"SOFTWARE\CalnoZo\AlcRec_Demo\Settings";
       string id = "p" + Guid.NewGuid().ToString("N").Substring(0, 12);
       RecDataLinkServers.Sql("CREATE TABLE " + id + "m (id varchar(8), name varchar(40)); INSERT INTO " + id + "m VALUES ('101', '山田太郎'), ('102', '鈴木花子')");
       string data = Path.Combine(Programs.TempFolder(), "AlcRecData"), backup = Programs.TempFolder();
@@ -73,10 +73,10 @@ namespace AlcRec.Tests
       GlobalData.Setting.ManagerSection.dailyLimitOclock = 4;
       GlobalData.Setting.BackupSection.isUsingPeriodicalBackup = true;
       GlobalData.Setting.BackupSection.backupFolder = backup;
-      // the install folder (AppPath, which the installer writes) and the data folder RecDataLink reads
-      object appPath = GetValue(demo, "AppPath"), appData = GetValue(rec, "AppData");
+      // the install folder (AppPath, which the installer writes) and the data folder RecDataLink reads, under this edition's key
+      object appPath = GetValue(demo, "AppPath"), appData = GetValue(demo, "AppData");
       SetValue(demo, "AppPath", Programs.Bin);
-      SetValue(rec, "AppData", data);
+      SetValue(demo, "AppData", data);
       try
       {
         using (var host = new Host())
@@ -94,7 +94,7 @@ namespace AlcRec.Tests
       {
         foreach (Process p in Running("RecDataLink", data)) p.Kill();
         SetValue(demo, "AppPath", appPath);
-        SetValue(rec, "AppData", appData);
+        SetValue(demo, "AppData", appData);
       }
     }
 

@@ -99,7 +99,7 @@ namespace AlcRec.Tests
   [Collection("registry")]
   public class RecDataLinkTests : IClassFixture<RecDataLinkServers>
   {
-    const string Settings = @"SOFTWARE\CalnoZo\AlcRec\Settings";
+    const string Settings = @"SOFTWARE\CalnoZo\AlcRec_Demo\Settings";
     static readonly Encoding Sjis = Encoding.GetEncoding("Shift_JIS");
     readonly RecDataLinkServers servers;
     readonly string id = "t" + Guid.NewGuid().ToString("N").Substring(0, 12);
