@@ -162,13 +162,16 @@ namespace RecCore.Object
 
         /// <summary>
         /// 確認コード of the result mail: 0-9999 from the member ID, the reading, the time of the
-        /// check and the licence days, so that a changed mail is noticed.
+        /// check and the licence days, so that a changed mail is noticed. A numeric ID counts by its
+        /// number, as the receiving side rebuilds it ("00006101" and "    6101" alike).
         /// </summary>
         public short mailCheckCode
         {
             get
             {
-                string text = (member_id ?? string.Empty).Trim()
+                int number;
+                string id = (member_id ?? string.Empty).Trim();
+                string text = (int.TryParse(id, out number) ? number.ToString() : id)
                     + sokutei_result.ToString("0.000", System.Globalization.CultureInfo.InvariantCulture)
                     + sokutei_dateTime.ToString("yyyyMMddHHmmss") + sokutei_licLimitDays;
                 int code = 0;
