@@ -16,7 +16,8 @@ namespace RecMail.Network
     /// The program's mailbox reader: every check span of the POP settings (or when asked) it takes
     /// the mails it has not received yet from the mailbox into a queue (recvMessage) and tells so by
     /// its events, with a message for the screens in MsgMoniObj. Mails received before the days the
-    /// server keeps them (POPSection.emailServerReserveDay, 0: kept) are deleted from the server.
+    /// server keeps them (POPSection.emailServerReserveDay, 0 保存しない: none kept) are deleted from the
+    /// server. A check span of 0 (unset) is page 3's first choice, every minute.
     /// </summary>
     public class AlcPopManager : PopManager
     {
@@ -85,9 +86,13 @@ namespace RecMail.Network
             _reserveDay = pop.emailServerReserveDay;
             // The UIDs of the mails taken in before (kept with their results in the database) are
             // known again, so that a restart does not take a mail twice: those of the days the
-            // server keeps its mails, or all of them when it keeps them.
+            // server keeps its mails, or all of them when it keeps none (a mail whose delete failed stays known).
             _uidManager.SelectList(_reserveDay > 0 ? DateTime.Today.AddDays(-_reserveDay) : TDUtilGlobalConstClass.CommonSection.MIN_DATE, DateTime.Now.AddDays(1.0));
             _checkSpan = pop.isUseMailServerCheckSpanSecond ? pop.mailServerCheckSpanSecond * 1000.0 : pop.mailServerCheckSpanMinute * 60000.0;
+            if (_checkSpan <= 0)
+            {
+                _checkSpan = 60000.0;
+            }
         }
 
         /// <summary>Checks the mailbox every check span from now.</summary>
@@ -169,7 +174,7 @@ namespace RecMail.Network
                         }
                         count++;
                     }
-                    if (_reserveDay > 0 && message.Message != null && message.Message.Date < keepFrom)
+                    if (_reserveDay <= 0 || (message.Message != null && message.Message.Date < keepFrom))
                     {
                         message.Delete();
                         _log.DebugFormat(AlcPopManager_LogConst.ALC_POP_TRACE_LOG, AlcPopSmtp_Lang.SERVERKARASAKUJO_UID + message.Uid);

@@ -218,6 +218,19 @@ namespace AlcRec.Tests
     }
 
     [Fact]
+    public void AResultOfAZeroPaddedIDIsTakenIn()
+    {
+      EmptyMailbox();
+      Incoming("alcrec@localhost", Result("00000107"));
+      var receive = new SokuteiResultMailReceive();
+
+      receive.ManualRecvMail();
+
+      // the receiving side rebuilds the ID as "     107": the 確認コード the site computed still matches
+      Assert.Equal(21, receive.AlcMeaObjs.Single().sokutei_way);
+    }
+
+    [Fact]
     public void StartedReceivingTakesMailInEveryCheckSpan()
     {
       EmptyMailbox();
@@ -239,6 +252,22 @@ namespace AlcRec.Tests
       }
 
       Assert.Equal("106", receive.AlcMeaObjs.Single().member_id.Trim());
+    }
+
+    [Fact]
+    public void WithTheCheckSpanAndTheDaysKeptAt0ReceivingStartsAndTheMailsTakenInLeaveTheServer()
+    {
+      EmptyMailbox();
+      Incoming("alcrec@localhost", Result("108"));
+      var receive = new SokuteiResultMailReceive();
+
+      // both 0, as a first start writes them (保存しない)
+      receive.AlcPopManagerStart();
+      receive.ManualRecvMail();
+      Assert.True(receive.AlcPopManagerStop());
+
+      Assert.Equal("108", receive.AlcMeaObjs.Single().member_id.Trim());
+      Assert.Empty(Directory.GetFiles(Box + "/new").Concat(Directory.GetFiles(Box + "/cur")));
     }
 
     [Fact]
