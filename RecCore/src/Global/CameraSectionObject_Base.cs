@@ -17,7 +17,9 @@ namespace RecCore.Global
         public short recMovieRangeSec_TO;
         public bool isUseCancelMovieSave;
         public string alcMovieSaveFolder = string.Empty;
-        public string cameraFileStorageFolder = string.Empty;
+        /// <summary>The folder of the result photos and movies (結果書出's Export folder is in it); unset, the data folder, as for dbBackupFolder.</summary>
+        public string cameraFileStorageFolder { get { return string.IsNullOrEmpty(_cameraFileStorageFolder) ? GlobalData.Setting.CommonSection.applicationDataFolder : _cameraFileStorageFolder; } set { _cameraFileStorageFolder = value; } }
+        private string _cameraFileStorageFolder;
         public bool isUseALCSound;
         public string usbMicName = string.Empty;
         public string alcMovieAudioCompactionType = string.Empty;

@@ -53,16 +53,13 @@ namespace AlcRec.Tests
     static string FreshDataFolder()
     {
       string data = Programs.TempFolder();
-      Directory.CreateDirectory(Path.Combine(data, "setting"));
-      Directory.CreateDirectory(Path.Combine(data, "database"));  // page 9 looks for <data>\database (case counts on Linux)
       GlobalData.Setting = new GlobalSettingClass();
       GlobalData.SettingObj = new GlobalSettingObjClass();
       GlobalData.Setting.CommonSection.applicationDataFolder = data;
+      new RecFileIO.FileIO.AlcMaintenanceClass().MakeWantingFolder();    // the folders of the set-up; page 9's folders keep their start values
       GlobalData.Setting.MonitorSection.displayResultFontSize = 14;
       GlobalData.Setting.UpdateSection.resultToTD_CompanyName = "abc";  // the company form of the first start
       GlobalData.Setting.UpdateSection.ResultToTD_OfficeName = "def";
-      GlobalData.Setting.DBSection.dbBackupFolder = data;                 // page 9 asks for existing folders
-      GlobalData.Setting.CameraSection.cameraFileStorageFolder = data;
       return data;
     }
 
