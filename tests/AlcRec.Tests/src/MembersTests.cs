@@ -27,6 +27,14 @@ namespace AlcRec.Tests
         settings.textBox_Input_Name.Text = name;
         return _RegistProc();
       }
+      /// <summary>編集: the form as the screen fills it for the member, then a new name and group 1 chosen (its place in the list).</summary>
+      public bool Edit(string name, int group1)
+      {
+        _SetDataToControll();
+        settings.textBox_Input_Name.Text = name;
+        settings.comboBox_SelectGroup1.SelectedIndex = group1;
+        return _RegistProc();
+      }
     }
 
     public MembersTests()
@@ -43,12 +51,23 @@ namespace AlcRec.Tests
       GlobalData.Master = new GlobalMasterClass();
     }
 
-    static bool Regist(int mode, string id, string name, RecCore.Object.MemberObject edit = null)
+    static bool Regist(int mode, string id, string name)
     {
-      var d = new Detail { startMode = mode, _editMemObj = edit };
+      var d = new Detail { startMode = mode };
       using (d.Form)
       {
         bool ok = d.Regist(id, name);
+        AppManagememtClass.ReadMemberMaster();
+        return ok;
+      }
+    }
+
+    static bool Edit(string id, string name, int group1)
+    {
+      var d = new Detail { startMode = 1, _editMemObj = GlobalData.Master.CurrentMemberMasterDataList.First(m => m.member_id == id) };
+      using (d.Form)
+      {
+        bool ok = d.Edit(name, group1);
         AppManagememtClass.ReadMemberMaster();
         return ok;
       }
@@ -62,6 +81,7 @@ namespace AlcRec.Tests
     [Fact]
     public void AMemberIsAddedChangedAndRetiredAndAnEmptyNameOrATakenIdIsRefused()
     {
+      Assert.True(AddGroup("2", "Osaka"));
       Assert.True(Regist(0, "0101", "Taro Yamada"));
       Assert.True(Regist(0, "102", "Hanako Sato"));
       Assert.Equal("101:Taro Yamada,102:Hanako Sato", Names());
@@ -71,9 +91,9 @@ namespace AlcRec.Tests
       Assert.False(Regist(0, "000", "Zero"));        // an ID of zeros is no ID
       Assert.Equal("101:Taro Yamada,102:Hanako Sato", Names());
 
-      var taro = GlobalData.Master.CurrentMemberMasterDataList.First(m => m.member_id == "101");
-      Assert.True(Regist(1, "101", "Taro Tanaka", taro));
+      Assert.True(Edit("101", "Taro Tanaka", 1));   // the ID box as 編集 fills it from the master; group 2 Osaka
       Assert.Equal("101:Taro Tanaka,102:Hanako Sato", Names());
+      Assert.Equal("2", GlobalData.Master.CurrentMemberMasterDataList.First(m => m.member_id == "101").group1_cd);
 
       // 削除 in the list retires the member: it leaves the current list and stays in the history.
       Assert.True(new MasterDBRegistManageClass().MemberDelWrite(GlobalData.Master.CurrentMemberMasterDataList.First(m => m.member_id == "102")));
