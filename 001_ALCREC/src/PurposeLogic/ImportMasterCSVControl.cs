@@ -646,6 +646,8 @@ namespace AlcRec.PurposeLogic
                 AlcRec.BK.AlcPartialBKClass abkc = new AlcRec.BK.AlcPartialBKClass();
                 abkc.MemberMasterBK(null);
                 abkc = null;
+                // The member file that follows is checked against the groups in memory: read them again.
+                AlcRec.ManagementLogic.AppManagememtClass.ReadMasterDB();
             }
         }
 

@@ -114,7 +114,8 @@ namespace AlcRec.Tests
 
     /// <summary>
     /// The start with CSV auto registration and the member CSV output on: ImportMasterCSVControl takes in the
-    /// group and member files (a row with a bad date refused, the others written as error check 2 asks), the
+    /// group and member files (a member of a group of the group file taken; a row with a bad date or an unknown group
+    /// refused, the others written as error check 2 asks), the
     /// master is read again and OutPutCrewInformationCsv writes the members taken in.
     /// </summary>
     [Fact]
@@ -130,7 +131,7 @@ namespace AlcRec.Tests
       Assert.True(AddGroup("1", "Tokyo"));
       Csv(import.importGroup1CSVFolder, "2,Osaka,", "3,Kyoto,");
       Csv(import.importMemberCSVFolder, "301,Goro Yamamoto,,111122223333,20210101,20310101,1,,,,,",
-          "302,Rokuro Ueda,,,,,1,,,,,", "303,Nanako Abe,,,20219999,,,,,,,");
+          "302,Rokuro Ueda,,,,,3,,,,,", "303,Nanako Abe,,,20219999,,,,,,,", "304,Shiro Kato,,,,,9,,,,,");   // 302 in a group of the same start, 304 in none
 
       Assert.True(new ImportMasterCSVControl { dispMessage = false }.importMasterCSV());
       AppManagememtClass.ReadMasterDB();
@@ -140,7 +141,7 @@ namespace AlcRec.Tests
       string output = Path.Combine(Folder(), "master_out.csv");
       new RecFileIO.FileIO.OutPutCrewInformationCsvClass().OutPutCrewInformationCsv(GlobalData.Master.CurrentMemberMasterDataList, output);
       Assert.Equal(new[] { "\"301\",\"Goro Yamamoto\",\"\",\"111122223333\",\"20210101\",\"20310101\",\"1\"",
-                           "\"302\",\"Rokuro Ueda\",\"\",\"\",\"\",\"\",\"1\"" },
+                           "\"302\",\"Rokuro Ueda\",\"\",\"\",\"\",\"\",\"3\"" },
         File.ReadAllLines(output, System.Text.Encoding.GetEncoding(932)).Select(l => string.Join(",", l.Split(',').Take(7))));
     }
 
