@@ -27,6 +27,14 @@ namespace AlcRec.Tests
         settings.textBox_Input_Name.Text = name;
         return _RegistProc();
       }
+      /// <summary>編集: the form as the screen fills it for the member, then a new name and group 1 chosen (its place in the list).</summary>
+      public bool Edit(string name, int group1)
+      {
+        _SetDataToControll();
+        settings.textBox_Input_Name.Text = name;
+        settings.comboBox_SelectGroup1.SelectedIndex = group1;
+        return _RegistProc();
+      }
     }
 
     public MembersTests()
@@ -43,12 +51,23 @@ namespace AlcRec.Tests
       GlobalData.Master = new GlobalMasterClass();
     }
 
-    static bool Regist(int mode, string id, string name, RecCore.Object.MemberObject edit = null)
+    static bool Regist(int mode, string id, string name)
     {
-      var d = new Detail { startMode = mode, _editMemObj = edit };
+      var d = new Detail { startMode = mode };
       using (d.Form)
       {
         bool ok = d.Regist(id, name);
+        AppManagememtClass.ReadMemberMaster();
+        return ok;
+      }
+    }
+
+    static bool Edit(string id, string name, int group1)
+    {
+      var d = new Detail { startMode = 1, _editMemObj = GlobalData.Master.CurrentMemberMasterDataList.First(m => m.member_id == id) };
+      using (d.Form)
+      {
+        bool ok = d.Edit(name, group1);
         AppManagememtClass.ReadMemberMaster();
         return ok;
       }
@@ -62,6 +81,7 @@ namespace AlcRec.Tests
     [Fact]
     public void AMemberIsAddedChangedAndRetiredAndAnEmptyNameOrATakenIdIsRefused()
     {
+      Assert.True(AddGroup("2", "Osaka"));
       Assert.True(Regist(0, "0101", "Taro Yamada"));
       Assert.True(Regist(0, "102", "Hanako Sato"));
       Assert.Equal("101:Taro Yamada,102:Hanako Sato", Names());
@@ -71,9 +91,9 @@ namespace AlcRec.Tests
       Assert.False(Regist(0, "000", "Zero"));        // an ID of zeros is no ID
       Assert.Equal("101:Taro Yamada,102:Hanako Sato", Names());
 
-      var taro = GlobalData.Master.CurrentMemberMasterDataList.First(m => m.member_id == "101");
-      Assert.True(Regist(1, "101", "Taro Tanaka", taro));
+      Assert.True(Edit("101", "Taro Tanaka", 1));   // the ID box as 編集 fills it from the master; group 2 Osaka
       Assert.Equal("101:Taro Tanaka,102:Hanako Sato", Names());
+      Assert.Equal("2", GlobalData.Master.CurrentMemberMasterDataList.First(m => m.member_id == "101").group1_cd);
 
       // 削除 in the list retires the member: it leaves the current list and stays in the history.
       Assert.True(new MasterDBRegistManageClass().MemberDelWrite(GlobalData.Master.CurrentMemberMasterDataList.First(m => m.member_id == "102")));
@@ -94,7 +114,8 @@ namespace AlcRec.Tests
 
     /// <summary>
     /// The start with CSV auto registration and the member CSV output on: ImportMasterCSVControl takes in the
-    /// group and member files (a row with a bad date refused, the others written as error check 2 asks), the
+    /// group and member files (a member of a group of the group file taken; a row with a bad date or an unknown group
+    /// refused, the others written as error check 2 asks), the
     /// master is read again and OutPutCrewInformationCsv writes the members taken in.
     /// </summary>
     [Fact]
@@ -110,7 +131,7 @@ namespace AlcRec.Tests
       Assert.True(AddGroup("1", "Tokyo"));
       Csv(import.importGroup1CSVFolder, "2,Osaka,", "3,Kyoto,");
       Csv(import.importMemberCSVFolder, "301,Goro Yamamoto,,111122223333,20210101,20310101,1,,,,,",
-          "302,Rokuro Ueda,,,,,1,,,,,", "303,Nanako Abe,,,20219999,,,,,,,");
+          "302,Rokuro Ueda,,,,,3,,,,,", "303,Nanako Abe,,,20219999,,,,,,,", "304,Shiro Kato,,,,,9,,,,,");   // 302 in a group of the same start, 304 in none
 
       Assert.True(new ImportMasterCSVControl { dispMessage = false }.importMasterCSV());
       AppManagememtClass.ReadMasterDB();
@@ -120,7 +141,7 @@ namespace AlcRec.Tests
       string output = Path.Combine(Folder(), "master_out.csv");
       new RecFileIO.FileIO.OutPutCrewInformationCsvClass().OutPutCrewInformationCsv(GlobalData.Master.CurrentMemberMasterDataList, output);
       Assert.Equal(new[] { "\"301\",\"Goro Yamamoto\",\"\",\"111122223333\",\"20210101\",\"20310101\",\"1\"",
-                           "\"302\",\"Rokuro Ueda\",\"\",\"\",\"\",\"\",\"1\"" },
+                           "\"302\",\"Rokuro Ueda\",\"\",\"\",\"\",\"\",\"3\"" },
         File.ReadAllLines(output, System.Text.Encoding.GetEncoding(932)).Select(l => string.Join(",", l.Split(',').Take(7))));
     }
 
