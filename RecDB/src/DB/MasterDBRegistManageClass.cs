@@ -38,9 +38,32 @@ namespace RecDB.DB
         }
 
         /// <summary>
+        /// The edit time of a record written now into table: in whole seconds and at least a second
+        /// after the latest of the table, as the TCP master merge reads them (the base asks the
+        /// sending PC for the records changed from a second after the last it took, one a request),
+        /// so that records saved in the same second each reach the base.
+        /// </summary>
+        protected virtual DateTime EditTime(SqliteConnection con, SqliteTransaction tran, string table)
+        {
+            DateTime now = AlcRecUtilityClass.NowDateTime();
+            now = now.AddTicks(-(now.Ticks % TimeSpan.TicksPerSecond));
+            using (SqliteCommand cmd = RecDBAccess.Command(con, tran, "SELECT MAX(user_editDateTime) FROM " + table, null))
+            {
+                object last = cmd.ExecuteScalar();
+                if (last != null && !(last is DBNull))
+                {
+                    DateTime next = ((DateTime)RecDBAccess.FromDb(last, typeof(DateTime))).AddSeconds(1);
+                    next = next.AddTicks(-(next.Ticks % TimeSpan.TicksPerSecond));
+                    if (next > now) now = next;
+                }
+            }
+            return now;
+        }
+
+        /// <summary>
         /// The registration and edit times of a record written into table: the registration
-        /// time it had (now for a new one), and now as its edit time unless keepEditDate or
-        /// isSynchroMode (then the record's own, else now).
+        /// time it had (now for a new one), and EditTime as its edit time unless keepEditDate or
+        /// isSynchroMode (then the record's own, else EditTime).
         /// </summary>
         protected virtual Dictionary<string, object> Stamps(SqliteConnection con, SqliteTransaction tran, string table, string memberId, object obj, bool keepEditDate)
         {
@@ -54,7 +77,7 @@ namespace RecDB.DB
             }
             if (!(keepEditDate || isSynchroMode) || RecDBAccess.Member(obj.GetType(), "user_editDateTime", false) == null)
             {
-                stamps["user_editDateTime"] = now;
+                stamps["user_editDateTime"] = EditTime(con, tran, table);
             }
             return stamps;
         }
@@ -71,9 +94,10 @@ namespace RecDB.DB
             {
                 Dictionary<string, object> p = new Dictionary<string, object>
                 {
-                    { "@life", life }, { "@now", AlcRecUtilityClass.NowDateTime() }, { "@id", obj.member_id },
+                    { "@life", life }, { "@now", EditTime(con, tran, "M_Member") }, { "@id", obj.member_id },
                 };
                 Run(con, tran, "UPDATE M_Member SET isMenber_life = @life, user_editDateTime = @now WHERE member_id = @id", p);
+                p["@now"] = EditTime(con, tran, "M_Licence");
                 Run(con, tran, "UPDATE M_Licence SET isMenber_life = @life, user_editDateTime = @now WHERE member_id = @id", p);
             });
         }

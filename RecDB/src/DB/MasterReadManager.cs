@@ -79,11 +79,11 @@ namespace RecDB.DB
             return ok;
         }
 
-        /// <summary>TCPクライアント: the members changed after time (retired ones too when withRetired).</summary>
+        /// <summary>TCPクライアント: the members changed from time on, the second after the last the base took (retired ones too when withRetired).</summary>
         public virtual bool MemberReadTCPClient(int mode, ref List<MemberObject> list, DateTime time, bool withRetired)
         {
             List<MemberObject> read;
-            bool ok = Read(RecDBAccess.MemberMaster, SELECT_MEMBER + " WHERE m.user_editDateTime > @t"
+            bool ok = Read(RecDBAccess.MemberMaster, SELECT_MEMBER + " WHERE m.user_editDateTime >= @t"
                 + (withRetired ? "" : " AND m.isMenber_life = 1") + " ORDER BY m.user_editDateTime",
                 new Dictionary<string, object> { { "@t", time } }, out read);
             list = read;
@@ -139,11 +139,11 @@ namespace RecDB.DB
             return ok;
         }
 
-        /// <summary>TCPクライアント: the licences changed after time (those of retired members too when withRetired).</summary>
+        /// <summary>TCPクライアント: the licences changed from time on, the second after the last the base took (those of retired members too when withRetired).</summary>
         public virtual bool LicenseReadTCPClient(int mode, ref List<LicenceObject> list, DateTime time, bool withRetired)
         {
             List<LicenceObject> read;
-            bool ok = Read(RecDBAccess.MemberMaster, "SELECT * FROM M_Licence WHERE user_editDateTime > @t"
+            bool ok = Read(RecDBAccess.MemberMaster, "SELECT * FROM M_Licence WHERE user_editDateTime >= @t"
                 + (withRetired ? "" : " AND isMenber_life = 1") + " ORDER BY user_editDateTime",
                 new Dictionary<string, object> { { "@t", time } }, out read);
             list = read;

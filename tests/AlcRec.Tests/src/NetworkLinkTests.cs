@@ -128,6 +128,37 @@ namespace AlcRec.Tests
     }
 
     [Fact]
+    public void MembersOfOneCsvImportOnTheSendingPcAllReachTheBase()
+    {
+      MasterMargeSectionObject mst = GlobalData.Setting.MasterMargeSection;
+      GlobalData.Setting.TCPDataMargeSection.TCPServerRoundlInterval = 1;
+      GlobalData.Setting.TCPDataMargeSection.TCPServerTimeOutInterval = 10;
+      mst.TCPDestinationIP = "127.0.0.1";
+      mst.TCPBasePortNumber = mst.TCPDestinationPortNumber = FreePort();
+      var masters = new AlcTcpServer(2) { portNumber = mst.TCPBasePortNumber };
+      var masterClient = new AlcTcpClient { ipAddress = mst.TCPDestinationIP, portNumber = mst.TCPDestinationPortNumber };
+      var ids = new List<string>();
+      var all = new CountdownEvent(3);
+      masters.TcpRecvMaster += (s, e) => { if (e.cd == 0) { lock (ids) ids.Add(masters.memberObj.member_id); if (!all.IsSet) all.Signal(); } };
+
+      // three members written in the same second, as 測定者登録's CSV import writes them
+      Assert.True(new AlcRec.SubForm.Form_ImportMemberProgress { UpdateMemberObject = new[] { "00002101", "00002102", "00002103" }
+        .Select(id => new MemberObject { member_id = id, member_name = "取込 " + id, isMenber_life = true, start_date = DateTime.Today }).ToList() }.WriteDatabase());
+      masters.Start();
+      masterClient.Start();
+      try
+      {
+        Assert.True(all.Wait(Wait));
+        Assert.Equal(new[] { "00002101", "00002102", "00002103" }, ids.OrderBy(i => i));
+      }
+      finally
+      {
+        masterClient.Close();
+        masters.Stop();
+      }
+    }
+
+    [Fact]
     public void ABaseLinkedAgainAsksAPcForTheChecksAfterTheLastItTookFromThatPc()
     {
       DateTime day = DateTime.Today.AddHours(8);
