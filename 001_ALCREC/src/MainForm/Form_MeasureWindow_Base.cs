@@ -624,6 +624,9 @@ namespace AlcRec.MainForm
                 if (LabelCurrentTime_Base != null) LabelCurrentTime_Base.Text = now.ToString("HH:mm:ss");
                 if (LabelCurrentDate_Base != null) LabelCurrentDate_Base.Text = now.ToString("yyyy/MM/dd") + "(" + now.ToString("ddd") + ")";
                 if (PictureBoxClock_Base != null) PictureBoxClock_Base.Invalidate();
+                // TCPマージ中に出るマージヘッダーの時計
+                if (TcpDataDisplayControl_Base != null) TcpDataDisplayControl_Base.DisplayDateTime = now;
+                if (TcpDataDisplay_Control2 != null && TcpDataDisplay_Control2 != TcpDataDisplayControl_Base) TcpDataDisplay_Control2.DisplayDateTime = now;
             }
 
             // メール受信メッセージ

@@ -48,6 +48,7 @@ namespace AlcRec.Tests
       }
       public string Status { get { return Label_MeasureStatus.Text; } }
       public FlowLayoutPanel ErrorS { get { return FlowLayoutPanelErrorS_Base; } }
+      public TCPDataDisplay_Control Tcp { get { return TcpDataDisplayControl_Base; } }
       public void Tick() { timer_Clock_Base_Tick(this, EventArgs.Empty); }
     }
 
@@ -85,6 +86,22 @@ namespace AlcRec.Tests
         window.ClearBldCountdown();
         for (int i = 0; i < 12; i++) window.Tick();
         Assert.DoesNotContain(62, window.Codes);
+      }
+    }
+
+    [Fact]
+    public void TheClockOfTheTcpMergeStripRuns()
+    {
+      GlobalData.Setting.TCPDataMargeSection.isUseTCPDataMarge = true;
+      using (var window = new MeasureWindow())
+      {
+        window.Show();
+        window.ReDraw_AfterSetting(false);
+        Assert.True(window.Tcp.Visible);
+        string before = DateTime.Now.ToString("HH:mm:ss");
+        window.Tick();
+        Assert.Contains(window.Tcp.Controls.Find("label_CurrentTime", true).Single().Text, new[] { before, DateTime.Now.ToString("HH:mm:ss") });
+        Assert.Equal(DateTime.Now.ToString("yyyy/MM/dd (ddd)"), window.Tcp.Controls.Find("Label_CurrentDate", true).Single().Text);
       }
     }
 
