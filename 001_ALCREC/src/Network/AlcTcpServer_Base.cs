@@ -1199,6 +1199,9 @@ namespace AlcRec.Network
             _tempAlcMeasObj = new AlcMeasureObject();
             index++;
             _tempAlcMeasObj.member_id = _getData[index];
+            // 氏名（結果フレームにないため、送信PCから取込んだ測定者マスターより）
+            MemberObject member = GlobalData.Master.CurrentMemberMasterDataList.Find(m => m.member_id == _tempAlcMeasObj.member_id);
+            if (member != null) _tempAlcMeasObj.member_name = member.member_name;
             index++;
             DateTime dt = _GetDatetimeFromDate(_getData[index], 0, 0);
             _tempAlcMeasObj.sokutei_dateTime = dt;

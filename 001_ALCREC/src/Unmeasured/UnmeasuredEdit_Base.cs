@@ -664,6 +664,7 @@ namespace AlcRec.Unmeasured
             RecCore.Object.MemberObject retMemObj = new RecCore.Object.MemberObject();
 
             retAlcMeaObj.member_id = inputMisokObj.member_id;
+            retAlcMeaObj.member_name = inputMisokObj.member_name;
             retAlcMeaObj.sokutei_dateTime = sokutei_dateTime;
             retAlcMeaObj.sokutei_result = -1;
             retAlcMeaObj.sokutei_picFileName = "";

@@ -15,6 +15,7 @@ namespace AlcRecLang.Mail
         public class ALC_Tittle
         {
             public static readonly string[] ID = { R.ID };
+            public static readonly string[] SHIMEI = { R.SHIMEI };
             public static readonly string[] HIDUKE = { R.HIDUKE };
             public static readonly string[] ZIKAN = { R.ZIKAN, R.JIKOKU };
             public static readonly string[] SOKUTEI_KEKKA = { R.SOKUTEI_KEKKA };

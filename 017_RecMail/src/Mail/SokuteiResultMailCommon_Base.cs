@@ -545,6 +545,11 @@ namespace RecMail.Mail {
                 }
             }
 
+            // 氏名
+            if (DicContainsKeyArray(dicMailText, ALC_Tittle.SHIMEI, out matchKey)) {
+                retObj.member_name = dicMailText[matchKey];
+            }
+
             // 測定日時
             retObj.sokutei_dateTime = GetSokuteiDateTime(dicMailText);
 

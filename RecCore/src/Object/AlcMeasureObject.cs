@@ -93,8 +93,8 @@ namespace RecCore.Object
         /// <summary>Time of day of the check.</summary>
         public string sokutei_time_str { get { return _sokutei_time_str ?? (sokutei_dateTime.ToString("HH:mm:ss")); } set { _sokutei_time_str = value; } }
         private string _sokutei_time_str;
-        /// <summary>The reading (in its unit's digits; empty without one).</summary>
-        public string sokutei_result_str { get { return _sokutei_result_str ?? (sokutei_result < 0 ? string.Empty : sokutei_result.ToString(sokutei_resultUnit == (short)SokuteiTaniSection.Bac ? "0.000" : "0.00")); } set { _sokutei_result_str = value; } }
+        /// <summary>The reading (in its unit's digits; empty without one); for an entry not taken its 未測定理由, as the detail's 理由 shows it.</summary>
+        public string sokutei_result_str { get { return _sokutei_result_str ?? (isMisokutei ? misokutei_txt ?? string.Empty : sokutei_result < 0 ? string.Empty : sokutei_result.ToString(sokutei_resultUnit == (short)SokuteiTaniSection.Bac ? "0.000" : "0.00")); } set { _sokutei_result_str = value; } }
         private string _sokutei_result_str;
         /// <summary>The judgement level's name (its number when the level has none; empty without a reading).</summary>
         public string sokutei_hanteiLv_str { get { return _sokutei_hanteiLv_str ?? (HanteiLvText()); } set { _sokutei_hanteiLv_str = value; } }

@@ -165,6 +165,7 @@ namespace AlcRec.Tests
       var today = new List<AlcMeasureObject>();
       new AlcMeasureReadManager().AlcMeasureReadToday(10, ref today);       // the main window's list leaves the refused mail out
       Assert.Equal(new short[] { 21, 22 }, today.Select(r => r.sokutei_way).OrderBy(w => w));
+      Assert.All(today, r => Assert.Equal("外部", r.member_name));     // the mail's 氏名
       EmptyPopBox();
     }
 

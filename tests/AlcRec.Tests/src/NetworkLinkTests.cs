@@ -85,6 +85,7 @@ namespace AlcRec.Tests
       {
         Assert.True(new MasterDBRegistManageClass().MemberUpdateWrite(
           new MemberObject { member_id = "00002001", member_name = "送信 一郎", isMenber_life = true, start_date = DateTime.Today }, false));
+        AppManagememtClass.ReadMemberMaster();   // the base's master, as after its member merge
         resultClient.Start();
         masterClient.Start();
         Assert.True(linked.Wait(Wait));
@@ -116,6 +117,7 @@ namespace AlcRec.Tests
         Assert.True(new AlcMeasureReadManager().AlcMeasureReadToday(0, ref today));
         AlcMeasureObject row = Assert.Single(today, m => m.sokutei_way == 61);
         Assert.Equal("00002001", row.member_id);
+        Assert.Equal("送信 一郎", row.member_name);
         Assert.Equal(0.12f, row.sokutei_result, 3);
       }
       finally

@@ -101,13 +101,13 @@ namespace AlcRec.Tests
       return ret;
     }
 
-    static string[][] Cells(string xlsx, int page)
+    static string[][] Cells(string xlsx, int page, int columns = 6)
     {
       using (FileStream fs = File.OpenRead(xlsx))
       {
         ISheet sheet = new XSSFWorkbook(fs).GetSheet(page.ToString());
         return Enumerable.Range(0, sheet.LastRowNum + 1)
-          .Select(r => Enumerable.Range(0, 6).Select(c => sheet.GetRow(r)?.GetCell(c)?.ToString() ?? "").ToArray()).ToArray();
+          .Select(r => Enumerable.Range(0, columns).Select(c => sheet.GetRow(r)?.GetCell(c)?.ToString() ?? "").ToArray()).ToArray();
       }
     }
 
@@ -296,22 +296,28 @@ namespace AlcRec.Tests
     }
 
     [Fact]
-    public void WeeklyListPrintsAMembersWeekOnOneRow()
+    public void WeeklyListPrintsEachDayOfAWeekUnderItsDayInTheShippedFormat()
     {
-      Format("format_lcus.xlsx", "A1:D1", "A2:D2", new[]
-      {
-        new[] { "**PrintName" },
-        new[] { "**Name", "**Sokuteiti1", "**SokuteiDate1", "**Sokuteiti2" },
-      });
       var week = new AlcMeasureWeeklyObject { member_name = "山田" };
-      week.MeasureObjectDayList[0] = new AlcMeasureObject { sokutei_dateTime = new DateTime(2024, 4, 1, 8, 5, 0), sokutei_result_str = "0.00" };
-      var report = new WeeklyList { Folder = _folder, ModalWindow = true };
+      int[] days = { 0, 1, 3, 4, 6 };
+      foreach (int d in days)
+      {
+        week.MeasureObjectDayList[d] = new AlcMeasureObject { sokutei_dateTime = new DateTime(2024, 4, 1 + d, 8, d, 0), sokutei_result_str = "0.0" + d };
+      }
+      var report = new WeeklyList { Folder = Path.Combine(Programs.Bin, "printformat") + Path.DirectorySeparatorChar, ModalWindow = true };
       string xlsx = _folder + "out.xlsx";
 
       Assert.True(Preview(() => report.ReportPreview((int)ReportControler_Base.ReportMode.PREVIEW_OWNER, new List<AlcMeasureWeeklyObject> { week }), v => v.SaveAs(xlsx, ExcelVersion.Xlsx)));
 
-      string[][] page = Cells(xlsx, 1);
-      Assert.Equal(new[] { " 山田 ", " 0.00 ", " 08:05 ", "  " }, page[1].Take(4));
+      // format_lcus: the record under three header rows, each day's 勤務, time and value from column O on
+      string[] row = Cells(xlsx, 1, 35)[3];
+      Assert.Equal(" 山田 ", row[2]);
+      for (int d = 0; d < 7; d++)
+      {
+        bool taken = days.Contains(d);
+        Assert.Equal(taken ? " 08:0" + d + " " : "  ", row[15 + 3 * d]);
+        Assert.Equal(taken ? " 0.0" + d + " " : "  ", row[16 + 3 * d]);
+      }
     }
 
     static AlcMeasureInOutObject Pair(string name, string inResult, string outResult, string inPic = "", string outPic = "")

@@ -76,7 +76,10 @@ namespace AlcRec.Tests
       Assert.Equal(new[] { "1003" }, Unmeasured());
       var today = new List<AlcMeasureObject>();
       Assert.True(new AlcMeasureReadManager().AlcMeasureReadToday((int)SearchDataType.SCREEN_SETTING, ref today));
-      Assert.Contains(today, m => m.member_id == "1002" && m.misokutei_txt == "休暇");
+      // today's list, the search list and the CSV show the member's name and the reason (数値 / 理由 of an entry not taken)
+      AlcMeasureObject reason = Assert.Single(today, m => m.member_id == "1002" && m.misokutei_txt == "休暇");
+      string[] csv = new RecFileIO.FileIO.OutPutSokuteiResultCsvClass().ResultItems(reason);   // ID, 名前, ..., 測定結果
+      Assert.Equal(new[] { "1002", "Member 1002", "休暇" }, new[] { csv[1], csv[2], csv[5] });
     }
 
     [Fact]
