@@ -21,7 +21,8 @@ namespace AlcRec.ManagementLogic
     /// <summary>
     /// 測定・点呼プロセス（基底クラス）
     /// 測定器（ALC-PRO2）のフレームから測定を進め、状態の移り変わりを通知する。
-    /// 測定状態: 0 準備完了 / 1 待機中（ID 受付済み、息吹き待ち）/ 11 測定中 / 22 測定完了 / -99 センサーエラー / 90 動画保存完了
+    /// 測定状態: 0 準備完了 / 1 待機中（測定器の準備ができた時と、ID 受付後の息吹き待ち）/ 11 測定中 / 22 測定完了 / -99 センサーエラー / 90 動画保存完了
+    /// 他システム連携（SokuteiTenkoManagement_Base）は最初の 1 で起動を、要求後の 22・0 で結果を通知する。
     /// </summary>
     public abstract class SokuteiTenkoProcess_Base
     {
@@ -239,12 +240,10 @@ namespace AlcRec.ManagementLogic
             return true;
         }
 
-        /// <summary>他システムの要求で測定待ちにする（ID は測定器で入力）</summary>
+        /// <summary>他システムの要求で測定待ちにする（準備完了のまま ID は測定器で入力、その測定の完了で結果を返す）</summary>
         public virtual Boolean SetStatusToSokutei()
         {
-            if (!CheckEnableSokutei(string.Empty)) return false;
-            _SetSokuteiStatus(SOKUTEI_READY);
-            return true;
+            return CheckEnableSokutei(string.Empty);
         }
 
         /// <summary>
@@ -332,7 +331,12 @@ namespace AlcRec.ManagementLogic
                             break;
                         }
                         GetAlcInfo?.Invoke(this, EventArgs.Empty);
-                        if (tempAlcMeasObj == null && sokuteiStatus != SOKUTEI_READY) _SetSokuteiStatus(SOKUTEI_READY);
+                        if (tempAlcMeasObj == null && sokuteiStatus != SOKUTEI_READY)
+                        {
+                            // 待機中（1）を経て準備完了（0）にする
+                            _SetSokuteiStatus(SOKUTEI_WAIT);
+                            _SetSokuteiStatus(SOKUTEI_READY);
+                        }
                         break;
 
                     case AlcSerialComm_Base.ReqCommand.STATUS:

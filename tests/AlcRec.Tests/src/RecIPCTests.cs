@@ -18,7 +18,12 @@ namespace AlcRec.Tests
       rsp = new RelativeSystemProcess(RelativeSystemProcess_Base.FROM_SD_TO_REC);
       rsp.OnComStartSokutei += (s, e) => got.Add("start " + e.str);
       rsp.OnComReleaseMinimum += (s, e) => got.Add("release");
+      rsp.OnPostStartup += (s, e) => got.Add("startup " + e.str);
+      rsp.OnResStartSokutei += (s, e) => got.Add("answer " + string.Join("|", e.strBuild));
+      rsp.OnPostResult += (s, e) => got.Add("result " + string.Join("|", e.strBuild));
     }
+
+    public bool Ask(string id) { return rsp.SendSokuteiCommand(id); }
 
     public string Next()
     {

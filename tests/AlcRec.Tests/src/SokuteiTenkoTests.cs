@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Diagnostics;
 using System.Linq;
+using System.Reflection;
 using System.Threading;
 using AlcRec.ManagementLogic;
 using RecCore.Global;
@@ -21,10 +22,11 @@ namespace AlcRec.Tests
     public readonly AlcPro2 Detector = new AlcPro2();
     readonly List<int> _statuses = new List<int>();
 
-    public JoinedDetector()
+    public JoinedDetector(Action<SokuteiTenkoManagement> beforeStart = null)
     {
       Manager.TransitionSokuteiStatus += (s, e) => { lock (_statuses) { _statuses.Add(e.cd); } };
       Manager.Open(IntPtr.Zero);
+      if (beforeStart != null) beforeStart(Manager);
       Detector.ReciveVirtualFrame += (s, e) => Manager.ReceiveVirtualFrame(e.value);
       Manager.SendVirtualFrame += (s, e) => Detector.SendVirtulFrame(e.value);
       Assert.True(Manager.Start());
@@ -80,8 +82,11 @@ namespace AlcRec.Tests
   [Collection("recorder link")]
   public class SokuteiTenkoTests
   {
-    public SokuteiTenkoTests()
+    readonly RecorderAndChecker link;
+
+    public SokuteiTenkoTests(RecorderAndChecker link)
     {
+      this.link = link;
       GlobalData.Setting.MeasureSection.isUseALCPRO2 = true;
       GlobalData.Setting.CommonSection.systemStartMode = 0;
       GlobalData.Setting.CommonSection.applicationDataFolder = Programs.TempFolder();
@@ -118,6 +123,55 @@ namespace AlcRec.Tests
         Thread.Sleep(500);
         Assert.Equal("0150", d.Detector.disp7Seg);
         Assert.Equal(1, d.Manager.alcTimes);
+      }
+    }
+
+    /// <summary>
+    /// The other-system link (AlcRec.exe alcsd, start mode 2) as the linked system's end sees it: the start notice once
+    /// the detector is ready, then for each COM_START the answer and the result of the check that follows, for two
+    /// members in turn. The test run's recorder end holds the channel, so it stands in for the manager's own (_RSP).
+    /// </summary>
+    [Fact]
+    public void TheLinkedSystemGetsTheStartNoticeAndTheResultOfEachCheckItAsksFor()
+    {
+      GlobalData.Setting.CommonSection.systemStartMode = 2;
+      GlobalData.Master.CurrentMemberMasterDataList.Add(new MemberObject { member_id = "00005678", member_name = "試験 花子" });
+      try
+      {
+        EventHandler<TDUtil.Object.StringEventArgs> ask = null;
+        try
+        {
+          using (var d = new JoinedDetector(m =>
+          {
+            typeof(SokuteiTenkoManagement_Base).GetField("_RSP", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(m, link.Recorder);
+            ask = (EventHandler<TDUtil.Object.StringEventArgs>)Delegate.CreateDelegate(
+              typeof(EventHandler<TDUtil.Object.StringEventArgs>), m, "_RSP_OnComStartSokutei");
+            link.Recorder.OnComStartSokutei += ask;
+          }))
+          {
+            Assert.Equal("startup SUCCESS", link.Checker.Next());
+            foreach (var check in new[] { new { id = "1234", value = 0.15f, posted = "|2|150|" }, new { id = "5678", value = 0f, posted = "|1|0|" } })
+            {
+              Assert.True(link.Checker.Ask(check.id));
+              Assert.Equal("answer START|", link.Checker.Next());
+              Assert.True(SpinWait.SpinUntil(() => d.Detector.status == AlcPro2.STS_WAIT, 5000));
+              d.Detector.KeyInput(check.id, 0);
+              d.AsksForBlow();
+              d.Detector.Blow(check.value);
+              string result = link.Checker.Next();
+              Assert.StartsWith("result 0000" + check.id + "|", result);
+              Assert.Contains(check.posted, result);
+            }
+          }
+        }
+        finally
+        {
+          link.Recorder.OnComStartSokutei -= ask;
+        }
+      }
+      finally
+      {
+        GlobalData.Setting.CommonSection.systemStartMode = 0;
       }
     }
 
