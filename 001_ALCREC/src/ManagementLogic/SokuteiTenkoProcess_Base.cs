@@ -592,6 +592,17 @@ namespace AlcRec.ManagementLogic
                 // 中断は停止要求を送る
                 _ASC.SetSendCode("A4");
             }
+            if (_testOption != null && _testOption.Type == 2 && _endWay == AlcSokuteiEndWay.Normal)
+            {
+                // 有効性確認のテスト測定：アルコールなし（種別 3）は不検知、あり（種別 4）は検知で OK(1)、違えば NG(2)
+                new RecDB.DB.EffectiveConfWriteManager().EffectiveConfRegist(10, new EffectiveConfObject()
+                {
+                    confKind = (short)(_testOption.isAlcohol ? 4 : 3),
+                    system_date = AlcRecUtilityClass.GetSystemDate(),
+                    edit_datetime = AlcRecUtilityClass.NowDateTime(),
+                    confResult = (short)((0 < obj.sokutei_hanteiLv) == _testOption.isAlcohol ? 1 : 2)
+                });
+            }
             alcMeasObj = obj;
             lastAlcMeasObj = obj;
             _testOption = null;

@@ -110,6 +110,8 @@ namespace AlcRec.Tests
       class InstrumentMenu : AlcRec.FormControl.Menu_InstrumentManagementControl
     {
       public void CheckSensorUnit() { button_UseCheckSensorUnit_Click(this, System.EventArgs.Empty); }
+      /// <summary>What the advanced popup's 開始 buttons call (Menu_Sub_AdvanceCheckControl.FormLogicExecuteTestEvent).</summary>
+      public void Test(bool alcohol) { TestEvent(string.Empty, string.Empty, alcohol); }
     }
 
     class MainWindow : Form_Main
@@ -135,6 +137,35 @@ namespace AlcRec.Tests
         Assert.Equal(new[] { 31 }, codes);
         Assert.Equal(1, menu.MeasureOptions.Type);
       }
+    }
+
+    /// <summary>
+    /// 有効性確認's two test measurements (the advanced popup's 開始 buttons, their options taken by the logic as
+    /// QueueLogic_Start_TestMesbtn takes them) on the simulated ALC-PRO2 write their kinds of T_EffectiveConf (3
+    /// without alcohol, 4 with), read back as 確認結果 reads them: no alcohol found is OK for the first, NG for the second.
+    /// </summary>
+    [Fact]
+    public void TheTwoTestMeasurementsWriteTheirKindsOfTheSensorUnitCheck()
+    {
+      var menu = new InstrumentMenu();
+      using (var d = new JoinedDetector())
+      {
+        foreach (bool alcohol in new[] { false, true })
+        {
+          menu.Test(alcohol);
+          Assert.True(d.Manager.SetStatusToTestSokutei(menu.MeasureOptions));
+          d.AsksForBlow();
+          d.Clear();
+          d.Detector.Blow(0f);
+          Assert.True(d.Raised(0));
+        }
+      }
+      var days = new List<EffectiveConfDispObject>();
+      System.DateTime today = AlcRecUtilityClass.GetSystemDate();
+      Assert.True(new EffectiveConfReadManager().EffectiveConfReadHistory(0, new RecDB.Object.EffectiveConfSelectObject { system_date_from = today, system_date_to = today }, ref days));
+      EffectiveConfDispObject day = Assert.Single(days);
+      Assert.Equal("OK", day.noAlc_result_str);
+      Assert.Equal("NG", day.inclAlc_result_str);
     }
   }
 }
