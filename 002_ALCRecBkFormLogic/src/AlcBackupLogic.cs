@@ -94,6 +94,8 @@ namespace ALCRecBk.FormLogic
             // The data folder comes from the registry. ReadPathInfo reads it from this global
             // setting and fails when it is empty.
             GlobalData.Setting.CommonSection.applicationDataFolder = registrySetting.ReadDataPath();
+            // The system log (SystemLogClass) follows the data folder from here on.
+            TDUtilGlobalData.Setting.applicationDataFolder = GlobalData.Setting.CommonSection.applicationDataFolder;
 
             var msgCD = new MsgCDClass_AlcRecBK();
             msgCD.CollectMessage();

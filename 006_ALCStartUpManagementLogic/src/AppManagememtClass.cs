@@ -59,6 +59,8 @@ namespace ALCStartUp.ManagementLogic
             // The data folder from the registry is stored in the shared settings before the
             // missing folders are created.
             GlobalData.Setting.CommonSection.applicationDataFolder = RSC.AlcRecData;
+            // The system log (SystemLogClass) follows the data folder from here on.
+            TDUtilGlobalData.Setting.applicationDataFolder = RSC.AlcRecData;
 
             //ALC_RecordDataフォルダが存在しないとき、新規に作る
             AlcMaintenanceClass AMC = new AlcMaintenanceClass();

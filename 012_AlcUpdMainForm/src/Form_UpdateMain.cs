@@ -52,6 +52,8 @@ namespace AlcUpd.MainForm
 
             //アプリケーションデータ保管先パス設定
             GlobalData.Setting.CommonSection.applicationDataFolder = AppDataSavePath;
+            //システムログの出力先もデータフォルダへ
+            TDUtilGlobalData.Setting.applicationDataFolder = AppDataSavePath;
             //レコーダ設定ファイル取得
             SettingClass setingclass = new SettingClass();
             setingclass.ReadSetting();

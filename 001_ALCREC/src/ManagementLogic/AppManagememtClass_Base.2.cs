@@ -237,6 +237,8 @@ namespace AlcRec.ManagementLogic {
 				SLC.InfoFormat(90200102, "READ REGISTRY DATA PATH:False");
 			}
 			GlobalData.Setting.CommonSection.applicationDataFolder = regSet.AlcRecData;
+			// The system log (SystemLogClass) follows the data folder from the next line on.
+			TDUtilGlobalData.Setting.applicationDataFolder = regSet.AlcRecData;
 			SLC.InfoFormat(90200102, "DATA PATH:" + GlobalData.Setting.CommonSection.applicationDataFolder);
 
 

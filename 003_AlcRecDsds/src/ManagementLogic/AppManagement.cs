@@ -72,6 +72,8 @@ namespace AlcRecDsds.ManagementLogic
                     return;
                 }
             }
+            // The system log (SystemLogClass) follows the data folder from here on.
+            TDUtilGlobalData.Setting.applicationDataFolder = _reg.AlcRecData;
 
             // An empty path gets the default folder; an existing one is scanned for leftover
             // uninstallers instead.

@@ -25,11 +25,14 @@ namespace TDCore.FileIO
         protected Dictionary<int, MsgRecordObject> messageDictionary = new Dictionary<int, MsgRecordObject>();
         protected bool _isCallerFrame = false;
         protected bool _isPutTogetherMonth = false;
-        protected string _appDataFolder = string.Empty;
-        protected DateTime _yyMMFolderDate;
+        /// <summary>
+        /// The data folder and month the shared appender was last pointed at; shared as the appender
+        /// is, so an instance made after a change still retargets it on its first write.
+        /// </summary>
+        protected static string _appDataFolder = TDUtilGlobalData.Setting.applicationDataFolder;
+        protected static DateTime _yyMMFolderDate = DateTime.Now;
         public CommonLogClass()
         {
-            _appDataFolder = TDUtilGlobalData.Setting.applicationDataFolder;
             Hierarchy h = ((Hierarchy)logger.Logger.Repository);
 
             // When that appender is missing or of another type, caller headers and monthly folders
@@ -79,7 +82,6 @@ namespace TDCore.FileIO
                     }
                 }
             }
-            _yyMMFolderDate = DateTime.Now;
         }
 
         /// <summary>

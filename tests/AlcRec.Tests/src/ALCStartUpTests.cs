@@ -1,4 +1,6 @@
+using System;
 using System.IO;
+using System.Text;
 using Microsoft.Win32;
 using Xunit;
 
@@ -47,6 +49,15 @@ namespace AlcRec.Tests
       Run(data, alcsys);
       Assert.True(Directory.Exists(Path.Combine(data, "setting")));
       Assert.Equal(File.ReadAllBytes(Path.Combine(Programs.Bin, "alcsd.exe")), File.ReadAllBytes(Path.Combine(alcsys, "alcsd.exe")));
+    }
+
+    [Fact]
+    public void ItsSystemLogGoesIntoTheDataFolderOfTheRegistry()
+    {
+      string data = Programs.TempFolder();
+      Run(data, Programs.TempFolder());
+      string log = Path.Combine(data, "log", "system", "sys_" + DateTime.Now.ToString("yyMM"), DateTime.Now.ToString("yyyyMMdd") + ".log");
+      Assert.Contains("[INFO ] - (RecSetting.FileIO.SettingClass ReadSettingFile) 64102012|{" + data, File.ReadAllText(log, Encoding.GetEncoding("shift_jis")));
     }
 
     [Fact]
