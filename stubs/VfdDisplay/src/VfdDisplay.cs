@@ -2,7 +2,8 @@
 // device end of a socat pty pair, reads what VFDDISP_ClassLibrary sends and keeps what the display
 // shows, for the commands RecVfdMonitor uses:
 //   CLR (0x0C)    clear, cursor to the top left
-//   US '$' n m    cursor to column n, line m (binary, 1..20 and 1..2; other values are ignored)
+//   US '$' n m    cursor to column n, line m, as the characters VfdSerialComm.ReturnHome sends ("11": column 1,
+//                 line 1; '1'..'9' and '1'..'2', other values are ignored)
 //   US 'T' h m    set the clock to h:m (binary) and show it at the right end of the lower line
 //   US 'E' n      blink with n x 50 ms (0: steady)
 //   text          Shift_JIS, half-width katakana single bytes; written at the cursor, which goes on
@@ -73,10 +74,10 @@ namespace VfdDisplay
                 char command = (char)_pending[1];
                 if (command == 'E') _blink = _pending[2];
                 else if (_pending.Count < 4) return;
-                else if (command == '$' && _pending[2] >= 1 && _pending[2] <= Columns && _pending[3] >= 1 && _pending[3] <= 2)
+                else if (command == '$' && _pending[2] >= '1' && _pending[2] <= '9' && _pending[3] >= '1' && _pending[3] <= '2')
                 {
-                    _x = _pending[2] - 1;
-                    _y = _pending[3] - 1;
+                    _x = _pending[2] - '1';
+                    _y = _pending[3] - '1';
                 }
                 else if (command == 'T')
                 {
