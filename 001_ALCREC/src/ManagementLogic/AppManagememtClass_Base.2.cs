@@ -237,8 +237,6 @@ namespace AlcRec.ManagementLogic {
 				SLC.InfoFormat(90200102, "READ REGISTRY DATA PATH:False");
 			}
 			GlobalData.Setting.CommonSection.applicationDataFolder = regSet.AlcRecData;
-			// The system log (SystemLogClass) follows the data folder from the next line on.
-			TDUtilGlobalData.Setting.applicationDataFolder = regSet.AlcRecData;
 			SLC.InfoFormat(90200102, "DATA PATH:" + GlobalData.Setting.CommonSection.applicationDataFolder);
 
 
@@ -504,6 +502,9 @@ namespace AlcRec.ManagementLogic {
                 return false;
             }
             else {
+                // The system log (SystemLogClass) follows the data folder once it is there, so that
+                // it makes no data folder of its own.
+                TDUtilGlobalData.Setting.applicationDataFolder = GlobalData.Setting.CommonSection.applicationDataFolder;
                 SLC.InfoFormat(90200102, "CHECK ALCREC DATA:True");
                 return true;
             }
