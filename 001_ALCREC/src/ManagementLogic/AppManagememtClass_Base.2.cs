@@ -502,6 +502,9 @@ namespace AlcRec.ManagementLogic {
                 return false;
             }
             else {
+                // The system log (SystemLogClass) follows the data folder once it is there, so that
+                // it makes no data folder of its own.
+                TDUtilGlobalData.Setting.applicationDataFolder = GlobalData.Setting.CommonSection.applicationDataFolder;
                 SLC.InfoFormat(90200102, "CHECK ALCREC DATA:True");
                 return true;
             }
