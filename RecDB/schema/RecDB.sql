@@ -8,7 +8,7 @@
 -- @file membermaster
 -- membermaster_main.accdb (membermaster_sub.accdb is its spare copy; template: membermaster.accdb)
 
--- 測定者マスタ
+-- 測定者マスタ: each member's history, one record from each start date (the first from MIN_DATE)
 CREATE TABLE IF NOT EXISTS M_Member (
     member_id TEXT NOT NULL,
     member_id_spAdd TEXT,
@@ -37,7 +37,7 @@ CREATE TABLE IF NOT EXISTS M_Member (
     user_registDateTime DATETIME,
     user_editDateTime DATETIME,
     guid TEXT,
-    PRIMARY KEY (member_id)
+    PRIMARY KEY (member_id, start_date)
 );
 
 -- 免許証マスタ

@@ -1,7 +1,9 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using Mono.Data.Sqlite;
 using RecCore.Global;
+using TDCore.Global;
 using RecCore.Object;
 
 namespace RecDB.DB
@@ -9,7 +11,8 @@ namespace RecDB.DB
     /// <summary>
     /// マスターの登録 (membermaster_main.accdb): members, licences, groups and their alarm
     /// addresses. A member or group is never removed: retiring clears its life flag
-    /// (isMenber_life, isGroup_life), so that its past results keep their names.
+    /// (isMenber_life, isGroup_life), so that its past results keep their names. The member
+    /// master keeps each member's history, one record from each start date (MemberWrite).
     /// </summary>
     public class MasterDBRegistManageClass : RecDBManager_Base
     {
@@ -69,7 +72,7 @@ namespace RecDB.DB
         {
             DateTime now = AlcRecUtilityClass.NowDateTime();
             Dictionary<string, object> stamps = new Dictionary<string, object>();
-            using (SqliteCommand cmd = RecDBAccess.Command(con, tran, "SELECT user_registDateTime FROM " + table + " WHERE member_id = @id",
+            using (SqliteCommand cmd = RecDBAccess.Command(con, tran, "SELECT MIN(user_registDateTime) FROM " + table + " WHERE member_id = @id",
                 new Dictionary<string, object> { { "@id", memberId } }))
             {
                 object regist = cmd.ExecuteScalar();
@@ -82,22 +85,78 @@ namespace RecDB.DB
             return stamps;
         }
 
-        /// <summary>測定者の登録・変更: the member is written (replacing the stored one of its ID).</summary>
-        public virtual bool MemberUpdateWrite(MemberObject obj, bool keepEditDate)
+        /// <summary>The member's latest record (of the latest start date), null where the ID has none.</summary>
+        protected virtual MemberObject LatestMember(SqliteConnection con, SqliteTransaction tran, string memberId)
         {
-            return Write((con, tran) => RecDBAccess.InsertOrReplace(con, tran, "M_Member", obj, Stamps(con, tran, "M_Member", obj.member_id, obj, keepEditDate)));
+            List<MemberObject> list = RecDBAccess.Select<MemberObject>(con, tran, "SELECT * FROM M_Member WHERE member_id = @id ORDER BY start_date DESC LIMIT 1",
+                new Dictionary<string, object> { { "@id", memberId } });
+            return list.Count == 0 ? null : list[0];
         }
 
+        /// <summary>
+        /// A member written into the master, as the registration list, the reports and the TCP
+        /// merge read it (M_Member keyed by member and start date): a new member's record starts at
+        /// MIN_DATE; a change adds a record from the time of the change (after the latest), and a write
+        /// that changes no column of the latest record adds none. Records of another PC
+        /// (isSynchroMode) keep the start date they carry.
+        /// </summary>
+        protected virtual void MemberWrite(SqliteConnection con, SqliteTransaction tran, MemberObject obj, bool keepEditDate)
+        {
+            Dictionary<string, object> stamps = Stamps(con, tran, "M_Member", obj.member_id, obj, keepEditDate);
+            if (!isSynchroMode)
+            {
+                MemberObject latest = LatestMember(con, tran, obj.member_id);
+                if (latest == null)
+                {
+                    stamps["start_date"] = TDUtilGlobalConstClass.CommonSection.MIN_DATE;
+                }
+                else
+                {
+                    bool changed = false;
+                    foreach (string column in RecDBAccess.Columns(con, tran, "M_Member"))
+                    {
+                        if (column == "start_date" || column == "end_date_work" || column.StartsWith("user_")) continue;
+                        System.Reflection.MemberInfo member = RecDBAccess.Member(typeof(MemberObject), column, false);
+                        if (member != null && Convert.ToString(RecDBAccess.ToDb(Value(member, latest)), CultureInfo.InvariantCulture)
+                            != Convert.ToString(RecDBAccess.ToDb(Value(member, obj)), CultureInfo.InvariantCulture))
+                        {
+                            changed = true;
+                        }
+                    }
+                    if (!changed) return;
+                    DateTime now = AlcRecUtilityClass.NowDateTime();
+                    stamps["start_date"] = now > latest.start_date ? now : latest.start_date.AddMilliseconds(1);
+                }
+            }
+            RecDBAccess.InsertOrReplace(con, tran, "M_Member", obj, stamps);
+        }
+
+        private static object Value(System.Reflection.MemberInfo member, object obj)
+        {
+            return member is System.Reflection.FieldInfo ? ((System.Reflection.FieldInfo)member).GetValue(obj) : ((System.Reflection.PropertyInfo)member).GetValue(obj, null);
+        }
+
+        /// <summary>測定者の登録・変更: the member is written (a record from the change on, MemberWrite).</summary>
+        public virtual bool MemberUpdateWrite(MemberObject obj, bool keepEditDate)
+        {
+            return Write((con, tran) => MemberWrite(con, tran, obj, keepEditDate));
+        }
+
+        /// <summary>Retire or revive: the member's latest record is written again with the life flag, as a record from now on; its licence's flag is updated in place.</summary>
         protected virtual bool MemberLifeWrite(MemberObject obj, bool life)
         {
             return Write((con, tran) =>
             {
+                MemberObject latest = LatestMember(con, tran, obj.member_id);
+                if (latest != null)
+                {
+                    latest.isMenber_life = life;
+                    MemberWrite(con, tran, latest, false);
+                }
                 Dictionary<string, object> p = new Dictionary<string, object>
                 {
-                    { "@life", life }, { "@now", EditTime(con, tran, "M_Member") }, { "@id", obj.member_id },
+                    { "@life", life }, { "@now", EditTime(con, tran, "M_Licence") }, { "@id", obj.member_id },
                 };
-                Run(con, tran, "UPDATE M_Member SET isMenber_life = @life, user_editDateTime = @now WHERE member_id = @id", p);
-                p["@now"] = EditTime(con, tran, "M_Licence");
                 Run(con, tran, "UPDATE M_Licence SET isMenber_life = @life, user_editDateTime = @now WHERE member_id = @id", p);
             });
         }
@@ -203,7 +262,7 @@ namespace RecDB.DB
 
         /// <summary>
         /// 測定者・免許証の一括登録: the members and licences are written in one transaction
-        /// (each replacing the stored one of its member); with isClearWork the work tables of
+        /// (each member as MemberWrite writes it, each licence replacing the stored one of its member); with isClearWork the work tables of
         /// the TCP master merge, whose records these are, are emptied in the same transaction.
         /// </summary>
         public virtual bool MemberAndLicenseAddListWriteWait(List<MemberObject> members, List<LicenceObject> licences, bool isClearWork, bool keepEditDate)
@@ -212,7 +271,7 @@ namespace RecDB.DB
             {
                 foreach (MemberObject obj in members)
                 {
-                    RecDBAccess.InsertOrReplace(con, tran, "M_Member", obj, Stamps(con, tran, "M_Member", obj.member_id, obj, keepEditDate));
+                    MemberWrite(con, tran, obj, keepEditDate);
                 }
                 foreach (LicenceObject obj in licences)
                 {

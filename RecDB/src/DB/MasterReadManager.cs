@@ -58,16 +58,17 @@ namespace RecDB.DB
             }
         }
 
-        /// <summary>全測定者 (retired ones too).</summary>
+        /// <summary>全測定者: every record of every member (retired ones too), each member's in start date order.</summary>
         public virtual bool MemberReadAll(int mode, out List<MemberObject> list)
         {
-            return Read(RecDBAccess.MemberMaster, SELECT_MEMBER + " ORDER BY m.member_id", null, out list);
+            return Read(RecDBAccess.MemberMaster, SELECT_MEMBER + " ORDER BY m.member_id, m.start_date", null, out list);
         }
 
-        /// <summary>在籍中の測定者.</summary>
+        /// <summary>在籍中の測定者: each member's latest record, where it is alive.</summary>
         public virtual bool MemberReadLife(int mode, out List<MemberObject> list)
         {
-            return Read(RecDBAccess.MemberMaster, SELECT_MEMBER + " WHERE m.isMenber_life = 1 ORDER BY m.member_id", null, out list);
+            return Read(RecDBAccess.MemberMaster, SELECT_MEMBER + " WHERE m.isMenber_life = 1"
+                + " AND NOT EXISTS (SELECT 1 FROM M_Member n WHERE n.member_id = m.member_id AND n.start_date > m.start_date) ORDER BY m.member_id", null, out list);
         }
 
         /// <summary>TCPで受け取った測定者 (the work table of the TCP master merge).</summary>

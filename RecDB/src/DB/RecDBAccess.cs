@@ -196,7 +196,7 @@ namespace RecDB.DB
             }
         }
 
-        private static List<string> Columns(SqliteConnection con, SqliteTransaction tran, string table)
+        internal static List<string> Columns(SqliteConnection con, SqliteTransaction tran, string table)
         {
             List<string> columns = new List<string>();
             using (SqliteCommand cmd = new SqliteCommand("PRAGMA table_info(" + table + ")", con, tran))

@@ -95,11 +95,36 @@ namespace AlcRec.Tests
       Assert.Equal("101:Taro Tanaka,102:Hanako Sato", Names());
       Assert.Equal("2", GlobalData.Master.CurrentMemberMasterDataList.First(m => m.member_id == "101").group1_cd);
 
-      // 削除 in the list retires the member: it leaves the current list and stays in the history.
-      Assert.True(new MasterDBRegistManageClass().MemberDelWrite(GlobalData.Master.CurrentMemberMasterDataList.First(m => m.member_id == "102")));
-      AppManagememtClass.ReadMemberMaster();
-      Assert.Equal("101:Taro Tanaka", Names());
-      Assert.Contains(GlobalData.Master.AllMemberMasterDataFilterList, m => m.member_id == "102");
+      // 削除 → はい in 測定者登録 retires the lowest ID: it leaves the current list, and 過去の登録者 (opened
+      // again) lists its old name with its period and its last record, both with 復活, and no other member.
+      var screen = new Registration();
+      screen.Retire("101");
+      Assert.Equal("102:Hanako Sato", Names());
+      string today = DateTime.Today.ToString("yyyy/MM/dd");
+      Assert.Equal("101:Taro Yamada -" + today + " 復活,101:Taro Tanaka " + today + "-" + today + " 復活", new Registration().Past());
+    }
+
+    /// <summary>測定者登録 as the main window opens it: a row's 削除 answered はい, and the past list it builds.</summary>
+    class Registration : RegistrationManagement
+    {
+      public void Retire(string id)
+      {
+        var grid = _registMain.currentMeasureListControl1.dataGridView_IDRegisterList_Recent;
+        _registMain.Show();
+        var timer = new System.Windows.Forms.Timer { Interval = 50 };
+        timer.Tick += (s, e) => { foreach (var q in System.Windows.Forms.Application.OpenForms.OfType<RecCore.SubForm.Form_PopUp_YesNo_S>().ToArray()) q.button_Yes.PerformClick(); };
+        timer.Start();
+        var row = grid.Rows.Cast<System.Windows.Forms.DataGridViewRow>().First(r => _viewCurrentList[(int)r.Cells["no"].Value - 1].member_id == id);
+        _CellButtonClick(grid, new System.Windows.Forms.DataGridViewCellEventArgs(grid.Columns["delete"].Index, row.Index));
+        timer.Dispose();
+        _registMain.Dispose();
+      }
+
+      public string Past()
+      {
+        _registMain.Dispose();
+        return string.Join(",", _PastMemberMasterDataList.Select(m => m.member_id + ":" + m.member_name + " " + m.startToEnd_date_str + (m.isRevival ? " 復活" : "")));
+      }
     }
 
     static string Folder()

@@ -159,11 +159,13 @@ namespace AlcRec.Tests
       Assert.True(read.Group1ReadLife(3, out groups));
       Assert.Equal("01", Assert.Single(groups).group_cd);
 
+      Assert.True(regist.MemberUpdateWrite(member, false));   // a save that changes nothing adds no record
       Assert.True(regist.MemberDelWrite(member));
       Assert.True(read.MemberReadLife(10, out members));
       Assert.Empty(members);
-      Assert.True(read.MemberReadAll(10, out members));
-      Assert.Single(members);
+      Assert.True(read.MemberReadAll(10, out members));     // the history: registered, renamed, retired
+      Assert.Equal(new[] { "鈴木 一郎 True", "鈴木 二郎 True", "鈴木 二郎 False" }, members.Select(m => m.member_name + " " + m.isMenber_life).ToArray());
+      Assert.Equal(TDCore.Global.TDUtilGlobalConstClass.CommonSection.MIN_DATE, members[0].start_date);
       Assert.True(read.LicenceRead(0, 2, out licences));
       Assert.False(Assert.Single(licences).isMenber_life);
       Assert.True(regist.MemberRevivalWrite(member));
