@@ -117,8 +117,8 @@ namespace RecDB.DB
                     {
                         if (column == "start_date" || column == "end_date_work" || column.StartsWith("user_")) continue;
                         System.Reflection.MemberInfo member = RecDBAccess.Member(typeof(MemberObject), column, false);
-                        if (member != null && Convert.ToString(RecDBAccess.ToDb(Value(member, latest)), CultureInfo.InvariantCulture)
-                            != Convert.ToString(RecDBAccess.ToDb(Value(member, obj)), CultureInfo.InvariantCulture))
+                        if (member != null && Convert.ToString(RecDBAccess.ToDb(RecDBAccess.Value(member, latest)), CultureInfo.InvariantCulture)
+                            != Convert.ToString(RecDBAccess.ToDb(RecDBAccess.Value(member, obj)), CultureInfo.InvariantCulture))
                         {
                             changed = true;
                         }
@@ -129,11 +129,6 @@ namespace RecDB.DB
                 }
             }
             RecDBAccess.InsertOrReplace(con, tran, "M_Member", obj, stamps);
-        }
-
-        private static object Value(System.Reflection.MemberInfo member, object obj)
-        {
-            return member is System.Reflection.FieldInfo ? ((System.Reflection.FieldInfo)member).GetValue(obj) : ((System.Reflection.PropertyInfo)member).GetValue(obj, null);
         }
 
         /// <summary>測定者の登録・変更: the member is written (a record from the change on, MemberWrite).</summary>

@@ -366,6 +366,12 @@ namespace RecDB.DB
             return null;
         }
 
+        /// <summary>The value of a public field or property (as Member finds it) of obj.</summary>
+        public static object Value(MemberInfo member, object obj)
+        {
+            return member is FieldInfo ? ((FieldInfo)member).GetValue(obj) : ((PropertyInfo)member).GetValue(obj, null);
+        }
+
         /// <summary>
         /// Writes the object into the table: the columns that the object has a public field or property for
         /// are set; a row with the same primary key is replaced. extra gives columns that are no
@@ -385,7 +391,7 @@ namespace RecDB.DB
                 {
                     MemberInfo member = Member(obj.GetType(), column, false);
                     if (member == null) continue;
-                    value = member is FieldInfo ? ((FieldInfo)member).GetValue(obj) : ((PropertyInfo)member).GetValue(obj, null);
+                    value = Value(member, obj);
                 }
                 names.Add(column);
                 values["@" + column] = value;

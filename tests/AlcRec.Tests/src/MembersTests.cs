@@ -6,7 +6,6 @@ using AlcRec.FormLogic;
 using AlcRec.MainForm;
 using AlcRec.ManagementLogic;
 using RecCore.Global;
-using RecDB.DB;
 using Xunit;
 
 namespace AlcRec.Tests
