@@ -6,6 +6,7 @@ using System.Linq;
 using System.Text;
 using AlcRec.FileIO;
 using AlcRecLang.FileIO;
+using RecCore.Common;
 using RecCore.Global;
 using RecCore.Object;
 using RecFileIO.Object;
@@ -187,7 +188,7 @@ namespace RecFileIO.FileIO
                 MemberObject mem = registered != null ? (MemberObject)registered.Clone() : past != null ? (MemberObject)past.Clone() : new MemberObject();
                 bool keep = keepCurrent && registered != null;
                 mem.member_id = obj.CrewInformationID;
-                mem.member_id_spAdd = obj.CrewInformationID_spAdd;
+                mem.member_id_spAdd = obj.CrewInformationID.IDHeadSpAdd();
                 mem.isMenber_life = true;
                 mem.member_name = Take(obj.CrewInformationName, mem.member_name, keep);
                 mem.member_kana = Take(obj.CrewInformationNameKana, mem.member_kana, keep);

@@ -140,7 +140,7 @@ namespace AlcRec.Tests
     /// The start with CSV auto registration and the member CSV output on: ImportMasterCSVControl takes in the
     /// group and member files (a member of a group of the group file taken; a row with a bad date or an unknown group
     /// refused, the others written as error check 2 asks), the
-    /// master is read again and OutPutCrewInformationCsv writes the members taken in.
+    /// master is read again and OutPutCrewInformationCsv writes the members taken in; that file taken in again unchanged adds no record.
     /// </summary>
     [Fact]
     public void TheStartTakesInTheMasterCsvFilesAndWritesTheMemberCsv()
@@ -167,6 +167,17 @@ namespace AlcRec.Tests
       Assert.Equal(new[] { "\"301\",\"Goro Yamamoto\",\"\",\"111122223333\",\"20210101\",\"20310101\",\"1\"",
                            "\"302\",\"Rokuro Ueda\",\"\",\"\",\"\",\"\",\"3\"" },
         File.ReadAllLines(output, System.Text.Encoding.GetEncoding(932)).Select(l => string.Join(",", l.Split(',').Take(7))));
+
+      // with a member of 新規登録 written out too, the file taken in again unchanged adds no record, and every ID is kept as IDHeadSpAdd pads it
+      Assert.True(Regist(0, "305", "Hachiro Mori"));
+      new RecFileIO.FileIO.OutPutCrewInformationCsvClass().OutPutCrewInformationCsv(GlobalData.Master.CurrentMemberMasterDataList, output);
+      import.importMemberCSVFolder = output;
+      import.CSVAutomaticallyRegistMode = 2;   // update, the CSV's values taken
+      File.SetLastWriteTime(output, DateTime.Now.AddSeconds(2));   // newer than the file taken before, to the second
+      Assert.True(new ImportMasterCSVControl { dispMessage = false }.importMasterCSV());
+      System.Collections.Generic.List<RecCore.Object.MemberObject> members;
+      Assert.True(new RecDB.DB.MasterReadManager().MemberReadAll(10, out members));
+      Assert.Equal(new[] { "     301", "     302", "     305" }, members.Select(m => m.member_id_spAdd));
     }
 
     /// <summary>
