@@ -399,6 +399,17 @@ namespace RecCore.Object
             return other != null && member_id == other.member_id && sokutei_dateTime == other.sokutei_dateTime;
         }
 
+        /// <summary>The start date of the member's record at the check ("yyyy/MM/dd HH:mm:ss"), telling records of one ID apart; empty for an ID not in the master.</summary>
+        public string member_startDate_str
+        {
+            get
+            {
+                List<MemberObject> records;
+                if (!GlobalData.Master.AllMemberMasterDataDictionary.TryGetValue(member_id, out records)) return string.Empty;
+                return (records.FindLast(m => m.start_date <= sokutei_dateTime) ?? records[0]).start_date.ToString("yyyy/MM/dd HH:mm:ss");
+            }
+        }
+
         /// <summary>The check's group of the given level (1 or 2) as it stood at the check, or null.</summary>
         public GroupObject GetGroup(int groupType)
         {

@@ -32,8 +32,6 @@ namespace RecCore.Object
         public bool isSendMail { get; set; }
         public bool isMailResend { get; set; }
         public string member_picFileName { get; set; } = string.Empty;
-        /// <summary>The start date of the member's record ("yyyy/MM/dd HH:mm:ss"), telling records of one ID apart.</summary>
-        public string member_startDate_str { get; set; } = string.Empty;
         /// <summary>The licence classes of the member, as the detail shows them.</summary>
         public string licKubunAll_str { get; set; } = string.Empty;
         /// <summary>The thermometer the temperature was taken with.</summary>

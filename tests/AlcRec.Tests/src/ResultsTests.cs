@@ -25,6 +25,7 @@ namespace AlcRec.Tests
     public void Dispose()
     {
       GlobalData.Setting = new GlobalSettingClass();
+      GlobalData.Master = new GlobalMasterClass();
     }
 
     class MainWindow : Form_Main
@@ -61,6 +62,7 @@ namespace AlcRec.Tests
     class WeekWindow : Form_resultSearchWeek
     {
       public void Search() { button_ResultSearch_Click(button_ResultSearch, EventArgs.Empty); }
+      public void Filter(int code) { comboBox_SearchRsultWeeklyFilter.SelectedItem = comboBox_SearchRsultWeeklyFilter.Items.Cast<DataGridView_Draw_AlcMeasure_Common_Base.FilterItem>().First(f => f.CODE == code); }
     }
 
     static List<AlcMeasureObject> Week(DateTime day, short kinmu, params string[] ids)
@@ -87,6 +89,14 @@ namespace AlcRec.Tests
         Assert.Equal(new[] { "     101", "     102" }, rows.Select(w => w.member_id_spAdd));
         Assert.Equal(new[] { 4, 6 }, Enumerable.Range(0, 7).Where(d => rows[0].MeasureObjectDayList[d] != null));
         Assert.Equal(new[] { 6 }, Enumerable.Range(0, 7).Where(d => rows[1].MeasureObjectDayList[d] != null));
+
+        // with 101 and 102 in the master, 比較対象ナシ含む全件 (all members) lists each once, its checks on its row
+        Assert.True(new MasterDBRegistManageClass().MemberAndLicenseAddListWriteWait(new List<MemberObject> { new MemberObject { member_id = "101", member_name = "山田 101", isMenber_life = true },
+          new MemberObject { member_id = "102", member_name = "山田 102", isMenber_life = true } }, new List<LicenceObject>(), false, false));
+        AlcRec.ManagementLogic.AppManagememtClass.ReadMasterDB();
+        form.Filter(3);
+        Assert.Equal(new[] { "     101 4,6", "     102 6" }, form.MonitorCurrentWeeklyMeasureList.OrderBy(w => w.member_id_spAdd)
+          .Select(w => w.member_id_spAdd + " " + string.Join(",", Enumerable.Range(0, 7).Where(d => w.MeasureObjectDayList[d] != null))));
       }
     }
       /// <summary>The standard search window with its 検索 button's condition check (the period of the two date pickers).</summary>
