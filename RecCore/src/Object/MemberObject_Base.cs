@@ -107,6 +107,12 @@ namespace RecCore.Object
             get { return val1 == 1 ? "○" : string.Empty; }
         }
 
+        /// <summary>The search option's 有効: ○ while the current members hold this ID under this name.</summary>
+        public string isUseingMemberStr
+        {
+            get { return GlobalData.Master.CurrentMemberMasterDataList.Exists(m => m.member_id_spAdd == member_id_spAdd && m.member_name == member_name) ? AlcRecLang.FileIO.InputCrewInformation_Lang.MARU : string.Empty; }
+        }
+
         /// <summary>The member list's texts: 有 when a PIN or a photo is registered.</summary>
         public string lic_pin1_str
         {

@@ -90,6 +90,7 @@ namespace AlcRec.Tests
       {
         form.InitializeForm(Form_ResultSearchOption_Main.KIND_ALC);
         form.Show();
+        Assert.Equal(new[] { "山田太郎 ○", "鈴木花子 ○" }, Rows(form));
         form.dataGridView_MemberList.CurrentCell = form.dataGridView_MemberList.Rows[1].Cells[0];
         var level = (ComboBox)form.Controls.Find("comboBox_HanteiLv", true).Single();
         level.SelectedIndex = 1;
@@ -104,7 +105,21 @@ namespace AlcRec.Tests
         Assert.Null(form.GetSelectMemberObject());
         Assert.Equal(0f, form.GetHanteiLv().dataValue);
         Assert.Equal(string.Empty, form.GetSelectStr());
+
+        // 過去の測定者も表示する also lists 0002's old name and the retired 0003, neither of them 有効.
+        GlobalData.Master.AllMemberMasterDataFilterList = new List<MemberObject>
+        {
+          members[0], new MemberObject { member_id = "0002", member_name = "鈴木一子" }, members[1],
+          new MemberObject { member_id = "0003", member_name = "佐藤三郎", isMenber_life = false },
+        };
+        form.chk_AllMember.Checked = true;
+        Assert.Equal(new[] { "山田太郎 ○", "鈴木一子 ", "鈴木花子 ○", "佐藤三郎 " }, Rows(form));
       }
+    }
+
+    static string[] Rows(Form_ResultSearchOption_Main form)
+    {
+      return form.dataGridView_MemberList.Rows.Cast<DataGridViewRow>().Select(r => r.Cells[1].Value + " " + r.Cells[2].Value).ToArray();
     }
     [Fact]
     public void MemberCsvImportWritesTheCheckedMembersDropsALicenceAndRetiresTheOthers()
