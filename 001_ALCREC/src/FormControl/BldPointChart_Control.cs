@@ -363,6 +363,8 @@ namespace AlcRec.FormControl
             // Clearing first keeps Points[i] in the loop below equal to the point for the i-th
             // reading.
             this.BldPointSeries.Points.Clear();
+            this.BldAveragePointSeries.Points.Clear();
+            this.PulseAverageSeries.Points.Clear();
             this.BldReferenceAreaSeries.Points.Clear();
             this.PulseStackedColumnSeries.Points.Clear();
             this.PulseReferenceAreaSeries.Points.Clear();
