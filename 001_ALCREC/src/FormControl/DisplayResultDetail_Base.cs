@@ -99,6 +99,8 @@ namespace AlcRec.FormControl
 
         protected Bitmap mCaretBmp = null;
 
+        private IntPtr mCaretHbmp = IntPtr.Zero;
+
         protected static Color MEASURE_DETAILE_FORE { get { return Color.Black; } }
 
         protected static System.Drawing.Color MEASURE_DETAILE_TITLE_BACK_LIGHT
@@ -506,7 +508,9 @@ namespace AlcRec.FormControl
             g.Clear(Color.Black);
 
             // キャレットを作成して表示する
-            CreateCaret(txt.Handle, mCaretBmp.GetHbitmap(), 5, 5);
+            if (mCaretHbmp == IntPtr.Zero)
+                mCaretHbmp = mCaretBmp.GetHbitmap();
+            CreateCaret(txt.Handle, mCaretHbmp, 5, 5);
             // The caret is created and shown again on each focus, because focus moving to another
             // box takes the caret away.
             ShowCaret(txt.Handle);
