@@ -145,6 +145,7 @@ namespace AlcRec.FormControl
                 else
                 {
                     ++this.CurrentYear;
+                    this.FilterToMonthButton();
                 }
             }
             else if (btn == this.button_Down)
@@ -158,6 +159,7 @@ namespace AlcRec.FormControl
                 else
                 {
                     --this.CurrentYear;
+                    this.FilterToMonthButton();
                 }
             }
         }
@@ -194,7 +196,7 @@ namespace AlcRec.FormControl
             // example, a MinDateTime of 2020-03-15 becomes 2020-03-01, so the March 2020 button
             // (2020-03-01) stays visible instead of being hidden. This requires _picker to be
             // non-null.
-            DateTime maxdate = new DateTime(this._picker.MaxDateTime.Year, this._picker.MaxDateTime.Month, 1);
+            DateTime maxdate = this._picker.MaxDateTime == DateTime.MinValue ? DateTime.MaxValue : new DateTime(this._picker.MaxDateTime.Year, this._picker.MaxDateTime.Month, 1);
             DateTime mindate = new DateTime(this._picker.MinDateTime.Year, this._picker.MinDateTime.Month, 1);
 
             foreach (Button btn in this.tableLayoutPanel_MonthCalendarButton.Controls.Cast<Control>().Where(x => x is Button && x.Tag != null).ToList())
