@@ -29,6 +29,8 @@ namespace AlcRec.FormControl
 
         protected Bitmap mCaretBmp = null;
 
+        private IntPtr mCaretHbmp = IntPtr.Zero;
+
         protected Control _baseControl = null;
 
         #endregion
@@ -486,8 +488,12 @@ namespace AlcRec.FormControl
 
             g.Clear(Color.Black);
 
-            // GetHbitmap returns a new GDI handle on every call.
-            CreateCaret(tb.Handle, mCaretBmp.GetHbitmap(), 5, 5);
+            // GetHbitmap returns a new GDI handle on every call, so the handle is created once and kept.
+            if (mCaretHbmp == IntPtr.Zero)
+            {
+                mCaretHbmp = mCaretBmp.GetHbitmap();
+            }
+            CreateCaret(tb.Handle, mCaretHbmp, 5, 5);
             ShowCaret(tb.Handle);
 
             g.Dispose();
