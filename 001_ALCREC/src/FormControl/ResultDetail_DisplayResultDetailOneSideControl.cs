@@ -122,7 +122,7 @@ namespace AlcRec.FormControl
                     using (RecCore.SubForm.Form_PopUp_YesNo_S popUpReasonMsgForm = new RecCore.SubForm.Form_PopUp_YesNo_S())
                     {
                         popUpReasonMsgForm.LblTitleName = "理由登録";
-                        popUpReasonMsgForm.txtDetail = string.Format(MonitorMsgManageClass.ConvertMonitorMsg(confirmMsgObj).msg);
+                        popUpReasonMsgForm.txtDetail = MonitorMsgManageClass.ConvertMonitorMsg(confirmMsgObj).msg;
                         popUpReasonMsgForm.ShowInTaskbar = false;
                         popUpReasonMsgForm.ShowDialog();
 

@@ -391,7 +391,7 @@ namespace AlcRec.MainForm
                         using (Form_PopUp_YesNo_S childForm = new Form_PopUp_YesNo_S())
                         {
                             childForm.LblTitleName = "理由登録";
-                            childForm.txtDetail = string.Format(MonitorMsgManageClass.ConvertMonitorMsg(msg).msg);
+                            childForm.txtDetail = MonitorMsgManageClass.ConvertMonitorMsg(msg).msg;
                             childForm.ShowInTaskbar = false;
                             childForm.ShowDialog();
                             // Only a BtnValue of 1 counts as confirmation. Any other value returns

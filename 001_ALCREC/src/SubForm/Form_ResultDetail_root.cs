@@ -298,7 +298,7 @@ namespace AlcRec.SubForm
                         using (Form_PopUp_YesNo_S f1 = new Form_PopUp_YesNo_S())
                         {//確認ポップアップをだして、同意のみ
                             f1.LblTitleName = "理由登録";
-                            f1.txtDetail = string.Format(MonitorMsgManageClass.ConvertMonitorMsg(tmpMsgObj).msg);
+                            f1.txtDetail = MonitorMsgManageClass.ConvertMonitorMsg(tmpMsgObj).msg;
                             f1.ShowInTaskbar = false;
                             f1.ShowDialog();
                             // Only the right-hand button of the confirmation registers the reason.
