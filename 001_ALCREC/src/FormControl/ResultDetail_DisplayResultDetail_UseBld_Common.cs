@@ -169,6 +169,8 @@ namespace AlcRec.FormControl
         protected DrawPictureLogic picDraw = new DrawPictureLogic();
         /// <summary>テキストボックス用のキャレット</summary>
         protected Bitmap mCaretBmp = null;
+        /// <summary>キャレット用ビットマップのハンドル</summary>
+        private IntPtr mCaretHbmp = IntPtr.Zero;
 
         protected Control _baseControl = null;
 
@@ -359,7 +361,11 @@ namespace AlcRec.FormControl
             // Replaces the system caret with a 5x5 black block on the read-only box. The native
             // caret belongs to the focused window, so it has to be recreated every time a box gets
             // focus.
-            CreateCaret(tb.Handle, this.mCaretBmp.GetHbitmap(), 5, 5);
+            if (this.mCaretHbmp == IntPtr.Zero)
+            {
+                this.mCaretHbmp = this.mCaretBmp.GetHbitmap();
+            }
+            CreateCaret(tb.Handle, this.mCaretHbmp, 5, 5);
             ShowCaret(tb.Handle);
 
             g.Dispose();
