@@ -1570,6 +1570,8 @@ namespace AlcRec.FormControl
             this.label_ResultDetail_Massage.Padding = new Padding(2);
             this.label_ResultDetail_Massage.Size = new Size(382, 44);
             this.label_ResultDetail_Massage.TabIndex = 0;
+            this.label_ResultDetail_Massage.Click += new EventHandler(this.label_ResultDetail_Massage_Click);
+            this.label_ResultDetail_Massage.MouseEnter += new EventHandler(this.label_ResultDetail_Massage_MouseEnter);
             //
             // ResultDetail_DisplayResultDetail_UseBld_Control
             //
@@ -1579,6 +1581,7 @@ namespace AlcRec.FormControl
             this.AutoSizeMode = AutoSizeMode.GrowAndShrink;
             this.Controls.Add(this.flowLayoutPanel_ResultDetailBase);
             this.Name = "ResultDetail_DisplayResultDetail_UseBld_Control";
+            this.VisibleChanged += new EventHandler(this.ResultDetail_DisplayResultDetailControl_VisibleChanged);
             this.Size = new Size(382, 606);
             this.flowLayoutPanel_ResultDetailBase.ResumeLayout(false);
             this.flowLayoutPanel_ResultDetailBase.PerformLayout();
