@@ -563,20 +563,22 @@ namespace AlcRec.FormControl
         //========================================================================
         protected virtual void MailResend()
         {
-            // selectedRowIndex must index gridList even for SendType.Mess, because the copy is
-            // taken before the send type is checked. Only Designated sends put this copy in the
-            // list.
-            SendMailAddressObject sendMailAddress = gridList[selectedRowIndex].Clone() as SendMailAddressObject;
+            // The copy is taken only for SendType.Designated, where selectedRowIndex indexes
+            // gridList. Only Designated sends put this copy in the list.
+            SendMailAddressObject sendMailAddress = this.GetSendType == SendType.Designated ? gridList[selectedRowIndex].Clone() as SendMailAddressObject : null;
             // The copy's send flags are overwritten, so the saved filters on the chosen row do not
             // apply to this resend.
-            sendMailAddress.isUsed_address = true;                  //使用する
-            sendMailAddress.isSendMail_appendPic = true;            //データ付き
-            sendMailAddress.sendMail_hanteiLv = 0;                  //すべての判定(集計用)
-            sendMailAddress.isSendMail_tenso = true;                //送信のみ
-            sendMailAddress.isSendMail_misokutei = true;            //測定辞退用　検査を送信する　初期値:true
-            sendMailAddress.isTensoMail_misokutei = true;           //測定辞退用　転送する 初期値：true
-            sendMailAddress.isTaionOnlyMailSend = true;             //体温のみの測定辞退送信を行うかフラグ:true
-            sendMailAddress.isTaionExtractAlertMailSend = false;    //体温脱気アラートのみの測定辞退送信を行うかフラグ:false
+            if (sendMailAddress != null)
+            {
+                sendMailAddress.isUsed_address = true;                  //使用する
+                sendMailAddress.isSendMail_appendPic = true;            //データ付き
+                sendMailAddress.sendMail_hanteiLv = 0;                  //すべての判定(集計用)
+                sendMailAddress.isSendMail_tenso = true;                //送信のみ
+                sendMailAddress.isSendMail_misokutei = true;            //測定辞退用　検査を送信する　初期値:true
+                sendMailAddress.isTensoMail_misokutei = true;           //測定辞退用　転送する 初期値：true
+                sendMailAddress.isTaionOnlyMailSend = true;             //体温のみの測定辞退送信を行うかフラグ:true
+                sendMailAddress.isTaionExtractAlertMailSend = false;    //体温脱気アラートのみの測定辞退送信を行うかフラグ:false
+            }
             //--------------------------------------------------------------------
             //呼気検査結果の場合
             //--------------------------------------------------------------------
@@ -784,6 +786,8 @@ namespace AlcRec.FormControl
                 {
                     MailResend();
                 }
+                isAlcMeasureResult = false;
+                isBldMeasurePeggingResult = false;
                 formSelectedResendMailType.Visible = false;
             }
         }
