@@ -208,7 +208,8 @@ namespace AlcRec.FormControl
             // only used entries, matching the filter in SetReasonComboList. For example, with
             // used, unused, used, a SelectedIndex of 1 maps to list index 2. The two filters must
             // stay the same or the wrong scope comes back.
-            if (this._selectSyukkiko_kbn != 2 && this.comboBox_Group2Filter_Attendance.SelectedIndex > -1)
+            ComboBox reasonCombo = this._selectSyukkiko_kbn == 2 ? this.comboBox_Group2Filter_Leaving : this.comboBox_Group2Filter_Attendance;
+            if (reasonCombo.SelectedIndex > -1)
             {
                 int usedCount = -1;
                 for (int i = 0; i < GlobalData.SettingObj.UnmeasuredManageSection.unmeasuredReasonList.Count; i++)
@@ -216,15 +217,15 @@ namespace AlcRec.FormControl
                     if (GlobalData.SettingObj.UnmeasuredManageSection.unmeasuredReasonList[i].useItem == true)
                     {
                         usedCount++;
-                        if (usedCount == this.comboBox_Group2Filter_Attendance.SelectedIndex)
+                        if (usedCount == reasonCombo.SelectedIndex)
                         {
                             return GlobalData.SettingObj.UnmeasuredManageSection.unmeasuredReasonList[i].setScope;
                         }
                     }
                 }
             }
-            // Reached for the return side (kbn 2), when nothing is selected, or when no used entry
-            // matches; all of these give scope 1.
+            // Reached when nothing is selected, or when no used entry matches; both of these give
+            // scope 1.
             return 1;
         }
 
