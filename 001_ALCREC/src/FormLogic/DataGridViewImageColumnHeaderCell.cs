@@ -40,7 +40,7 @@ namespace AlcRec.FormLogic
 
                     // Any value that is not an Image fails the cast and falls to the catch, which
                     // paints only the plain header.
-                    Bitmap image = new Bitmap((Image)obj);
+                    using (Bitmap image = new Bitmap((Image)obj))
                     // Example: a 100-pixel-wide cell puts the image at X+43, spanning X+43 to
                     // X+57.
                     g.DrawImage((Image)image, 
