@@ -407,7 +407,7 @@ namespace AlcRec.FormLogic
         public virtual List<AlcMeasureObject> FilterAlcMeasureObjectList(List<AlcMeasureObject> filterList, ComboBox filter)
         {
             // A selection past the end of FILTERITEMS leaves the list unfiltered.
-            if (filter != null && filter.Items.Count != 0 && filter.SelectedIndex < FILTERITEMS.Count)
+            if (filter != null && filter.Items.Count != 0 && filter.SelectedIndex >= 0 && filter.SelectedIndex < FILTERITEMS.Count)
             {
                 FilterItem filterItem = (FilterItem)filter.SelectedItem;
                 // An item without a predicate means "show everything".

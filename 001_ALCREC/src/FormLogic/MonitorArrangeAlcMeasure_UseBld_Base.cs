@@ -314,7 +314,7 @@ namespace AlcRec.FormLogic
         public virtual List<AlcMeasureObject> FilterAlcMeasureObjectList(List<AlcMeasureObject> filterList, ComboBox filter)
         {
             // 絞込み項目がないコードならそのまま返る。
-            if ((filter == null) || (filter != null && filter.Items.Count == 0) || filter.SelectedIndex >= this.FILTERITEMS.Count)
+            if ((filter == null) || (filter != null && filter.Items.Count == 0) || filter.SelectedIndex < 0 || filter.SelectedIndex >= this.FILTERITEMS.Count)
             {
                 return filterList;
             }

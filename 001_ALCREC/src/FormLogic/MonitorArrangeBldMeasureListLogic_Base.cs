@@ -504,7 +504,7 @@ namespace AlcRec.FormLogic
         {
             // With no filter box, no items, or a selection past the known filter items, the list
             // is returned unfiltered.
-            if (filter == null || filter.Items.Count == 0 || filter.SelectedIndex >= BLDFILTERITEMS.Count)
+            if (filter == null || filter.Items.Count == 0 || filter.SelectedIndex < 0 || filter.SelectedIndex >= BLDFILTERITEMS.Count)
             {
                 return filterList;
             }

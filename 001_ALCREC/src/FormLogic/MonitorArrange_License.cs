@@ -200,7 +200,7 @@ namespace AlcRec.FormLogic
             MainForm.DataGridView_Draw_AlcMeasure_Common_Base.FilterItem filterObj;
             // An index past FILTERITEMS, an empty combo box or no combo box all mean no status
             // filter.
-            if (filter == null || filter.Items.Count == 0 || filter.SelectedIndex >= FILTERITEMS.Count) {
+            if (filter == null || filter.Items.Count == 0 || filter.SelectedIndex < 0 || filter.SelectedIndex >= FILTERITEMS.Count) {
                 return filterList;
             }
             filterObj = (MainForm.DataGridView_Draw_AlcMeasure_Common_Base.FilterItem)filter.SelectedItem;

@@ -505,7 +505,7 @@ namespace AlcRec.MainForm
                 FilterItem _item;
                 // The filter is skipped when the combo is missing or empty, when its index is past
                 // the configured filter items, or when the selected item has no FILTER delegate.
-                if (_comboBox_Filter == null || _comboBox_Filter.Items.Count == 0 ||
+                if (_comboBox_Filter == null || _comboBox_Filter.Items.Count == 0 || _comboBox_Filter.SelectedIndex < 0 ||
                     _comboBox_Filter.SelectedIndex >= _monitorLogic.FILTERITEMS.Count)
                 {
                     return _list;
