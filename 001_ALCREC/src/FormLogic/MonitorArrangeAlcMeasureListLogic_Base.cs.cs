@@ -344,11 +344,11 @@ namespace AlcRec.FormLogic
                 switch (groupFilterItem.GROUP)
                 {
                     case (int)MesListGrop.定義あり:
-                        // "Defined" means a group code that is neither empty nor "0". The Equals
-                        // call runs before the IsNullOrEmpty check, so a null code throws here.
+                        // "Defined" means a group code that is neither empty nor "0". A null code
+                        // counts as not defined.
                         resultMeasureObjList = list.FindAll(o => (group_type == (int)SokuteGroup.Guroup1)
-                                                                 ? (!o.group1_cd.Equals("0") && !string.IsNullOrEmpty(o.group1_cd))
-                                                                 : (!o.group2_cd.Equals("0") && !string.IsNullOrEmpty(o.group2_cd)));
+                                                                 ? (!string.IsNullOrEmpty(o.group1_cd) && !o.group1_cd.Equals("0"))
+                                                                 : (!string.IsNullOrEmpty(o.group2_cd) && !o.group2_cd.Equals("0")));
                         return resultMeasureObjList;
                     case (int)MesListGrop.SHOW_ALL:
                         return list;

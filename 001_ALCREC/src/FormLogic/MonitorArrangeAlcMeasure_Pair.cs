@@ -79,9 +79,8 @@ namespace AlcRec.FormLogic
                     {
                         case DataGridView_Draw_AlcMeasure_Common_Base.GROUP_FILTER_CD.未設定:
                             // For the 未設定 choice this keeps pairs whose group code is set, meaning
-                            // neither "0" nor empty. A null code throws before the IsNullOrEmpty
-                            // check is reached.
-                            filterList = list.FindAll(o => group_type == 1 ? !o.group1_cd.Equals("0") && !string.IsNullOrEmpty(o.group1_cd) : !o.group2_cd.Equals("0") && !string.IsNullOrEmpty(o.group2_cd));
+                            // neither "0" nor empty. A null code is treated as not set.
+                            filterList = list.FindAll(o => group_type == 1 ? !string.IsNullOrEmpty(o.group1_cd) && !o.group1_cd.Equals("0") : !string.IsNullOrEmpty(o.group2_cd) && !o.group2_cd.Equals("0"));
                             return filterList;
                         case DataGridView_Draw_AlcMeasure_Common_Base.GROUP_FILTER_CD.すべて:
                             return list;
@@ -248,9 +247,8 @@ namespace AlcRec.FormLogic
         protected virtual List<AlcMeasureInOutObject> FilterAlcMeasureObjectList(List<AlcMeasureInOutObject> filterList, ComboBox filter)
         {
             // No filter combo, or an index beyond FILTERITEMS, gives an empty list, not the
-            // unfiltered one. A SelectedIndex of -1 passes this check, and the cast below then
-            // gets a null item.
-            if (filter == null || !(filter.SelectedIndex < this.FILTERITEMS.Count))
+            // unfiltered one. A SelectedIndex of -1 is treated the same way.
+            if (filter == null || filter.SelectedIndex < 0 || !(filter.SelectedIndex < this.FILTERITEMS.Count))
             {
                 return new List<AlcMeasureInOutObject>();
             }

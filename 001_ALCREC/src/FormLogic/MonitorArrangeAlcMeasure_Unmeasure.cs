@@ -122,12 +122,12 @@ namespace AlcRec.FormLogic
                 switch (obj.GROUP)
                 {
                     case -2: //グループ設定ありのみ
-                        // Keeps only rows whose group code is neither "0" nor empty. The "0" check
-                        // runs first, so a null code would throw before the empty check.
+                        // Keeps only rows whose group code is neither "0" nor empty. A null code
+                        // counts as empty.
                         return list.FindAll(o =>
                             (group_type == 1
-                                ? !((MisokuteiObject_Base)o).group1_cd.Equals("0") && !string.IsNullOrEmpty(((MisokuteiObject_Base)o).group1_cd)
-                                : !((MisokuteiObject_Base)o).group2_cd.Equals("0") && !string.IsNullOrEmpty(((MisokuteiObject_Base)o).group2_cd)));
+                                ? !string.IsNullOrEmpty(((MisokuteiObject_Base)o).group1_cd) && !((MisokuteiObject_Base)o).group1_cd.Equals("0")
+                                : !string.IsNullOrEmpty(((MisokuteiObject_Base)o).group2_cd) && !((MisokuteiObject_Base)o).group2_cd.Equals("0")));
                     case -1: //フィルタ無し(描画無し)
                         return list;
                     case 0: //フィルタ無し（全件）

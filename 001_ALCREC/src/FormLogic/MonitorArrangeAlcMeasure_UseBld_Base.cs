@@ -1096,7 +1096,7 @@ namespace AlcRec.FormLogic
                         // name equals the item's display name.
                         case -2:
                             // 分類が設定されているデータ
-                            result = list.FindAll(new Predicate<AlcMeasureObject>(o => (group_type == 1) ? !o.group1_cd.Equals("0") && (!string.IsNullOrEmpty(o.group1_cd)) : !o.group2_cd.Equals("0") && (!string.IsNullOrEmpty(o.group2_cd))));
+                            result = list.FindAll(new Predicate<AlcMeasureObject>(o => (group_type == 1) ? (!string.IsNullOrEmpty(o.group1_cd)) && !o.group1_cd.Equals("0") : (!string.IsNullOrEmpty(o.group2_cd)) && !o.group2_cd.Equals("0")));
                             return result;
 
                         case -1:

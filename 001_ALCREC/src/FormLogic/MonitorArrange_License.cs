@@ -175,7 +175,7 @@ namespace AlcRec.FormLogic
                 switch(group_item.GROUP) {
                     // -2 keeps members whose group code is neither "0" nor empty.
                     case -2:
-                        filterList = list.FindAll(o => group_type == 1 ? !o.group1_cd.Equals("0") && !string.IsNullOrEmpty(o.group1_cd) : (!o.group2_cd.Equals("0") && !string.IsNullOrEmpty(o.group2_cd)));
+                        filterList = list.FindAll(o => group_type == 1 ? !string.IsNullOrEmpty(o.group1_cd) && !o.group1_cd.Equals("0") : (!string.IsNullOrEmpty(o.group2_cd) && !o.group2_cd.Equals("0")));
                         return filterList;
                     // -1 means no group filter.
                     case -1:

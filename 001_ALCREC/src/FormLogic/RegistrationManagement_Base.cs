@@ -1796,7 +1796,7 @@ namespace AlcRec.FormLogic {
                 switch (data.GROUP) {
                     case Constants.GroupFilterGroup.UNREGISTERED:
                         // Keeps members whose group code for this level is non-empty and not "0".
-                        filteredMemberList = list.FindAll(o => (group_type == 1) ? (!o.group1_cd.Equals("0") && !string.IsNullOrEmpty(o.group1_cd)) : (!o.group2_cd.Equals("0") && !string.IsNullOrEmpty(o.group2_cd)));
+                        filteredMemberList = list.FindAll(o => (group_type == 1) ? (!string.IsNullOrEmpty(o.group1_cd) && !o.group1_cd.Equals("0")) : (!string.IsNullOrEmpty(o.group2_cd) && !o.group2_cd.Equals("0")));
                         return filteredMemberList;
 
                     case Constants.GroupFilterGroup.NO_FILTER:
