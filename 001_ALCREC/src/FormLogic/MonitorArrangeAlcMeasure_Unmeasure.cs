@@ -65,9 +65,9 @@ namespace AlcRec.FormLogic
                     case "member_name":
                     case "group1_cd":
                     case "group2_cd":
-                        // A null property value adds a null string, so the key is just the padded
-                        // index. Those rows sort by position among the other keys.
-                        sortedList.Add((propVal != null ? propVal.ToString() : null) + string.Format("{0:D6}", i), orderList[i]);
+                        // A null property value adds a null string, so the key is just the separator
+                        // and padded index. Those rows sort by position among the other keys.
+                        sortedList.Add((propVal != null ? propVal.ToString() : null) + " " + string.Format("{0:D6}", i), orderList[i]);
                         break;
                     default:
                         // For any other sort key, every row gets the same prefix. The order

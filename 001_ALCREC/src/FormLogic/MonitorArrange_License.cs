@@ -103,9 +103,9 @@ namespace AlcRec.FormLogic
                     case "group1_cd":
                     case "group2_cd":
                     case "lic_limDate":
-                        // A null value leaves only the index as the key, so those rows sort by
-                        // original position.
-                        tempOrderList.Add((compareVal == null ? null : compareVal.ToString()) + string.Format("{0:D6}", i), orderList[i]);
+                        // A null value leaves only the separator and index as the key, so those
+                        // rows sort by original position.
+                        tempOrderList.Add((compareVal == null ? null : compareVal.ToString()) + " " + string.Format("{0:D6}", i), orderList[i]);
                         break;
                     default:
                         // All keys share the same prefix here, so the original order is kept.
