@@ -80,7 +80,7 @@ namespace AlcRec.FormLogic
 
             // The selected item is read only when the index is below the FILTERITEMS count.
             // Otherwise filterCode stays ALL_DATA and no predicate is applied.
-            if (filter != null && filter.Items.Count > 0 && filter.SelectedIndex < FILTERITEMS.Count)
+            if (filter != null && filter.Items.Count > 0 && filter.SelectedIndex >= 0 && filter.SelectedIndex < FILTERITEMS.Count)
             {
                 MainForm.DataGridView_Draw_AlcMeasure_Common_Base.FilterItem obj
                     = (MainForm.DataGridView_Draw_AlcMeasure_Common_Base.FilterItem)filter.SelectedItem;
