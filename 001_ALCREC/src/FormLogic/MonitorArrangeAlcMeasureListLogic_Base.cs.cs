@@ -882,7 +882,7 @@ namespace AlcRec.FormLogic
                         }
                         else
                         {
-                            sortedList.Add("A" + type + string.Format("{0:D6}", i), orderList[i]);
+                            sortedList.Add("A" + string.Format("{0:D6}", type.Length) + type + string.Format("{0:D6}", i), orderList[i]);
                         }
                         break;
                     //　職員名

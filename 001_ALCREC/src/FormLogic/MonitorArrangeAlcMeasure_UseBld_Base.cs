@@ -746,7 +746,7 @@ namespace AlcRec.FormLogic
                         }
                         else
                         {
-                            tempList.Add("A" + cd + string.Format("{0:D6}", i), orderList[i]);
+                            tempList.Add("A" + string.Format("{0:D6}", cd.Length) + cd + string.Format("{0:D6}", i), orderList[i]);
                         }
                         break;
                     case "member_name":

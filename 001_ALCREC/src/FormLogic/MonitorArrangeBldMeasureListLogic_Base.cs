@@ -149,7 +149,7 @@ namespace AlcRec.FormLogic
                     case -2: //【全て】の場合
                         // "All" keeps only records with a real code: not "0" and not null or
                         // empty.
-                        listRet = list.FindAll(o => group_type == 1 ? ((!((BldMeasureObject_Base)o).group1_cd.Equals("0")) && (!string.IsNullOrEmpty(((BldMeasureObject_Base)o).group1_cd))) : ((!((BldMeasureObject_Base)o).group2_cd.Equals("0")) && (!string.IsNullOrEmpty(((BldMeasureObject_Base)o).group2_cd))));
+                        listRet = list.FindAll(o => group_type == 1 ? ((!string.IsNullOrEmpty(((BldMeasureObject_Base)o).group1_cd)) && (!((BldMeasureObject_Base)o).group1_cd.Equals("0"))) : ((!string.IsNullOrEmpty(((BldMeasureObject_Base)o).group2_cd)) && (!((BldMeasureObject_Base)o).group2_cd.Equals("0"))));
                         return listRet;
 
                     case -1: //【名称表示設定】の場合
@@ -185,7 +185,7 @@ namespace AlcRec.FormLogic
         /// <summary>
         /// Each record gets a text key and goes into a SortedList. The 6-digit index suffix keeps
         /// keys unique, because SortedList rejects duplicate keys. It also keeps equal values in
-        /// their current order. Example: group code "12" at index 3 gives "A12000003". Keys are
+        /// their current order. Example: group code "12" at index 3 gives "A00000212000003". Keys are
         /// compared by the default comparer, which is culture-sensitive for strings.
         /// </summary>
         public virtual List<BldMeasureObject> SortBldMeasureObjectList(List<BldMeasureObject> orderList, string sortKey)
@@ -233,7 +233,7 @@ namespace AlcRec.FormLogic
                         }
                         else
                         {
-                            sortTable.Add("A" + (groupCd) + string.Format("{0:D6}", i), orderList[i]); //グループ設定あり
+                            sortTable.Add("A" + string.Format("{0:D6}", groupCd.Length) + (groupCd) + string.Format("{0:D6}", i), orderList[i]); //グループ設定あり
                         }
                         break;
 
@@ -654,8 +654,8 @@ namespace AlcRec.FormLogic
         public virtual bool BldMeasureObject_BloodPleasureOverAverageValue(object obj)
         {
             BldMeasureObject bldMeasureObj = obj as BldMeasureObject;
-            int bldHighOverValue = (bldMeasureObj.bld_hi_per / 100) * GlobalData.Setting.BldMeasureSection.bldAverageRange;// 設定値を図る
-            int bldLowOverValue = (bldMeasureObj.bld_low_per / 100) * GlobalData.Setting.BldMeasureSection.bldAverageRange;
+            int bldHighOverValue = (bldMeasureObj.bld_hi_per * GlobalData.Setting.BldMeasureSection.bldAverageRange) / 100;// 設定値を図る
+            int bldLowOverValue = (bldMeasureObj.bld_low_per * GlobalData.Setting.BldMeasureSection.bldAverageRange) / 100;
 
             if (bldMeasureObj.bld_hi > bldHighOverValue ||  //血圧の上の基準値超え
                 bldMeasureObj.bld_low > bldLowOverValue)  //血圧の下の基準値超え
@@ -675,11 +675,11 @@ namespace AlcRec.FormLogic
         public virtual bool BldMeasureObject_PLSOverAverageValue(object obj)
         {
             BldMeasureObject bldMeasureObj = obj as BldMeasureObject;
-            int bldAverageOverValue_high = (bldMeasureObj.bld_pulse_per_hi / 100) * GlobalData.Setting.BldMeasureSection.bldAverageRange;// 設定値を図る
-            int bldAverageOverValue_low = (bldMeasureObj.bld_pulse_per_low / 100) * GlobalData.Setting.BldMeasureSection.bldAverageRange;// 設定値を図る
+            int bldAverageOverValue_high = (bldMeasureObj.bld_pulse_per_hi * GlobalData.Setting.BldMeasureSection.bldAverageRange) / 100;// 設定値を図る
+            int bldAverageOverValue_low = (bldMeasureObj.bld_pulse_per_low * GlobalData.Setting.BldMeasureSection.bldAverageRange) / 100;// 設定値を図る
 
             if (bldMeasureObj.bld_pulse > bldAverageOverValue_high ||  //脈の上の基準値超え
-                bldMeasureObj.bld_pulse > bldAverageOverValue_low)  //脈の下の基準値超え
+                bldMeasureObj.bld_pulse < bldAverageOverValue_low)  //脈の下の基準値超え
             {
                 return true;
             }
