@@ -2011,7 +2011,7 @@ namespace AlcRec.FormLogic {
 					Directory.CreateDirectory(wFoldarSetting);
 				}
 			} catch (Exception) {
-				ret = false;
+				return false;
 			}
 
 			DirectoryInfo dBFileList = new DirectoryInfo(wFoldarSetting);
@@ -2026,20 +2026,24 @@ namespace AlcRec.FormLogic {
 
 			// Written back through `ref` so that `_RestoreMaster` can copy this file back later.
 			escDBPath = Path.Combine(wFoldarSetting, folderName + "_" + fileNo.ToString("d2") + ".accdb");
+			bool backedUp = false;
 			try {
 				// Order matters: the live main DB is backed up first, and only then are main and
 				// sub overwritten with the empty template.
 				File.Copy(_targetFileSetting, escDBPath, true);
+				backedUp = true;
 				File.Copy(_initFileSetting, _targetFileSetting, true);
 				File.Copy(_initFileSetting, _targetSubFileSetting, true);
 			} catch (Exception e) {
 				ret = false;
 
-				//Backから復旧
-				File.Copy(escDBPath, _targetFileSetting, true);
-				File.Copy(escDBPath, _targetSubFileSetting, true);
-
 				_SLC.Error(96010014, e);
+
+				//Backから復旧
+				if (backedUp) {
+					File.Copy(escDBPath, _targetFileSetting, true);
+					File.Copy(escDBPath, _targetSubFileSetting, true);
+				}
 			}
 
 
