@@ -35,6 +35,8 @@ namespace AlcRec.FormLogic
         protected Color patOff = GlobalConstClass_Base.ColorSection.BLUE_GRAY_100;
 
         protected bool _isDuringPatTest = false;
+        private string _testPatliteIP = string.Empty;
+        private int _testPatlitePortNo = 0;
 
         protected Color clrElmSubTitlActive = GlobalConstClass_Base.ColorSection.BLUE_GRAY_100;
         protected Color clrElmSubTitlInactive = GlobalConstClass_Base.ColorSection.BLUE_GRAY_50;
@@ -241,9 +243,11 @@ namespace AlcRec.FormLogic
             // wait on the network.
             if (_isDuringPatTest)
             {
+                string testIP = _testPatliteIP;
+                int testPortNo = _testPatlitePortNo;
                 Task.Factory.StartNew(() =>
                 {
-                    _patConf.Stop(patliteIP, patlitePortNo);
+                    _patConf.Stop(testIP, testPortNo);
                 });
 
                 _SetControlEnabled(2, true);
@@ -1076,6 +1080,8 @@ namespace AlcRec.FormLogic
                 {
                     _btn.Text = "停止";
                     _isDuringPatTest = true;
+                    _testPatliteIP = ip;
+                    _testPatlitePortNo = portNo;
                 }
                 else
                 {
