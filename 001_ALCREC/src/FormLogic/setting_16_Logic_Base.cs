@@ -1187,8 +1187,8 @@ namespace AlcRec.FormLogic
                     _ctrl.panel_SelectBldManometerName.Visible = this.isUseBldLinkedALCSystemMode || this.isUseBldLimitedMode;
                     _ctrl.panel_BldMeasureProcess.Visible = this.isUseBldLinkedALCSystemMode || this.isUseBldLimitedMode;
                     _ctrl.panel_BldLinkedALCSystemMode_Option.Visible = this.isUseBldLinkedALCSystemMode;
-                    // The limited-mode options panel is shown in every mode.
-                    _ctrl.panel_UseBldLimitedMode_Option.Visible = true;
+                    // The limited-mode options panel is shown only in limited mode.
+                    _ctrl.panel_UseBldLimitedMode_Option.Visible = this.isUseBldLimitedMode;
                     _ctrl.panel_SubElement_BldRequiredCondition.Visible = this.isUseBldLinkedALCSystemMode || this.isUseBldDataReceiveMode;
                     _ctrl.panel_element_ALCandBLDLinKTypte.Visible = (this.isUseBldLinkedALCSystemMode || this.isUseBldDataReceiveMode);
                     this._ctrl.flowLayoutPanel_bloodMeasurement.AutoScroll = true;
