@@ -436,11 +436,10 @@ namespace AlcRec.FormLogic {
                 this.isUseSpecialDisplayOnlyElnoria = _chk.Checked;
                 this._SetControlEnabled(2, _chk.Checked);
                 #region スペシャルディスプレイ
-                // The event is always raised with a value of true, whether the box was checked or
-                // unchecked.
+                // The event is raised with the current checked state of the box.
                 if(this.SpecialDisplayOn != null) {
                     this.isUseSpecialDisplayOnlyElnoria = _chk.Checked;
-                    this.SpecialDisplayOn(this, new booleanEventArgs() { value = true });
+                    this.SpecialDisplayOn(this, new booleanEventArgs() { value = _chk.Checked });
                 }
                 #endregion
             }
