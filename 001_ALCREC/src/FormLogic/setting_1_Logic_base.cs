@@ -866,7 +866,7 @@ namespace AlcRec.FormLogic
             if (_chk == this._ctrl.checkBox_UsePermitALCPRO2)
             {
                 //オフ状態だった場合に運用中確認のメッセージを表示
-                if (!_chk.Checked)
+                if (!_chk.Checked && this.isUseALCPRO2)
                 {
                     this._msgObj.cd = 0;
                     //ALCPRO2使用したら注意
@@ -1273,6 +1273,10 @@ namespace AlcRec.FormLogic
                 this._ctrl.button_CameraPreview.Text = "\u3000\u3000プレビュー";
                 this._ctrl.button_CameraPreview.Image = Play10_2;
                 this._SetControlEnabled(7, true);
+                if (this.isUseMainWindowSeparate && userSideWindowCameraSize == 1)
+                {
+                    this._SetControlEnabled(9, false);
+                }
             }
         }
 
