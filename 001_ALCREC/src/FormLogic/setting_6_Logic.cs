@@ -288,7 +288,8 @@ namespace AlcRec.FormLogic
 						_fileName = Path.GetFileNameWithoutExtension(_file);
 						// The name is expected to look like "csvFormatXXXr", with the three-digit
 						// number starting at index 12. A file name shorter than 15 characters
-						// makes Substring throw here, before any filter is applied.
+						// is skipped before Substring is called.
+						if (_fileName.Length < 15) continue;
 						_formatCd = _fileName.Substring(12, 3);
 						// The character after the number is the second object code. It stays empty
 						// only if no earlier file set it, because the variable is not reset for
@@ -1415,7 +1416,7 @@ namespace AlcRec.FormLogic
 					_errProvider.SetError(_ctrl.textBox_SokuteiCSVFileName, MonitorMsgManageClass.ConvertMonitorMsg(_msgObj).msg);
 					_OK = false;
 				}
-				else if (resultSokuteiCSVRservedOutputFormatCd == "001" && !string.IsNullOrEmpty(resultSokuteiCSVRservedOutputFileName))
+				else if (resultSokuteiCSVRservedOutputFormatCd == "001" && !string.IsNullOrEmpty(resultSokuteiCSVRservedOutputFileName) && _ctrl.textBox_SokuteiCSVFileName.Text.IndexOfAny(Path.GetInvalidFileNameChars()) >= 0)
 				{
 					string _ErrorStr = _ctrl.textBox_SokuteiCSVFileName.Text;
 					// The raw text is checked against the characters Windows does not allow in a
