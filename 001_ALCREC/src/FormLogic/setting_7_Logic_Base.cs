@@ -370,12 +370,16 @@ namespace AlcRec.FormLogic
                     foreach (string fName in fs)
                     {
                         fruma = Path.GetFileNameWithoutExtension(fName);
+                        if (fruma.Length < 15)
+                        {
+                            continue;
+                        }
                         // A stem ending in "m" gives Key2 = 1, which enables the output-time combo
                         // for this format.
                         tmp = fruma.Substring(fruma.Length - 1, 1) == "m" ? 1 : 0;
                         // The three characters from position 12 of the stem are the format number
                         // and also the display prefix. This needs a stem of at least 15
-                        // characters, otherwise Substring throws.
+                        // characters, so shorter stems are skipped above.
                         fruma = fruma.Substring(12, 3);
                         msg = fruma + "フォーマット";
                         int.TryParse(fruma, out tmp2);
