@@ -850,7 +850,7 @@ namespace AlcRec.FormLogic
                 {
                     string selectedPath = Path.GetFullPath( dia.SelectedPath );
                     //パスを反映する
-                    txtObject.Text = selectedPath.TrimEnd( '\\' );
+                    txtObject.Text = selectedPath == Path.GetPathRoot( selectedPath ) ? selectedPath : selectedPath.TrimEnd( '\\' );
 
                     // フルバックアップフォルダの設定は最後に達成できたバックアップのステータス情報を読み込んで更新する
                     if ( btnSelect == this._ctrl.button_FullBackUpFolder )
