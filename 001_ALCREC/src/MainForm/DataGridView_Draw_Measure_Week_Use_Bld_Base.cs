@@ -1157,7 +1157,7 @@ namespace AlcRec.MainForm
                 {
                     int subCellIndex = weekLogic.measureWeeklyObjList[selectCell.RowIndex].MeasureObjectDayList.FindIndex(d => d != null && d.sokutei_dateTime == oldSelect.sokutei_dateTime);
 
-                    selectCell.ColumnIndex = (int)GRID_ORDER.WEEKLY_MEASURE_01 + (subCellIndex * 2);
+                    selectCell.ColumnIndex = (int)GRID_ORDER.WEEKLY_MEASURE_01 + (subCellIndex * 4);
                 }
                 else
                 {
