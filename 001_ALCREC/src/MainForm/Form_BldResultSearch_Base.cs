@@ -139,9 +139,12 @@ namespace AlcRec.MainForm
                         _msgPopForm.Visible = true;
                     }
                 }
-                MCD.SetMsgLabelForeColor(_msgPopForm.MessageLabel, msgMonitorObj.lv);
-                _msgPopForm.WindowTitle.Text = "メッセージ情報";
-                _msgPopForm.MessageLabel.Text = msgMonitorObj.msg;
+                if (_msgPopForm != null)
+                {
+                    MCD.SetMsgLabelForeColor(_msgPopForm.MessageLabel, msgMonitorObj.lv);
+                    _msgPopForm.WindowTitle.Text = "メッセージ情報";
+                    _msgPopForm.MessageLabel.Text = msgMonitorObj.msg;
+                }
             }
 
             // Re-arms the refresh: 20 ticks × 250 ms = 5 s.
@@ -532,9 +535,9 @@ namespace AlcRec.MainForm
         {
             UIStateSave();
             button_FormClose_Click_Base(sender, e);
-            // Closing only hides the form after saving its state, so the instance and its option
-            // form are kept for reuse.
-            e.Cancel = true;
+            // A close by the user only hides the form after saving its state, so the instance and
+            // its option form are kept for reuse.
+            e.Cancel = (e.CloseReason == CloseReason.UserClosing);
         }
 
         /// <summary>
