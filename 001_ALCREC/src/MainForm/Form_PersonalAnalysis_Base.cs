@@ -252,10 +252,10 @@ namespace AlcRec.MainForm {
 				this._BldPersonalAnalyzeSelectObj.sokutei_dateTime_to = this._dtpEnd.Value.Date.AddDays(1).AddHours(RecCore.Global.GlobalData.Setting.ManagerSection.dailyLimitOclock).AddSeconds(-1);
 			} else if (this._dtpYMInput.Visible) {
 				// The month range uses plain midnight with no dailyLimitOclock offset. The end
-				// value is the last day of the month at 00:00:00.
+				// value is the last day of the month at 23:59:59.
 				this._BldPersonalAnalyzeSelectObj.sokutei_dateTime_from = new DateTime(this._dtpYMInput.CurrentDateTime.Year, this._dtpYMInput.CurrentDateTime.Month, 1);
 				int dtMaxDay=DateTime.DaysInMonth(this._dtpYMInput.CurrentDateTime.Year, this._dtpYMInput.CurrentDateTime.Month);
-				this._BldPersonalAnalyzeSelectObj.sokutei_dateTime_to = new DateTime(this._dtpYMInput.CurrentDateTime.Year, this._dtpYMInput.CurrentDateTime.Month,dtMaxDay);
+				this._BldPersonalAnalyzeSelectObj.sokutei_dateTime_to = new DateTime(this._dtpYMInput.CurrentDateTime.Year, this._dtpYMInput.CurrentDateTime.Month,dtMaxDay).AddDays(1).AddSeconds(-1);
 			}
 			
 			//昇順・降順
