@@ -563,16 +563,15 @@ namespace AlcRec.MainForm
         protected override PictureBox PictureBox_TemperatureStatus
         {
             // Only remote linking changes this icon; the second-device flags play no part. With
-            // linking on it always reads tcpDataDisplay_Control1, not the panel chosen by
-            // TcpDataDisplayControl_Base, so in stand-alone mode it can belong to a different
-            // panel than the site label.
+            // linking on it reads the panel chosen by TcpDataDisplayControl_Base, the same panel
+            // as the site label.
             get
             {
                 return
                 //材料ﾏｽﾀ
                 GlobalData.Setting.MasterMargeSection.isUseTCPMasterMarge || GlobalData.Setting.TCPDataMargeSection.isUseTCPDataMarge
                 ?
-                tcpDataDisplay_Control1.pictureBox_TemperatureStatus
+                TcpDataDisplayControl_Base.pictureBox_TemperatureStatus
                 :
                pictureBox_TemperatureStatus_ALCSide;
             }

@@ -308,8 +308,7 @@ namespace AlcRec.MainForm
             }
         }
         /// <summary>
-        /// Under TCP merge this always uses tcpDataDisplay_Control1, whatever the limited-mode
-        /// setting is.
+        /// Under TCP merge this uses the active TCP display returned by TcpDataDisplayControl_Base.
         /// </summary>
         protected override PictureBox PictureBox_TemperatureStatus
         {
@@ -318,7 +317,7 @@ namespace AlcRec.MainForm
                 if (GlobalData.Setting.MasterMargeSection.isUseTCPMasterMarge == true
                     || GlobalData.Setting.TCPDataMargeSection.isUseTCPDataMarge == true)
                 {
-                    return tcpDataDisplay_Control1.pictureBox_TemperatureStatus;
+                    return TcpDataDisplayControl_Base.pictureBox_TemperatureStatus;
                 }
                 else
                 {
