@@ -469,9 +469,12 @@ namespace AlcRec.MainForm
             // The same shutdown order runs as for the close button: hide the popup, stop the
             // timer, save the UI state, close the detail form, then hide.
             this.button_FormClose_Click_Base(sender, e);
-            // Closing is cancelled, so the form is only hidden, through the close handler, and is
-            // kept for reuse instead of being disposed.
-            e.Cancel = true;
+            // A close by the user is cancelled, so the form is only hidden, through the close
+            // handler, and is kept for reuse instead of being disposed.
+            if (e.CloseReason == CloseReason.UserClosing)
+            {
+                e.Cancel = true;
+            }
         }
 
         #endregion
