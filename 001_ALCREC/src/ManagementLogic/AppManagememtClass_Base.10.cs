@@ -355,6 +355,11 @@ namespace AlcRec.ManagementLogic
                 msgObj = new MsgObject(MessageCode.SEARCHMEASURE_OVERSEARCHRESULT, MAX_RESULT_COUNT.ToString("#,0"));
                 PopupBase queueForm = new Form_MsgPopup_M(QUEUE_SCREEN_SETTING, MonitorMsgManageClass.ConvertMonitorMsg(msgObj).msg, "測定結果検索");
                 queueForm.ShowDialog();
+
+                //同期設定されている場合
+                if (tenkoSokutei != null)
+                    tenkoSokutei.isWaitStart = false;
+                System.Windows.Forms.Cursor.Current = System.Windows.Forms.Cursors.Default;
             }
             else
             {
