@@ -512,8 +512,10 @@ namespace AlcRec.ManagementLogic
             this._tenkoMeasureList.Clear();
             readDB.AlcMeasureReadPast((int)SearchDataType.PAIR, selObj, ref this._tenkoMeasureList);
 
-            // Clears the roll-call object's old list before swapping in the shared list.
-            this.tenkoSokutei.tenkoMeasObjLst.Clear();			// 過去データを消しておく
+            // Clears the roll-call object's old list, unless it already is the shared list, before
+            // swapping in the shared list.
+            if (!object.ReferenceEquals(this.tenkoSokutei.tenkoMeasObjLst, this._tenkoMeasureList))
+                this.tenkoSokutei.tenkoMeasObjLst.Clear();			// 過去データを消しておく
             this.tenkoSokutei.tenkoMeasObjLst = this._tenkoMeasureList;
 
             this.SLC.DebugFormat(90204001, selObj.receive_date_from.ToString("yyyy/MM/dd HH:mm:ss"), this._tenkoMeasureList.Count.ToString());
