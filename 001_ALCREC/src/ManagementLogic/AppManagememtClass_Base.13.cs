@@ -843,10 +843,11 @@ namespace AlcRec.ManagementLogic
         protected virtual void MailResend_SearchForm_Selected_MeasureResult()
         {
             // AlcRecApp:{0}選択された測定情報を再送する処理開始
-            List<SendMailAddressObject> resendAddressList = null;
+            List<SendMailAddressObject> resendAddressList = new List<SendMailAddressObject>();
             MsgObject _msgObj = new MsgObject();
 
-            // Each selected record is resent on its own; a null address list is passed every time.
+            // Each selected record is resent on its own; an empty address list (all configured
+            // recipients) is passed every time.
             List<AlcMeasureObject> measureList = this.resultSearchForm.GetMailResendSelectedMeasureDataList();
             this.SLC.InfoFormat(90212032, "測定単位検索");  //[E-21]AlcRecApp:{0}の条件から最新抽出中
 
@@ -901,7 +902,7 @@ namespace AlcRec.ManagementLogic
         protected virtual void MailResend_SearchForm_UseBld_Selected_MeasureResult()
         {
             // AlcRecApp:{0}選択された測定情報を再送する処理開始
-            List<SendMailAddressObject> resendAddressList = null;
+            List<SendMailAddressObject> resendAddressList = new List<SendMailAddressObject>();
             MsgObject _msgObj = new MsgObject();
 
             // Same flow as the plain search form, through the blood-pressure search form.

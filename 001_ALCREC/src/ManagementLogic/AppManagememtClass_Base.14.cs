@@ -47,7 +47,7 @@ namespace AlcRec.ManagementLogic
         {
             // 精査データによる再送
             MsgObject _msgObj = new MsgObject();
-            List<SendMailAddressObject> resendAddressList = null;
+            List<SendMailAddressObject> resendAddressList = new List<SendMailAddressObject>();
             List<BldMeasureObject> resendBldMesObj = bldResultSearch.GetMailResendSelectedBldMeasureData();
             SLC.InfoFormat(90212032, "血圧結果検索");
             if (resendBldMesObj != null && resendBldMesObj.Count > 0)
