@@ -189,9 +189,12 @@ namespace AlcRec.ManagementLogic
             //ガイダンス判定変更
             for (int i = 0; i < GlobalData.SettingObj.OptionSection.guidanceMessageList.Count; i++)
             {
-                // Every guidance message is set to the highest level, whatever level it had
-                // before.
-                GlobalData.SettingObj.OptionSection.guidanceMessageList[i].guidanceMessageLevel = lvCnt;
+                // Guidance messages above the highest level are lowered to it; lower levels stay
+                // as they are.
+                if (GlobalData.SettingObj.OptionSection.guidanceMessageList[i].guidanceMessageLevel > lvCnt)
+                {
+                    GlobalData.SettingObj.OptionSection.guidanceMessageList[i].guidanceMessageLevel = lvCnt;
+                }
             }
             //patlite判定変更
             for (int i = 0; i < 5; i++)
