@@ -234,8 +234,9 @@ namespace AlcRec.ManagementLogic
                 else
                 {
                     // Any object code other than "s" falls through to the blood CSV here,
-                    // including an empty code.
-                    if (GlobalData.Setting.CSVSection.resultSokuteiCSVOutPutObjectCd == "s")
+                    // including an empty code when blood measurement is used.
+                    if (GlobalData.Setting.CSVSection.resultSokuteiCSVOutPutObjectCd == "s" ||
+                        (GlobalData.Setting.CSVSection.resultSokuteiCSVOutPutObjectCd == "" && !GlobalData.Setting.BldMeasureSection.isUseBld))
                     {
                         ret = osrc.CreateCustomizeCSV((List<AlcMeasureObject>)alcMeasurelist, outPath, GlobalData.Setting.CSVSection.resultSokuteiCSVOutPutFormatCd,
                         GlobalData.Setting.CSVSection.resultSokuteiCSVOutPutObjectCd, GlobalData.Setting.CSVSection.resultSokuteiCSVOutPutOptionalCd);
@@ -328,6 +329,8 @@ namespace AlcRec.ManagementLogic
                 if (_unMeasured.JudgMisokutei(ref tmpObj, true) == -1)
                 {
                     mainForm.SetDetailResultAreaMessageing(_unMeasured.MsgObj, false);
+                    _unMeasured.AlcMeaObjsDB = new List<AlcMeasureObject>();    // 書込待ちの編集データを破棄
+                    return;
                 }
             }
 

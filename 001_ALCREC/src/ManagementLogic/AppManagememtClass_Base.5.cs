@@ -575,9 +575,8 @@ namespace AlcRec.ManagementLogic
             foreach (AlcMeasureObject item in cloneAMO)
             {
                 var _tmpItem = item;
-                // A result of -1 shows the check's message on the active screen. The loop keeps
-                // going, so every failing row gets its own message, and the write below still
-                // runs.
+                // A result of -1 shows the check's message on the active screen, drops the edited
+                // rows waiting for the write and ends without writing.
                 if (_unMeasured.JudgMisokutei(ref _tmpItem, true) == -1)
                 {
                     switch (RecCore.Global.GlobalData.Setting.MonitorSection.displayMode_ALCResultListCd)
@@ -615,6 +614,8 @@ namespace AlcRec.ManagementLogic
                             }
                             break;
                     }
+                    _unMeasured.AlcMeaObjsDB = new List<AlcMeasureObject>();    // 書込待ちの編集データを破棄
+                    return;
                 }
             }
 
