@@ -204,13 +204,13 @@ namespace AlcRec.ManagementLogic
                             res = outSokuteiResultCsv.OutPutSokuteiResultWeekCsv(_editWeekList, outer);
                             if (!res)
                             {
-                                resultSearchweekForm.SetErrorMessageing(outSokuteiResultCsv.msgObject);
+                                resultSearchweekUseBldForm.SetErrorMessageing(outSokuteiResultCsv.msgObject);
                             }
                         }
                         else
                         {
                             mO = new MsgObject(RecCore.Message.MessageCore.MSG.MS90201004);       //エクスポート処理を正常に完了できませんでした。
-                            resultSearchweekForm.SetErrorMessageing(mO);
+                            resultSearchweekUseBldForm.SetErrorMessageing(mO);
                             SLC.DebugFormat(90216013, "週間単位検索", "保存先");
                         }
 
