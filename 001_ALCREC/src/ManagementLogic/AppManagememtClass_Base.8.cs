@@ -731,7 +731,7 @@ namespace AlcRec.ManagementLogic
                 }
                 else
                 {
-                    _writeObjLst = AlcMaeObjs;
+                    _writeObjLst = new List<AlcMeasureObject>(AlcMaeObjs);
                 }
 
                 if (_writeObjLst.Count > 0)

@@ -607,7 +607,7 @@ namespace AlcRec.ManagementLogic
                 }
                 else
                 {
-                    _writeObjLst = _mesObjAlcList;
+                    _writeObjLst = new List<AlcMeasureObject>(_mesObjAlcList);
                 }
 
                 if (_writeObjLst.Count > 0)
