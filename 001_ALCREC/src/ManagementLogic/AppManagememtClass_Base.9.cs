@@ -313,6 +313,22 @@ namespace AlcRec.ManagementLogic
                     MailReSend_Search_BldMeasure();
                     hold_queue_cd = -1;
                     break;
+                case QUEUE_SEARCH_SELECTED_MAILRESENDBTN:
+                    MailResend_SearchForm_Selected_MeasureResult();
+                    hold_queue_cd = -1;
+                    break;
+                case QUEUE_SEARCH_SELECTED_MAILRESENDBTN_USEBLD:
+                    MailResend_SearchForm_UseBld_Selected_MeasureResult();
+                    hold_queue_cd = -1;
+                    break;
+                case QUEUE_BLD_SEARCH_SELECTED_MAILRESENDBTN:
+                    MailResend_SearchForm_Selected_BldMeasureResult();
+                    hold_queue_cd = -1;
+                    break;
+                case QUEUE_SEARCH_MAILRESENDBTN_BLDPEGGING:
+                    MailReSend_Search_BldPegging();
+                    hold_queue_cd = -1;
+                    break;
                 case QUEUE_SEND_SUPPORT_MAIL:
                     SupportMailSend_Main();
                     hold_queue_cd = -1;
@@ -597,8 +613,7 @@ namespace AlcRec.ManagementLogic
             }
             else
             {
-                // CheckAllFinishHoldCommand has no case for this code, so a held selected resend
-                // is not run from there.
+                // CheckAllFinishHoldCommand runs the held selected resend later.
                 hold_queue_cd = QUEUE_SEARCH_SELECTED_MAILRESENDBTN;
                 SLC.DebugFormat(90205011);
             }
@@ -685,9 +700,8 @@ namespace AlcRec.ManagementLogic
             }
             else
             {
-                // Holds the plain search resend code, so when the hold is finished
-                // MailReSend_Search runs, not MailReSend_Search_BldPegging.
-                hold_queue_cd = QUEUE_SEARCH_MAILRESENDBTN;
+                // Holds the search BLD pegging resend code for running when the hold is finished.
+                hold_queue_cd = QUEUE_SEARCH_MAILRESENDBTN_BLDPEGGING;
                 SLC.DebugFormat(90205011);
             }
 
@@ -729,8 +743,8 @@ namespace AlcRec.ManagementLogic
             List<AlcMeasureObject> mesList = new List<AlcMeasureObject>();
             MsgObject checkMsg = null;
 
-            // isWaitStart stays true while the search runs. It is reset only on the path that
-            // searches, not when the too-many-results popup is shown.
+            // isWaitStart stays true while the search runs. It is reset after the search or
+            // after the too-many-results popup is shown.
             if (tenkoSokutei != null)
             {
                 tenkoSokutei.isWaitStart = true;
@@ -787,6 +801,11 @@ namespace AlcRec.ManagementLogic
                 PopupBase formX = new Form_MsgPopup_M(QUEUE_SCREEN_SETTING, MonitorMsgManageClass.ConvertMonitorMsg(checkMsg).msg, "測定結果検索");
 
                 formX.ShowDialog();
+
+                if (tenkoSokutei != null)
+                {
+                    tenkoSokutei.isWaitStart = false;
+                }
             }
             else
             {
