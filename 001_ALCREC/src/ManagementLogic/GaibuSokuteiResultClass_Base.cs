@@ -27,6 +27,7 @@ namespace AlcRec.ManagementLogic
         protected TDCore.Global.MsgObject _MsgObj = new MsgObject();
 
         protected List<AlcMeasureObject> _AlcMeaObjs = new List<AlcMeasureObject>();
+        private readonly object _AlcMeaObjsLock = new object();
 
         /// <summary>
         /// Reading this property drains the buffer: it hands back the current list and replaces the
@@ -37,10 +38,9 @@ namespace AlcRec.ManagementLogic
         {
             get
             {
-                // The lock is taken on the list object that is swapped out here, so a writer
-                // already waiting on the old list will add to the list just returned rather than
-                // to the new one.
-                lock (_AlcMeaObjs)
+                // The lock is taken on a fixed object, not on the list that is swapped out here,
+                // so writers and this getter always share one lock.
+                lock (_AlcMeaObjsLock)
                 {
                     List<AlcMeasureObject> ret = new List<AlcMeasureObject>();
                     ret = _AlcMeaObjs;
@@ -55,6 +55,7 @@ namespace AlcRec.ManagementLogic
         }
 
         protected List<BldMeasureObject> _BldMeaObjs = new List<BldMeasureObject>();
+        private readonly object _BldMeaObjsLock = new object();
 
         /// <summary>
         /// Same drain-on-read rule as AlcMaeObjs; only mail reception fills this list.
@@ -63,7 +64,7 @@ namespace AlcRec.ManagementLogic
         {
             get
             {
-                lock (_BldMeaObjs)
+                lock (_BldMeaObjsLock)
                 {
                     List<BldMeasureObject> ret = new List<BldMeasureObject>();
                     ret = _BldMeaObjs;
@@ -226,9 +227,8 @@ namespace AlcRec.ManagementLogic
         {
             if (!GlobalData.Setting.POPSection.isUseEmailReceive)
             {
-                // This sets the log-reader flag, not the mail flag, even though this path is about
-                // mail.
-                _IsCompStopRlog = true;
+                // Mail reception is off, so mark the mail source as stopped.
+                _IsCompStopMailRecv = true;
                 _SLC.DebugFormat(86001151);
                 return false;
             }
@@ -251,7 +251,7 @@ namespace AlcRec.ManagementLogic
         /// </summary>
         protected virtual void SetRlogDataToSokuteiResultObject(object sender, System.EventArgs e)
         {
-            lock (_AlcMeaObjs)
+            lock (_AlcMeaObjsLock)
             {
                 _SLC.DebugFormat(86001021, _InPutRlogCls.AlicMeaObjCount.ToString());
 
@@ -290,7 +290,7 @@ namespace AlcRec.ManagementLogic
         /// </summary>
         protected virtual void SetMailToSokuteiResultObject(object sender, System.EventArgs e)
         {
-            lock (_AlcMeaObjs)
+            lock (_AlcMeaObjsLock)
             {
                 _SLC.DebugFormat(86001031, _MailRecvCls.MeaObjsCount.ToString());
                 List<AlcMeasureObject> recvMeasureObjs = _MailRecvCls.AlcMeaObjs;
@@ -312,7 +312,7 @@ namespace AlcRec.ManagementLogic
                 }
             }
 
-            lock (_BldMeaObjs)
+            lock (_BldMeaObjsLock)
             {
                 List<BldMeasureObject> recvMeasureObjs = _MailRecvCls.BldMeaObjs;
                 foreach (BldMeasureObject tmp in recvMeasureObjs)
