@@ -358,6 +358,7 @@ namespace AlcRec.ManagementLogic
                     //出力時間が０：無し以下の物は処理しない
                     if (mobj.measureCompletedCSVFormatCd == 0)
                     {
+                        index++;
                         continue;
                     }
 
@@ -384,6 +385,7 @@ namespace AlcRec.ManagementLogic
                                 this._osc.Start(mobj.CSVOutputTiming);
                                 //出力時間を一時出力にして、次の定期チェック
                                 chkDateTime = exportCSVDate;
+                                index++;
                                 continue;
                             }
                         }
@@ -485,8 +487,8 @@ namespace AlcRec.ManagementLogic
                 exportCSVDate = chkDateTime;
             }
 
-            // Intervals are 8 when the export is overdue; otherwise twice the seconds component of
-            // the remaining time, for example 2 for 1:00:01 remaining. -1 turns the timer off.
+            // Intervals are 8 when the export is overdue; otherwise twice the total seconds of
+            // the remaining time, for example 7202 for 1:00:01 remaining. -1 turns the timer off.
             if (exportCSVDate != TDUtilGlobalConstClass.CommonSection.MAX_DATE)
             {
                 //処理時間が過去日時の場合
@@ -495,7 +497,7 @@ namespace AlcRec.ManagementLogic
                     retTimerInterval = 8;
                 }
                 else
-                    retTimerInterval = (exportCSVDate - nowDateTime).Seconds * 2;
+                    retTimerInterval = (Int32)((exportCSVDate - nowDateTime).TotalSeconds * 2);
             }
             else
                 retTimerInterval = -1;
