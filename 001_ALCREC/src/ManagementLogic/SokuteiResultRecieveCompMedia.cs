@@ -147,10 +147,16 @@ namespace AlcRec.ManagementLogic
             RecDB.Object.BldMeasureSelectObject _BMSO = new RecDB.Object.BldMeasureSelectObject();
             _BMSO.member_id = _amo.member_id_spAdd;
             _BMSO.member_name = _amo.member_name;
-            // Blood-pressure records are counted from the daily cutoff hour today up to now.
-            // Before that hour, the window starts in the future, so it will find nothing.
-            _BMSO.sokutei_dateTime_from = DateTime.Now.Date.AddHours(GlobalData.Setting.ManagerSection.dailyLimitOclock);
-            _BMSO.sokutei_dateTime_to = DateTime.Now;
+            // Blood-pressure records are counted from the most recent daily cutoff hour up to now.
+            // Before that hour today, the window starts at the previous day's cutoff hour.
+            DateTime _now = DateTime.Now;
+            DateTime _from = _now.Date.AddHours(GlobalData.Setting.ManagerSection.dailyLimitOclock);
+            if (_from > _now)
+            {
+                _from = _from.AddDays(-1);
+            }
+            _BMSO.sokutei_dateTime_from = _from;
+            _BMSO.sokutei_dateTime_to = _now;
             if (_BMRM.BldMeasureReadCount(_BMSO) > 0)
             {
                 return;
