@@ -218,7 +218,7 @@ namespace AlcRec.ManagementLogic
             if (GlobalData.Setting.CommonSection.systemStartMode == 2)
             {
                 // In mode 2 a failed start is reported to the linked system as a failed start
-                // notice; outside mode 2 a failure is swallowed and true is returned.
+                // notice; outside mode 2 the start result is returned as is.
                 if (!_isResult)
                 {
                     // 処理開始応答
@@ -226,7 +226,7 @@ namespace AlcRec.ManagementLogic
                     return false;
                 }
             }
-            return true;
+            return _isResult;
         }
 
 
