@@ -301,7 +301,7 @@ namespace AlcRec.ManagementLogic
                         {
                             // Adds the end-of-work entry only when none already exists, so
                             // repeated confirmation does not list the member twice.
-                            if (!_UE.CheckMisokuteisya(_MisokObjsScrAft, tempMisok.member_id, tempMisok.kinmu_kubun, tempMisok.sokutei_system_date))
+                            if (!_UE.CheckMisokuteisya(_MisokObjsScrAft, tempMisok.member_id, 2, tempMisok.sokutei_system_date))
                             {
                                 // The new entry is dated the same system date as the confirmed
                                 // start-of-work entry.
@@ -393,7 +393,7 @@ namespace AlcRec.ManagementLogic
                 {
                     // 終業で未測定未登録判定
                     if (_UE.JudgDisplayMisokuteiList(_AlcMeaCalObjs, alcMeaObjInput.member_id, 2, alcMeaObjInput.sokutei_system_date)
-                        && !_UE.CheckMisokuteisya(_MisokObjsScrAft, alcMeaObjInput.member_id, alcMeaObjInput.kinmu_kubun, alcMeaObjInput.sokutei_system_date))
+                        && !_UE.CheckMisokuteisya(_MisokObjsScrAft, alcMeaObjInput.member_id, 2, alcMeaObjInput.sokutei_system_date))
                     {
                         // The end-of-work entry is added only when the member is due one and has
                         // no entry yet.
@@ -777,7 +777,10 @@ namespace AlcRec.ManagementLogic
             }
 
             // _SCA is created only inside CheckPreventLeftAlart.
-            _SCA.Stop();
+            if (_SCA != null)
+            {
+                _SCA.Stop();
+            }
         }
 
         #endregion
@@ -856,7 +859,7 @@ namespace AlcRec.ManagementLogic
             if (targetAlcMeaObj != null)
             {
                 // 強制結合の場合はすでに未測定は消込済み
-                AlcMeasureObject alcMeaObj = new AlcMeasureObject();
+                AlcMeasureObject alcMeaObj = (AlcMeasureObject)targetAlcMeaObj.Clone();
                 alcMeaObj.kinmu_kubun = kinmu_kubun;
                 alcMeaObj.misokutei_txt = misokutei_txt;
 
@@ -1211,7 +1214,7 @@ namespace AlcRec.ManagementLogic
                     _UE.ChangeMisokuteiTxt(tempAlcMeaObj, _AlcMeaSearchScrObjs);
 
                     // DB登録待ち処理リスト更新
-                    _AlcMeaObjsDB = _UE.CopyAlcMeaObjs(tempAlcMeaObj);
+                    _AlcMeaObjsDB.AddRange(_UE.CopyAlcMeaObjs(tempAlcMeaObj));
                 }
                 else
                 {
