@@ -82,7 +82,12 @@ namespace AlcRec.Media
             try
             {
                 //強制的に終了させる
-                this._SC.Stop();
+                SoundControler sc = this._SC;
+                if (sc == null)
+                {
+                    return;
+                }
+                sc.Stop();
             }
             catch (Exception e)
             {
@@ -110,8 +115,7 @@ namespace AlcRec.Media
             //音声再生用インスタンス↓↓↓↓↓
             if (this._SC != null)
             {
-                // After this, a pending retry calls Stop on null. That throws, which is caught and
-                // scheduled again.
+                // After this, a pending retry finds no player and does nothing.
                 this._SC.Terminate();
                 this._SC = null;
             }
