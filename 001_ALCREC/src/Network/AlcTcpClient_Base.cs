@@ -268,10 +268,13 @@ namespace AlcRec.Network
         /// </summary>
         protected virtual void _CheckRecvData()
         {
-            if (_ReadData != null)
+            TcpReadDataObject _data = _ReadData;
+            if (_data != null)
             {
+                try
+                {
                 // 処理
-                switch (_ReadData.Code)
+                switch (_data.Code)
                 {
                     case "V":       // バージョン情報
                         _ResVersionInfo();
@@ -306,10 +309,14 @@ namespace AlcRec.Network
                         break;
                 }
 
+                }
+                finally
+                {
                 // Clearing the frame and the idle counter after any code, known or not, means an
                 // unknown frame still proves the link is alive.
-                _ReadData = null;   
+                Interlocked.CompareExchange(ref _ReadData, null, _data);
                 _notRecvCount = 0;
+                }
             }
             else
             {
@@ -1017,9 +1024,11 @@ namespace AlcRec.Network
             {
                 // A new object is created as soon as ETX is seen, before any length check. A frame
                 // with only a code character still reaches _CheckRecvData with a null Body.
-                _ReadData = new TcpReadDataObject();
+                TcpReadDataObject _data = new TcpReadDataObject();
+                try
+                {
                 if (_strData.Length == 0) return;
-                _ReadData.Code = _strData.Substring(0, 1);
+                _data.Code = _strData.Substring(0, 1);
 
                 if (_strData.Length < 7) return;
                 string strCommand = _strData.Substring(1, 6);
@@ -1037,7 +1046,12 @@ namespace AlcRec.Network
                 // The handler will still run for this code and its ParseExact call will then
                 // throw.
                 if (_strData.Length < _intBodyLen + 20) return;
-                if (_intBodyLen > 0) _ReadData.Body = _strData.Substring(7 + 5 + 8, _intBodyLen);
+                if (_intBodyLen > 0) _data.Body = _strData.Substring(7 + 5 + 8, _intBodyLen);
+                }
+                finally
+                {
+                    _ReadData = _data;
+                }
             }
         }
 
