@@ -960,9 +960,16 @@ namespace AlcRec.Network
                 {
                     _SLC.InfoFormat(62101072, _tcpClientObjList[_currentClienNo].ipAddress);
                     // Filebinary
-                    byte[] data = Convert.FromBase64String(tmp[2]);
+                    byte[] data = null;
+                    try
+                    {
+                        data = tmp.Length >= 3 ? Convert.FromBase64String(tmp[2]) : null;
+                    }
+                    catch (FormatException)
+                    {
+                    }
                     // 写真格納場所
-                    string fileDir = _CheckPicFolder(tmp[1]);
+                    string fileDir = data != null ? _CheckPicFolder(tmp[1]) : "";
                     if (fileDir != "" && _IsInFolder(fileDir, fileDir + "\\" + tmp[1]))
                     {
                         string destFile = fileDir + "\\" + tmp[1];
@@ -977,6 +984,7 @@ namespace AlcRec.Network
                                 try
                                 {
                                     fs.Write(data, _DEF_ZERO, data.Length);
+                                    fs.Flush();
                                     AlcRecUtilityClass.SokuteiPicCopy(System.IO.Path.GetFileName(destFile),
                                     ((GlobalSettingClass_Base)GlobalData.Setting).CommonSection.applicationDataFolder,
                                     ((GlobalSettingClass_Base)GlobalData.Setting).CommonSection.alcsysFolder);
@@ -996,6 +1004,7 @@ namespace AlcRec.Network
                 {
                     _isPicRecvSuccess = true;
                     _CompRecvAlcResult(false);
+                    return true;
                 }
                 _tcpClientObjList[_currentClienNo].Status = 41;
             }
@@ -1100,9 +1109,16 @@ namespace AlcRec.Network
                 {
                     _SLC.InfoFormat(62101152, _tcpClientObjList[_currentClienNo].ipAddress);
                     // Filebinary
-                    byte[] data = Convert.FromBase64String(tmp[2]);
+                    byte[] data = null;
+                    try
+                    {
+                        data = tmp.Length >= 3 ? Convert.FromBase64String(tmp[2]) : null;
+                    }
+                    catch (FormatException)
+                    {
+                    }
                     // 写真格納場所
-                    string fileDir = _CheckFolderMemberPhoto();
+                    string fileDir = data != null ? _CheckFolderMemberPhoto() : "";
                     if (fileDir != "" && _IsInFolder(fileDir, fileDir + "\\" + tmp[1]))
                     {
                         string destFile = fileDir + "\\" + tmp[1];
