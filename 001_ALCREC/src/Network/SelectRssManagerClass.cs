@@ -71,12 +71,10 @@ namespace AlcRec.Network
                         {
                             // RSSフィード情報を取得してresに格納
                             res.Add(new AlcRecRssObject());
-                            res[iCnt].strItemTitle = item.Title.Text;
-                            // Summary and Title are optional in a feed. An item without them
-                            // throws NullReferenceException, which is caught below as a
-                            // SystemException and returns false after the earlier items were
-                            // already added.
-                            res[iCnt].strItemSummary = item.Summary.Text;
+                            res[iCnt].strItemTitle = item.Title != null ? item.Title.Text : string.Empty;
+                            // Summary and Title are optional in a feed. A missing one is stored
+                            // as an empty string.
+                            res[iCnt].strItemSummary = item.Summary != null ? item.Summary.Text : string.Empty;
                             res[iCnt].strItemSummary = Regex.Replace(res[iCnt].strItemSummary, htmltag, string.Empty);
                             if (item.Links.Count > 0)
                             {
