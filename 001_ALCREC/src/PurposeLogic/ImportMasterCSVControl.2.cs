@@ -669,7 +669,7 @@ namespace AlcRec.PurposeLogic
             }
             catch (Exception)
             {
-                result = false;
+                return false;
             }
 
             #region フォルダ内のファイルの数字を調べる

@@ -692,7 +692,7 @@ namespace AlcRec.PurposeLogic
             }
             catch (Exception)
             {
-                result = false;
+                return false;
             }
 
             #region フォルダ内のファイルの数字を調べる
