@@ -390,7 +390,13 @@ namespace AlcRec.PurposeLogic
                 #region 登録処理
                 if (checkType == 0 || (checkType == 1 && RegistErrorCheck == 2))
                 {
+                    this._writeFailed = false;
                     this.importStartMember(mode, inputChecrwInfo, syncConObj);
+                    if (this._writeFailed)
+                    {
+                        this._msgObj.cd = 72401015;//マスタの更新に失敗
+                        return -99;
+                    }
                 }
                 #endregion
                 return checkType;
@@ -429,7 +435,13 @@ namespace AlcRec.PurposeLogic
             // next time.
             if (checkType == 0 || (checkType == 1 && RegistErrorCheck == 2))
             {
+                this._writeFailed = false;
                 this.importStartGroup(groupType, mode, inputGroupInfo, syncConObj);
+                if (this._writeFailed)
+                {
+                    this._msgObj.cd = 72401015;//マスタの更新に失敗
+                    return -99;
+                }
             }
             return checkType;
         }
@@ -566,6 +578,7 @@ namespace AlcRec.PurposeLogic
                 }
             }
 
+            this._writeFailed = !result;
             if (result)
             {
                 MasterDBRegistManageClass mdrmc = new MasterDBRegistManageClass();
@@ -619,6 +632,7 @@ namespace AlcRec.PurposeLogic
                     break;
             }
 
+            this._writeFailed = !result;
             if (result)
             {
                 mdrmc.SyncControlUpdateWrite(syncConObj);
@@ -712,6 +726,7 @@ namespace AlcRec.PurposeLogic
 
         protected TDCore.Global.MsgObject _msgObj = new TDCore.Global.MsgObject();
         protected TDCore.FileIO.SystemLogClass _SLC = new TDCore.FileIO.SystemLogClass();
+        private bool _writeFailed = false;
     }
 
     /// <summary>

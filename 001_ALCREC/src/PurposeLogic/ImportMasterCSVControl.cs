@@ -24,6 +24,7 @@ namespace AlcRec.PurposeLogic
     {
         protected TDCore.Global.MsgObject _msgObj = new TDCore.Global.MsgObject();
         protected TDCore.FileIO.SystemLogClass _SLC = new TDCore.FileIO.SystemLogClass();
+        private bool _writeFailed = false;
         #region getter/setter
         private bool _dispProgress = false;
         public virtual bool dispProgress
@@ -342,7 +343,7 @@ namespace AlcRec.PurposeLogic
         /// <param name="mode">取込時のモード</param>
         protected virtual short importMemberCSV(short mode, SyncControlObject syncConObj)
         {
-            // Returns -99 on a file or read failure, -1 when there is nothing new to import, and
+            // Returns -99 on a file, read or write failure, -1 when there is nothing new to import, and
             // otherwise the check result. Rows are written when the check gives 0, or gives 1
             // while RegistErrorCheck is 2.
             string tempMemberPath = this.MemberCSVPath;
@@ -402,7 +403,13 @@ namespace AlcRec.PurposeLogic
                 #region 登録処理
                 if (checkType == 0 || (checkType == 1 && RegistErrorCheck == 2))
                 {
+                    this._writeFailed = false;
                     this.importStartMember(mode, inputChecrwInfo, syncConObj);
+                    if (this._writeFailed)
+                    {
+                        this._msgObj.cd = 72401015;//マスタの更新に失敗
+                        return -99;
+                    }
                 }
                 #endregion
                 return checkType;
@@ -442,7 +449,13 @@ namespace AlcRec.PurposeLogic
             // unpersisted, so the file is checked again next time.
             if (checkType == 0 || (checkType == 1 && RegistErrorCheck == 2))
             {
+                this._writeFailed = false;
                 this.importStartGroup(groupType, mode, inputGroupInfo, syncConObj);
+                if (this._writeFailed)
+                {
+                    this._msgObj.cd = 72401015;//マスタの更新に失敗
+                    return -99;
+                }
             }
             return checkType;
         }
@@ -583,6 +596,7 @@ namespace AlcRec.PurposeLogic
                 }
             }
 
+            this._writeFailed = !result;
             if (result)
             {
                 MasterDBRegistManageClass mdrmc = new MasterDBRegistManageClass();
@@ -640,6 +654,7 @@ namespace AlcRec.PurposeLogic
                     break;
             }
 
+            this._writeFailed = !result;
             if (result)
             {
                 mdrmc.SyncControlUpdateWrite(syncConObj);
