@@ -462,10 +462,9 @@ namespace AlcRec.PurposeLogic
                 // 一般勤務者
                 if (alcMeaObj.kinmu_kubun == (int)AlcMeasureObject.KinmuKubunEnum.Ippan)
                 {
-                    // A pending row is flushed first only when its system date matches this
-                    // record's. A pending row with a different date is dropped when the slot is
+                    // A pending row is flushed first, so it is not lost when the slot is
                     // overwritten just below.
-                    if (wkAlcMeaInOutObj != null && wkAlcMeaInOutObj.Common.sokutei_system_date == alcMeaObj.sokutei_system_date)
+                    if (wkAlcMeaInOutObj != null)
                     {
                         resultAlcMeaInOutObjs.Add(wkAlcMeaInOutObj);
                         wkAlcMeaInOutObj.monitor_order = resultAlcMeaInOutObjs.Count - 1;
@@ -485,7 +484,7 @@ namespace AlcRec.PurposeLogic
                 }
                 else if (alcMeaObj.kinmu_kubun == (int)AlcMeasureObject.KinmuKubunEnum.Syukkin)
                 {
-                    if (wkAlcMeaInOutObj != null && wkAlcMeaInOutObj.Common.sokutei_system_date == alcMeaObj.sokutei_system_date)
+                    if (wkAlcMeaInOutObj != null)
                     {
                         resultAlcMeaInOutObjs.Add(wkAlcMeaInOutObj);
                         wkAlcMeaInOutObj.monitor_order = resultAlcMeaInOutObjs.Count - 1;
@@ -516,6 +515,12 @@ namespace AlcRec.PurposeLogic
                     }
                     else
                     {
+                        if (wkAlcMeaInOutObj != null)
+                        {
+                            resultAlcMeaInOutObjs.Add(wkAlcMeaInOutObj);
+                            wkAlcMeaInOutObj.monitor_order = resultAlcMeaInOutObjs.Count - 1;
+                        }
+
                         wkAlcMeaInOutObj = new AlcMeasureInOutObject();
                         wkAlcMeaInOutObj.Common = this.CreateMeaComObj(alcMeaObj, ++monitor_idx);
                         wkAlcMeaInOutObj.Kiko = this.CreateMeaPartObj(alcMeaObj);
