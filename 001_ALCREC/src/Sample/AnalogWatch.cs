@@ -34,8 +34,9 @@ namespace ALCREC.Sample
 
             System.Timers.Timer timer = new System.Timers.Timer();
             timer.Elapsed += new System.Timers.ElapsedEventHandler(timer_Elapsed);
-            // Elapsed fires about once per second, on a thread pool thread rather than the UI
-            // thread.
+            // Elapsed fires about once per second, marshalled to the UI thread through the
+            // control.
+            timer.SynchronizingObject = this;
             timer.Interval = 1000;
             timer.Start();
 
