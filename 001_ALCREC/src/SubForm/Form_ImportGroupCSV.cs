@@ -361,6 +361,7 @@ namespace AlcRec.SubForm
             }
             else if (combo == comboBox_SelectImportType)
             {
+                button_CSVImportStart.Visible = false;
                 KeyValuePair kvp = (KeyValuePair)comboBox_SelectImportType.SelectedItem;
 
                 switch (kvp.Key)
@@ -711,8 +712,12 @@ namespace AlcRec.SubForm
                     // The backup runs only when the write reports success.
                     new AlcRec.BK.AlcPartialBKClass().MemberMasterBK(null);
                 }
+                else
+                {
+                    label_ResultCSVCheck.Text = "CSVファイルの取込みに失敗しました。";
+                }
 
-                return true;
+                return ret;
             }
 
             return false;
