@@ -466,9 +466,10 @@ namespace AlcRec.MainForm {
 			//画面を非表示にする
 			this.button_FormClose_Click_Base(sender, e);
 
-			// Closing is cancelled and the form is only hidden, so the same instance, with its
+			// A user close is cancelled and the form is only hidden, so the same instance, with its
 			// popup and timer objects, can be shown again.
-			e.Cancel = true;
+			if (e.CloseReason == CloseReason.UserClosing || e.CloseReason == CloseReason.None)
+				e.Cancel = true;
 		}
 
 

@@ -352,10 +352,13 @@ namespace AlcRec.MainForm
             UIStateSave();
 
             //終了する代わりに非表示にする
-            this.Visible = false;
-            // Cancelling the close keeps this instance and its grids, filters and window state
-            // alive, so the same form can be shown again instead of being rebuilt.
-            e.Cancel = true;
+            if (e.CloseReason == CloseReason.UserClosing || e.CloseReason == CloseReason.None)
+            {
+                this.Visible = false;
+                // Cancelling a user close keeps this instance and its grids, filters and window
+                // state alive, so the same form can be shown again instead of being rebuilt.
+                e.Cancel = true;
+            }
         }
         #endregion
 

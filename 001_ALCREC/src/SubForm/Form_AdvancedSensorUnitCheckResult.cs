@@ -242,10 +242,13 @@ namespace AlcRec.SubForm
         /// </summary>
         protected virtual void Form_AdvancedSensorUnitCheckResult_FormClosing(object sender, FormClosingEventArgs e)
         {
-            // Cancelling the close and hiding instead keeps this instance alive for reuse. The
+            // Cancelling a user close and hiding instead keeps this instance alive for reuse. The
             // VisibleChanged handler then clears the data.
-            Visible = false;
-            e.Cancel = true;
+            if (e.CloseReason == CloseReason.UserClosing || e.CloseReason == CloseReason.None)
+            {
+                Visible = false;
+                e.Cancel = true;
+            }
         }
 
         #endregion

@@ -170,8 +170,11 @@ namespace AlcRec.SubForm
 
         protected virtual void Form_LicenseCheckList_FormClosing(object sender, FormClosingEventArgs e)
         {
-            this.Visible = false;
-            e.Cancel = true;
+            if (e.CloseReason == CloseReason.UserClosing || e.CloseReason == CloseReason.None)
+            {
+                this.Visible = false;
+                e.Cancel = true;
+            }
         }
 
         public virtual void FormReinstate()

@@ -135,10 +135,13 @@ namespace AlcRec.SubForm
 
         protected virtual void Form_ResultDetail_Bld_FormClosing(object sender, FormClosingEventArgs e)
         {
-            // Closing is cancelled and the form is only hidden, so one instance is reused and
+            // A user close is cancelled and the form is only hidden, so one instance is reused and
             // VisibleChanged refreshes it when it is shown again.
-            this.Visible = false;
-            e.Cancel = true;
+            if (e.CloseReason == CloseReason.UserClosing || e.CloseReason == CloseReason.None)
+            {
+                this.Visible = false;
+                e.Cancel = true;
+            }
         }
 
         protected virtual void button_MailSendRetry_Click_1(object sender, EventArgs e)

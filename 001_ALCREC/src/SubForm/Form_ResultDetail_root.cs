@@ -363,10 +363,14 @@ namespace AlcRec.SubForm
         protected virtual void Form_ResultDetail_root_FormClosing(object sender, FormClosingEventArgs e)
         {
             //完全クローズしないようにする
-            Visible = false;
-            // Closing only hides the form. The instance is kept and reused for the next record,
-            // and `VisibleChanged` resets it to the alcohol detail view when it is shown again.
-            e.Cancel = true;
+            if (e.CloseReason == CloseReason.UserClosing || e.CloseReason == CloseReason.None)
+            {
+                Visible = false;
+                // A user close only hides the form. The instance is kept and reused for the next
+                // record, and `VisibleChanged` resets it to the alcohol detail view when it is
+                // shown again.
+                e.Cancel = true;
+            }
         }
         #endregion
 

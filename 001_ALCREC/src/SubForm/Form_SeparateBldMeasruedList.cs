@@ -313,14 +313,17 @@ namespace AlcRec.SubForm
 
 
 		/// <summary>
-		/// Closing is cancelled and the form is only hidden, so the same instance and its grid can
-		/// be shown again. The timer is not stopped here, unlike with the close buttons.
+		/// A user close is cancelled and the form is only hidden, so the same instance and its grid
+		/// can be shown again. The timer is not stopped here, unlike with the close buttons.
 		/// </summary>
 		private void Form_SeparateBldMeasruedList_FormClosing(object sender, FormClosingEventArgs e)
 		{
 			this.UIStateSave();
-			this.Visible = false;
-			e.Cancel = true;
+			if (e.CloseReason == CloseReason.UserClosing || e.CloseReason == CloseReason.None)
+			{
+				this.Visible = false;
+				e.Cancel = true;
+			}
 		}
 		/// <summary>
 		/// Hides the popup and stops the timer first, so no message reappears over a hidden window.
