@@ -147,10 +147,13 @@ namespace AlcRec.SubForm
         /// <summary>フォームを閉じようとした時</summary>
         protected virtual void Form_ResultDetail_Bld_FormClosing(object sender, FormClosingEventArgs e)
         {
-            // Closing only hides this form and cancels the close, so the same instance, its
+            // A user close only hides this form and cancels the close, so the same instance, its
             // handlers and its state are reused the next time it is shown.
-            this.Visible = false;
-            e.Cancel = true;
+            if (e.CloseReason == CloseReason.UserClosing || e.CloseReason == CloseReason.None)
+            {
+                this.Visible = false;
+                e.Cancel = true;
+            }
         }
 
         /// <summary>メール再送ボタン</summary>
