@@ -414,8 +414,8 @@ namespace AlcRec.SubForm
         #region ChangeScreenSetting
         protected virtual void ChangeScreenSetting()
         {
-            ChangeResultDetail();
             ChangeBtnEnabled(true);
+            ChangeResultDetail();
 
             bool isMisokutei = AlcRecUtilityClass.isMisokutei(_operateMeasureObject);
             int contentHeight;
