@@ -449,6 +449,9 @@ namespace AlcRec.SubForm
         /// <param name="e"></param>
         protected virtual void Form_SupportSendMail_FormClosing(object sender, FormClosingEventArgs e)
         {
+            if (e.CloseReason != CloseReason.UserClosing && e.CloseReason != CloseReason.None)
+                return;
+
             // 非表示にする
             this.Visible = false;
             // Hideで呼ばれているのを防止
