@@ -342,7 +342,7 @@ namespace AlcRec.SystemCommunication
             if (this._serialPort.IsOpen == true)
             {
                 alcStatus = 255;
-                this._sendQueue.Clear();
+                lock (this._sendQueue) { this._sendQueue.Clear(); }
                 this._sendTimer.Stop();
                 try
                 {
@@ -363,8 +363,13 @@ namespace AlcRec.SystemCommunication
         {
             if (this._serialPort.IsOpen == true)
             {
-                this._sendQueue.Add(_frameCode);
-                if (RecCore.Global.GlobalData.Setting.InvestigationLogSection.isInvestigationSokuteiTenko) this._SLC.InfoFormat(61001052, new object[] { "送信キューセット(" + _frameCode + ") キュー件数:" + this._sendQueue.Count.ToString() });
+                int queueCount;
+                lock (this._sendQueue)
+                {
+                    this._sendQueue.Add(_frameCode);
+                    queueCount = this._sendQueue.Count;
+                }
+                if (RecCore.Global.GlobalData.Setting.InvestigationLogSection.isInvestigationSokuteiTenko) this._SLC.InfoFormat(61001052, new object[] { "送信キューセット(" + _frameCode + ") キュー件数:" + queueCount.ToString() });
             }
 
             return true;
@@ -379,7 +384,7 @@ namespace AlcRec.SystemCommunication
 
             if (_isCommVersion == false)
             {
-                this._sendQueue.Clear();
+                lock (this._sendQueue) { this._sendQueue.Clear(); }
                 return;
             }
 
@@ -387,13 +392,18 @@ namespace AlcRec.SystemCommunication
 
             try
             { 
-                if (this._sendQueue.Count > 0)
+                string frameCode = null;
+                lock (this._sendQueue)
                 {
-                    this.SetSendFrame(this._sendQueue[0]);
                     if (this._sendQueue.Count > 0)
                     {
+                        frameCode = this._sendQueue[0];
                         this._sendQueue.RemoveAt(0);
                     }
+                }
+                if (frameCode != null)
+                {
+                    this.SetSendFrame(frameCode);
                     _waitCounter = 0;
                 }
                 else

@@ -100,7 +100,7 @@ namespace AlcRec.SystemCommunication {
         public override bool SetSendCode(string _frameCode) {
             // Codes are only queued here; the send timer takes them off the queue and passes them
             // to SetSendFrame.
-            _sendQueue.Add(_frameCode);
+            lock (_sendQueue) { _sendQueue.Add(_frameCode); }
             return true;
         }
 
