@@ -310,6 +310,7 @@ namespace AlcRec.SystemCommunication {
         protected virtual bool _ReadIcCard() {
 
             // リセットコマンド
+            _isGetCommand = false;
             set_packet(CMD_ATTENTION);
             tx_buffer();
 
@@ -358,7 +359,8 @@ namespace AlcRec.SystemCommunication {
             sw.Start();
             while (true) {
                 // 受信パケットコードをチェック
-                if (_packetCode == _code) {
+                if (_packetCode == _code && _isGetCommand) {
+                    _isGetCommand = false;
                     ret = true;
                     break;
                 }
@@ -477,7 +479,7 @@ namespace AlcRec.SystemCommunication {
                     n = 0;
                     k = _packetData[n];
                     n++;
-                    k = k + (_packetData[n] << 8) & 0xff;
+                    k = k + ((_packetData[n] << 8) & 0xff00);
                     if (sequence_no < k) {
                         sequence_no = k + 1;
                         // IDm (bytes 9 to 16) and PMm (bytes 17 to 24) of the poll reply are
@@ -508,7 +510,7 @@ namespace AlcRec.SystemCommunication {
                     n = 0;
                     k = _packetData[n];
                     n++;
-                    k = k + (_packetData[n] << 8) & 0xff;
+                    k = k + ((_packetData[n] << 8) & 0xff00);
                     if (sequence_no < k) {
                         set_packet(PKT_ACK);
                         tx_buffer();
