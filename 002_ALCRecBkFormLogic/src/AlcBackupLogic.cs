@@ -353,7 +353,14 @@ namespace ALCRecBk.FormLogic
 
             // The path has to be absolute for Uri. IsUnc separates network shares from local drive
             // paths, since each kind is checked for existence differently.
-            var uri = new Uri(BackupBasePath);
+            Uri uri;
+            if (!Uri.TryCreate(BackupBasePath, UriKind.Absolute, out uri))
+            {
+                BackupResult.Message = MonitorMsgManageClass.ConvertMonitorMsg(new MsgObject() { cd = 73201094 }).msg;
+                _logger.Error(73201084);
+
+                return false;
+            }
             if (uri.IsUnc)
             {
                 // For a share, only its root is checked, so a subfolder that does not exist yet is
@@ -400,7 +407,7 @@ namespace ALCRecBk.FormLogic
             {
                 // Both paths are quoted, so folders whose names contain spaces still reach
                 // ROBOCOPY as single arguments.
-                _commandList.Add($"\"{srcPath}\" \"{dstPath}\" {commandOption}");
+                _commandList.Add($"\"{srcPath}{(srcPath.EndsWith("\\") ? "\\" : "")}\" \"{dstPath}{(dstPath.EndsWith("\\") ? "\\" : "")}\" {commandOption}");
             };
 
             // Only setting and Database are required. If either is missing, the whole backup fails
