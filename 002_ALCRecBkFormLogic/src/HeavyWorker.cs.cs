@@ -46,7 +46,7 @@ namespace ALCRecBk.FormLogic
             ).ContinueWith(x =>
             {
                 // Posts the result back to the captured UI context so uiAction can touch controls.
-                context.Post(status => uiAction(x.Result), null);
+                context.Post(status => { if (x.Status == TaskStatus.RanToCompletion) uiAction(x.Result); }, null);
             });
         }
     }
