@@ -137,7 +137,7 @@ namespace AlcRec.FileIO
 
             _msgDic.Add(FILE_GROUP_IFNO_DATETIME_FORMAT_ERROR, new MsgRecordObject());
             // Takes four arguments: the item name, the row, the column and the value.
-            _msgDic[FILE_GROUP_IFNO_DATETIME_FORMAT_ERROR].msg = "{0}の形式が不正です。（行:{1} 桁:{2}} 値:{3}）";
+            _msgDic[FILE_GROUP_IFNO_DATETIME_FORMAT_ERROR].msg = "{0}の形式が不正です。（行:{1} 桁:{2} 値:{3}）";
             _msgDic[FILE_GROUP_IFNO_DATETIME_FORMAT_ERROR].lv = LOG_MSGLEVEL_ERROR;
 
             _msgDic.Add(FILE_GROUP_IFNO_INPUT_EXCEPTION_ERROR, new MsgRecordObject());
