@@ -116,7 +116,7 @@ namespace AlcRec.FileIO
             _msgDic[FILE_GROUP_IFNO_INPUT_REPLACE_WARN].lv = LOG_MSGLEVEL_WARN;
 
             _msgDic.Add(FILE_GROUP_IFNO_DIGIT_OVER_NG_ERROR, new MsgRecordObject());
-            _msgDic[FILE_GROUP_IFNO_DIGIT_OVER_NG_ERROR].msg = "登録可能な文字数を超えています。（{1}文字迄）（行:{1} 桁:{2} 値:{3}）";
+            _msgDic[FILE_GROUP_IFNO_DIGIT_OVER_NG_ERROR].msg = "登録可能な文字数を超えています。（{0}文字迄）（行:{1} 桁:{2} 値:{3}）";
             _msgDic[FILE_GROUP_IFNO_DIGIT_OVER_NG_ERROR].lv = LOG_MSGLEVEL_ERROR;
 
 

@@ -69,7 +69,7 @@ namespace AlcRec.FileIO
         public const int FILE_CREW_IFNO_ID_INMASTER_ERROR = 65304084;
 
         /// <summary>
-        /// 登録可能な文字数を超えています。（{1}文字迄）（行:{1} 桁:{2} 値:{3}）
+        /// 登録可能な文字数を超えています。（{0}文字迄）（行:{1} 桁:{2} 値:{3}）
         /// </summary>
         /// <value>65304034</value>
         public const int FILE_CREW_IFNO_DIGIT_OVER_NG_ERROR = 65304034;
@@ -184,7 +184,7 @@ namespace AlcRec.FileIO
             this._msgDic[FILE_CREW_IFNO_INPUT_REPLACE_WARN].lv = (short)LogLevel.Warning;
 
             this._msgDic.Add(FILE_CREW_IFNO_DIGIT_OVER_NG_ERROR, new MsgRecordObject());
-            this._msgDic[FILE_CREW_IFNO_DIGIT_OVER_NG_ERROR].msg = "登録可能な文字数を超えています。（{1}文字迄）（行:{1} 桁:{2} 値:{3}）";
+            this._msgDic[FILE_CREW_IFNO_DIGIT_OVER_NG_ERROR].msg = "登録可能な文字数を超えています。（{0}文字迄）（行:{1} 桁:{2} 値:{3}）";
             this._msgDic[FILE_CREW_IFNO_DIGIT_OVER_NG_ERROR].lv = (short)LogLevel.Error;
 
             this._msgDic.Add(FILE_CREW_IFNO_NUMBER_ERROR, new MsgRecordObject());
