@@ -201,9 +201,15 @@ namespace ALCSD
       string logFolder = Path.Combine(System.Windows.Forms.Application.StartupPath, "log", "link");
       if (!(Directory.Exists(logFolder)))
       {
-        // CreateDirectory sits outside the try, so a failure here propagates to the caller instead
-        // of returning false.
-        Directory.CreateDirectory(logFolder);
+        // A failure to create the folder returns false instead of propagating to the caller.
+        try
+        {
+          Directory.CreateDirectory(logFolder);
+        }
+        catch (Exception)
+        {
+          return false;
+        }
       }
       // One file per day, named like 240315.log, opened in append mode so each call adds a line.
       string tempFolderPath = Path.Combine(logFolder, DateTime.Now.ToString("yyMMdd") + ".log");
