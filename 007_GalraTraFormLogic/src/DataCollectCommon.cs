@@ -522,8 +522,8 @@ namespace GalraTra.FormLogic
         #region データ圧縮メソッド
         public void DataCompres(BackgroundWorker bw)
         {
-            // Any failure here is caught and dropped, so no archive is produced and the caller is
-            // not told. DestinationZip still holds the path that was attempted.
+            // Any failure here is passed back to the caller, so no archive is produced.
+            // DestinationZip still holds the path that was attempted.
             try
             {
                 string srcdir = CollectPath;
@@ -542,7 +542,7 @@ namespace GalraTra.FormLogic
             }
             catch (Exception)
             {
-
+                throw;
             }
         }
         #endregion
