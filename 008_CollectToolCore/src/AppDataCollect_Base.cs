@@ -31,7 +31,7 @@ namespace CollectToolCore
             try
             {
                 // Any failure, such as a missing collection folder or a database that cannot be
-                // opened, ends the whole pass silently through the empty catch below.
+                // opened, ends the whole pass and is passed on to the caller by the catch below.
                 foreach ( string tmpPath in Directory.EnumerateFiles( SObj.strCollectPath, strWildcards, System.IO.SearchOption.AllDirectories ) )
                 {
                     if ( bw.CancellationPending )
@@ -46,6 +46,7 @@ namespace CollectToolCore
             }
             catch ( Exception )
             {
+                throw;
             }
         }
 
