@@ -438,7 +438,7 @@ namespace JalvoRia.DBReport
                 {
                     continue;
                 }
-                hash.Add(key, value);
+                hash[key] = value;
 
                 list.Add(new string[2] { key, value });
                 comboBoxProvider.Items.Add(key);
@@ -582,7 +582,7 @@ namespace JalvoRia.DBReport
                 {
                     try
                     {
-                        connectionStringBuilder.Remove(DATASOURCE);
+                        connectionStringBuilder.Remove(INITIALCATALOG);
                     }
                     catch
                     {
