@@ -193,12 +193,12 @@ namespace GalraTra.FormLogic
                                 s_target = s_orilog.Substring(34);
                                 string[] s_msg = s_target.Split('|');
                                 o_logClass.Log_Code = s_msg[0];
-                                // Convert.ToInt32 throws if the code field is not numeric. This
-                                // call is outside the local try, so such a line ends the whole
-                                // read with false.
-                                o_msg.cd = Convert.ToInt32(s_msg[0]);
                                 if (0 <= s_target.IndexOf("|"))
                                 {
+                                    // Convert.ToInt32 throws if the code field is not numeric. This
+                                    // call is outside the local try, so such a line ends the whole
+                                    // read with false.
+                                    o_msg.cd = Convert.ToInt32(s_msg[0]);
                                     if (s_msg[1] != null)
                                     {
                                         // Parameters written as "{a}{b}" become ["a","b",""],
@@ -251,14 +251,14 @@ namespace GalraTra.FormLogic
                                             o_logClass.Log_Category += s_cage[i];
                                         }
                                         o_logClass.Log_Source = s_cage[s_cage.Length - 1];
-                                        // This throws IndexOutOfRange if there is no space inside
-                                        // the brackets. Nothing here catches it, so the read
-                                        // fails.
-                                        o_logClass.Log_Method = s_sorce[1];
+                                        // If there is no space inside the brackets, the method is
+                                        // left empty.
+                                        o_logClass.Log_Method = s_sorce.Length > 1 ? s_sorce[1] : "";
                                         // The +2 skips ")" and the single separator character that
-                                        // follows it.
-                                        s_target = s_target.Substring(i_index + 2);
-                                        if (0 <= s_target.IndexOf("|"))
+                                        // follows it, when the line continues that far.
+                                        s_target = s_target.Substring(Math.Min(i_index + 2, s_target.Length));
+                                        int i_code;
+                                        if (0 <= s_target.IndexOf("|") && int.TryParse(s_target.Split('|')[0], out i_code))
                                         {
                                             s_sorce = s_target.Split('|');
                                             o_logClass.Log_Code = s_sorce[0];
@@ -310,9 +310,10 @@ namespace GalraTra.FormLogic
                                         o_logClass.Log_Category += s_cage[i];
                                     }
                                     o_logClass.Log_Source = s_cage[s_cage.Length - 1];
-                                    o_logClass.Log_Method = s_sorce[1];
-                                    s_target = s_target.Substring(i_index + 2);
-                                    if (0 <= s_target.IndexOf("|"))
+                                    o_logClass.Log_Method = s_sorce.Length > 1 ? s_sorce[1] : "";
+                                    s_target = s_target.Substring(Math.Min(i_index + 2, s_target.Length));
+                                    int i_code;
+                                    if (0 <= s_target.IndexOf("|") && int.TryParse(s_target.Split('|')[0], out i_code))
                                     {
                                         s_sorce = s_target.Split('|');
                                         o_logClass.Log_Code = s_sorce[0];
