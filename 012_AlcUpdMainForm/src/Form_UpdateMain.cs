@@ -272,6 +272,8 @@ namespace AlcUpd.MainForm
                     if (!fileUpd.RunInstaller(fileUpd.PathInstallerDownloadFolder, fileUpd.InstallerFileNameAfter))
                     {
                         _SLC.DebugFormat(64501011, "インストーラーの実行に失敗しました。");
+                        RollBackDataConvert(fileUpd);
+                        fileUpd.RollBackALL(fileUpd.BackUpTargetInfoList);
                         MessageBox.Show("インストーラーの実行に失敗しました。", "エラー", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                         return;
                     }
@@ -515,7 +517,7 @@ namespace AlcUpd.MainForm
                         if (fileUpd.IsConvertTargetData)
                         {
                             _SLC.DebugFormat(64501011, "データ変換");
-                            fileUpd.ConvertData(fileUpd.AppCompObjBefore);
+                            fileUpd.ConvertData(fileUpd.AppCompObjAfter);
                         }
                         //アップデート前Verのインストーラーを実行
                         if (fileUpd.IsUpdateTargetInstaller)
@@ -536,7 +538,7 @@ namespace AlcUpd.MainForm
                         if (fileUpd.IsConvertTargetData)
                         {
                             _SLC.DebugFormat(64501011, "変換処理済のデータを復旧します。");
-                            fileUpd.ConvertData(fileUpd.AppCompObjBefore);
+                            fileUpd.ConvertData(fileUpd.AppCompObjAfter);
 
                         }
                         //アップデート前Verのインストーラーを実行
