@@ -564,7 +564,7 @@ namespace RecBLD.Instruments
                 // required device status.
                 if (pKey.Count() > 0)
                 {
-                    foreach (Int32 i in pKey)
+                    foreach (Int32 i in pKey.ToList())
                     {
                         // 該当データが存在すれば、それぞれのステータスを更新
 

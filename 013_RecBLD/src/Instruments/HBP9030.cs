@@ -634,10 +634,10 @@ namespace RecBLD.Instruments
                 // 2016/10/14 No.9-66対応,#7304問題対応 START
                 if (ReceiveCommandsTransition.Count() > 0)
                 {                  
-                    // The query is re-run by each Count and foreach, and the state it filters on
-                    // is changed inside this loop. With the current master only one entry matches
-                    // any status, so the loop body runs once per frame.
-                    foreach (int Transitions in ReceiveCommandsTransition)
+                    // The matches are taken before the loop, because the state the query filters
+                    // on is changed inside it. With the current master only one entry matches any
+                    // status, so the loop body runs once per frame.
+                    foreach (int Transitions in ReceiveCommandsTransition.ToList())
                     {
                         //遷移キーを更新
                         _currentTransitionKey = Transitions;

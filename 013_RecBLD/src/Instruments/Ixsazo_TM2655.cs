@@ -766,7 +766,7 @@ namespace RecBLD.Instruments
             // loop runs once at most.
             if (tkey.Count() > 0)
             {
-                foreach (int t in tkey)
+                foreach (int t in tkey.ToList())
                 {
                     _currentTransitionKey = t;
 
