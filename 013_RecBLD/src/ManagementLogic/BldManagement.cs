@@ -310,21 +310,27 @@ namespace RecBLD.ManagementLogic
             if (_BSC != null)
             {
                 // 送信イベント
+                _BSC.SendCommandProcess -= _RaiseTransitionEvents;
                 _BSC.SendCommandProcess
                     += new EventHandler<NumBoolEventArgs>(_RaiseTransitionEvents);
                 // 受信イベント
+                _BSC.RecvDataProcess -= _RaiseTransitionEvents;
                 _BSC.RecvDataProcess
                     += new EventHandler<NumBoolEventArgs>(_RaiseTransitionEvents);
                 // エラー受信イベント
+                ErrorCatchProcess -= _RaiseTransitionEvents;
                 ErrorCatchProcess
                     += new EventHandler<NumBoolEventArgs>(_RaiseTransitionEvents);
                 // キー入力受信イベント
+                _BSC.InputKeyProcess -= _RaiseTransitionEvents;
                 _BSC.InputKeyProcess
                     += new EventHandler<NumBoolEventArgs>(_RaiseTransitionEvents);
                 // タイムアウト発生イベント
+                _BSC.TimeOutProcess -= this._RaiseTransitionEvents;
                 _BSC.TimeOutProcess
                     += new EventHandler<NumBoolEventArgs>(this._RaiseTransitionEvents);
                 // 血圧計メッセージ
+                _BSC.MessageProcess -= this._MessageEvents;
                 _BSC.MessageProcess
                     += new EventHandler<MessageEventArgs>(this._MessageEvents);
             }
@@ -477,7 +483,7 @@ namespace RecBLD.ManagementLogic
             do
             {
                 // doNothing
-            } while (this._isSokuteiTimerProc);
+            } while (this._isSokuteiTimerProc && sokuteiTimer != null && sokuteiTimer.Enabled);
 
             // Only a measurement that is already marked stopped is torn down; otherwise false is
             // returned and the port stays open.
