@@ -533,9 +533,10 @@ namespace RecBLD.SystemCommunication
             if (_isStart == true)
             {
                 IsRecvData = true;
-                // _dataCount is not reset here, only at the end byte, so a start without a
-                // preceding end keeps appending after the old count.
+                // _dataCount is reset here as well as at the end byte, so a new frame always
+                // fills _dataBuf from the start.
                 _rxFrameLen = 0;
+                _dataCount = 0;
                 _rxFrame[_rxFrameLen] = _dat;
                 _isIllegalFrame = false;
 
@@ -651,6 +652,7 @@ namespace RecBLD.SystemCommunication
             {
                 IsRecvData = true;
                 _rxFrameLen = 0;
+                _dataCount = 0;
                 _rxFrame[_rxFrameLen] = _dat;
                 _isIllegalFrame = false;
 
