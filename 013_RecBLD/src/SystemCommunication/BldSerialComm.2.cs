@@ -749,6 +749,8 @@ namespace RecBLD.SystemCommunication
             catch (Exception e)
             {
                 Console.WriteLine(e.ToString());
+                _txFrameLen = 0;
+                return;
             }
 		
             //  送信要求データ取得
