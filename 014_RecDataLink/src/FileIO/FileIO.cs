@@ -39,16 +39,16 @@ namespace RecDataLink.FileIO
                 try
                 {
                     while ((oneLine = reader.ReadLine()) != null) writer.WriteLine(oneLine);
-                    // fs.Length is read before the writer is disposed, so it counts only bytes
-                    // already flushed from the StreamWriter buffer and can be smaller than the
-                    // final file.
+                    // The writer is flushed before fs.Length is read, so the size counts all
+                    // bytes written to the file.
+                    writer.Flush();
                     fileSize = fs.Length;
                 }
-                catch (Exception) { }
+                catch (Exception) { return false; }
             }
 
-            // Returns true even when the read or write above failed, since the exception is
-            // swallowed; fileSize then keeps its earlier value.
+            // Returns false when the read or write above failed; fileSize then keeps its
+            // earlier value.
             return true;
         }
 

@@ -1282,7 +1282,13 @@ namespace RecDataLink.ManagementLogic
                             using (FileFolderUtil util = new FileFolderUtil())
                             {
                                 util.SafeCreateFolder(GlobalLink.AppSetting.FtpTempMasterFolder);
-                                util.FileSave(GlobalLink.AppSetting.FtpTempMasterPath, sr, ref upDateTime);
+                                if (!util.FileSave(GlobalLink.AppSetting.FtpTempMasterPath, sr, ref upDateTime))
+                                {
+                                    GlobalLink.Log.SLC.Error("FTPマスタTempファイル作成失敗");
+                                    GlobalLink.AppSetting.ConnectMessageFTP
+                                        = "接続に失敗しました。\r\n接続先の内容を確認してください。";
+                                    return -1;
+                                }
                                 GlobalLink.Log.SLC.Info("FTPマスタTempファイル作成成功");
                             }
                         }
