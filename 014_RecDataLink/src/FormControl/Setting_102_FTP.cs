@@ -191,11 +191,23 @@ namespace RecDataLink.FormControl
         {
             bool result = true;
 
-            // The trimmed address must form an absolute URI, because it is passed straight to new
-            // Uri.
-            FtpWebRequest List = (FtpWebRequest)WebRequest.Create(new Uri(this.textBox_FTPAccessPoint_AccessPointAddress.Text.ToString().Trim()));
+            // The trimmed address must form an absolute URI, because it is passed to Uri.TryCreate.
+            Uri uri;
+            if (!Uri.TryCreate(this.textBox_FTPAccessPoint_AccessPointAddress.Text.ToString().Trim(), UriKind.Absolute, out uri))
+            {
+                MessageBox.Show("接続先アドレスに間違いがあります。", "接続テストエラー", MessageBoxButtons.OK);
+                return false;
+            }
+            UriBuilder accessPoint = new UriBuilder(uri);
+            int portNo;
+            if (int.TryParse(this.textBox_FTPAccessPoint_TCPPortNo.Text.ToString().Trim(), out portNo) && portNo > 0 && portNo <= 65535)
+            {
+                accessPoint.Port = portNo;
+            }
+            FtpWebRequest List = (FtpWebRequest)WebRequest.Create(accessPoint.Uri);
             List.Credentials = new NetworkCredential(this.textBox_FTPAccessPoint_User.Text.ToString().Trim(), this.textBox_FTPAccessPoint_Password.Text.ToString().Trim());
             List.Method = WebRequestMethods.Ftp.ListDirectoryDetails;
+            List.UsePassive = this.checkBox_FTPAccessPoint_PassiveMode.Checked;
             try
             {
                 using (WebResponse ListRes = List.GetResponse())
@@ -260,9 +272,13 @@ namespace RecDataLink.FormControl
                         }
                     }
                     // The size is the token between the last two spaces. For "05-07-21  10:00AM
-                    // 1234 a.csv" it is "1234" and the name is "a.csv"; a non-numeric token makes
-                    // long.Parse throw.
-                    long fileSize = long.Parse(line.Substring(startPoint, endPoint - startPoint));
+                    // 1234 a.csv" it is "1234" and the name is "a.csv"; a line with a non-numeric
+                    // token is skipped.
+                    long fileSize;
+                    if (!long.TryParse(line.Substring(startPoint, endPoint - startPoint), out fileSize))
+                    {
+                        continue;
+                    }
                     // SortedList keeps the entries ordered by file name, and a repeated name makes
                     // Add throw ArgumentException.
                     this._fileInfo.Add(fileName, fileSize);
