@@ -32,9 +32,14 @@ namespace RecDataLink.MainForm
 
         /// <summary>
         /// Measurement CSV names picked for resending in the current recovery round. The list is
-        /// rebuilt on every tick.
+        /// rebuilt on every round.
         /// </summary>
         private List<string> _MeasureFileNameList;
+
+        /// <summary>
+        /// Serialises recovery rounds and watcher uploads of measurement CSVs.
+        /// </summary>
+        private readonly object _MeasureLock = new object();
 
         /// <summary>
         /// タイマー間隔判定用カウンター
@@ -195,7 +200,7 @@ namespace RecDataLink.MainForm
 
             _MeasureTimer = new System.Timers.Timer();
             // 15000 ms with the default AutoReset of true, so this fires every 15 s on a pool
-            // thread, and a round that takes longer can overlap the next one. This timer is
+            // thread, and a tick that arrives while a round is still running is skipped. This timer is
             // created only when the constructor gets this far.
             _MeasureTimer.Interval = 15000;
             _MeasureTimer.Elapsed += new ElapsedEventHandler(MeasureRecoveryProcess);
@@ -334,7 +339,7 @@ namespace RecDataLink.MainForm
                             this.notifyIcon_RecDataLink.ShowBalloonTip(30000);
                         }
                         // 失敗
-                        _RSP.SendRecDataLinkResponse("start", "error");
+                        _RSP.SendRecDataLinkResponse("atonce", "error");
                         return;
 
                     case "change"://設定変更
@@ -359,6 +364,11 @@ namespace RecDataLink.MainForm
                         if (!string.IsNullOrEmpty(strParam[3]))
                         {
                             Global.GlobalLink.AppSetting.MeasureCSVFolder = strParam[3];
+                            using (FileFolderUtil fu = new FileFolderUtil())
+                            {
+                                fu.SafeCreateFolder(
+                                    Global.GlobalLink.AppSetting.MeasureCSVFolder);
+                            }
                             SetWatcher();
                         }
                     
@@ -393,8 +403,11 @@ namespace RecDataLink.MainForm
             }
             Global.GlobalLink.Log.SLC.Info(msg + "：開始");
 
+            lock (_MeasureLock)
             using (AppManagement m = new AppManagement())
             {
+                if (!File.Exists(e.FullPath)) { return; }
+
                 Global.GlobalLink.AppSetting.IPAddress = m.GetIPAddress();
 
                 result = m.UpMeasure(e.FullPath, e.Name);
@@ -451,9 +464,10 @@ namespace RecDataLink.MainForm
         private void SetWatcher()
         {
             // Only the first call builds the watcher. Later calls, including a "change" of the
-            // measure folder, keep watching the folder it was created with.
+            // measure folder, point the existing watcher at the current measure folder.
             if (_WATCH != null)
             {
+                _WATCH.Path = Global.GlobalLink.AppSetting.MeasureCSVFolder;
                 return;
             }
             _WATCH = new System.IO.FileSystemWatcher();
@@ -591,6 +605,9 @@ namespace RecDataLink.MainForm
         /// </summary>
         private void MeasureRecoveryProcess(Object o, ElapsedEventArgs e)
         {
+            if (!System.Threading.Monitor.TryEnter(_MeasureLock)) { return; }
+            try
+            {
             int result = 0;
 
             if (Global.GlobalLink.LinkSetting.Measure.LinkUse != "yes")
@@ -692,6 +709,11 @@ namespace RecDataLink.MainForm
                 {
                     Global.GlobalLink.Log.SLC.Info(msg + "：失敗");
                 }
+            }
+            }
+            finally
+            {
+                System.Threading.Monitor.Exit(_MeasureLock);
             }
         }
 
