@@ -508,10 +508,10 @@ namespace RecDataLink.FileIO
                         }
 
                         //選択値命名専用！
-                        if (conn.CompanyCode == "012")
+                        if (conn.CompanyCode == "012" && GlobalLink.LinkSetting.ServerType.SelectKyotenIndex != -1)
                         {
-                            // Uses SelectKyotenIndex from ReadServerAccessXml; it must still be a
-                            // valid position in ConnectInfo.
+                            // Uses SelectKyotenIndex from ReadServerAccessXml or the form; with no
+                            // site selected (-1) the saved site name is kept.
                             conn.SelectKyoten = conn.ConnectString[0].ConnectInfo[GlobalLink.LinkSetting.ServerType.SelectKyotenIndex].KyotenName;
                         }
 

@@ -555,7 +555,7 @@ namespace RecDataLink.MainForm
                 case "DB":
                     GlobalLink.LinkSetting.DBConnect.DBType = this.setting_102_DB1.comboBox_DBConnection_Type.SelectedItem.ToString();
 
-                    if (GlobalLink.LinkSetting.ServerType.CompanyCode == "012")
+                    if (GlobalLink.LinkSetting.ServerType.CompanyCode == "012" && this.setting_102_DB1.comboBox_DBConnection_Kyoten.SelectedIndex != -1)
                     {
                         GlobalLink.LinkSetting.ServerType.SelectKyotenIndex = this.setting_102_DB1.comboBox_DBConnection_Kyoten.SelectedIndex;
                         GlobalLink.LinkSetting.ServerType.SelectKyoten = this.setting_102_DB1.comboBox_DBConnection_Kyoten.SelectedItem.ToString();
