@@ -552,6 +552,17 @@ namespace RecDataLink.ManagementLogic
                 integratedSecurity = "False";
             }
 
+            if (_conOracle != null)
+            {
+                _conOracle.Dispose();
+                _conOracle = null;
+            }
+            if (_conSQLServer != null)
+            {
+                _conSQLServer.Dispose();
+                _conSQLServer = null;
+            }
+
             int LinkMode = -1;
 
             if (GlobalLink.LinkSetting.DBConnect.DBType == "Oracle")
@@ -689,9 +700,9 @@ namespace RecDataLink.ManagementLogic
                 GlobalLink.Log.SLC.Error("パスワード：" + MaskPassword(passWord));
                 GlobalLink.Log.SLC.Error("データベース名：" + catalog);
 
-                // The branch is picked from the saved DB type, not from the dbType argument, so it
-                // follows the stored setting even when another type is being tested.
-                if (GlobalLink.LinkSetting.DBConnect.DBType == "Oracle")
+                // The branch is picked from the dbType argument, so it follows the type being
+                // tested.
+                if (LinkMode == ORACLE_MODE)
                 {
                     // The Oracle error numbers are matched as text anywhere in the exception
                     // message, so the hint depends on the message wording.
@@ -716,7 +727,7 @@ namespace RecDataLink.ManagementLogic
                     _conOracle.Dispose();
                     _conOracle = null;
                 }
-                else if (GlobalLink.LinkSetting.DBConnect.DBType == "SQLServer")
+                else if (LinkMode == SQLSERVER_MODE)
                 {
                     if (ex.Message.Contains("12545"))
                     {
@@ -2302,6 +2313,16 @@ namespace RecDataLink.ManagementLogic
 
         public void Dispose()
         {
+            if (_conOracle != null)
+            {
+                _conOracle.Dispose();
+                _conOracle = null;
+            }
+            if (_conSQLServer != null)
+            {
+                _conSQLServer.Dispose();
+                _conSQLServer = null;
+            }
         }
     }
 }
