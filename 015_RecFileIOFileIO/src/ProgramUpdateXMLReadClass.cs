@@ -222,7 +222,7 @@ namespace RecFileIO.FileIO
                             // visited.
                             ChildNode = booklist.ChildNodes.Count;
                             icount = icount + 1;
-                            return XmlTextReader(booklist, key, idx);
+                            return XmlTextReader(booklist, key, (idx + 1 < key.Length) ? idx + 1 : idx);
                         }
                     }
                     else
