@@ -115,8 +115,10 @@ namespace RecIPC.SystemCommunication
         /// <param name="e">受信イベント引数</param>
         protected virtual void _OnIpcDataRecv(InterProcessCommEventArg e)
         {
-            // This throws if no handler is subscribed, and the receive is then not logged.
-            this.OnDataRecieved(new AlcIpcRecvEventArg(e.Command, e.RecvData));
+            // The event is raised only when a handler is subscribed; the receive is logged either way.
+            IpcEventHandler handler = this.OnDataRecieved;
+            if (handler != null)
+                handler(new AlcIpcRecvEventArg(e.Command, e.RecvData));
             this._MakeLog(e.PickNum, e.Command, e.RecvData);
         }
 
