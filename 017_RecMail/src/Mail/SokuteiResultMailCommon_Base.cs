@@ -767,7 +767,7 @@ namespace RecMail.Mail {
                         if (CheckAndTryParseDateTime(responsetimes, out var dt)) {
                             if (DicContainsKeyArray(dicMailText, ALC_Tittle.KOSHINJIKAN, out matchKey)) {
                                 var responsetimeHour = dicMailText[matchKey];
-                                if (CheckAndTryParseDateTime(responsetimeHour, out var ts)) {
+                                if (DateTime.TryParse(responsetimeHour, out var ts)) {
                                     retObj.misokutei_create_datetime = new DateTime(dt.Year, dt.Month, dt.Day, ts.Hour, ts.Minute, ts.Second);
                                 }
                             }
