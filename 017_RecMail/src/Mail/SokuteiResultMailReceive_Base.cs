@@ -27,7 +27,7 @@ namespace RecMail.Mail
                 });
 
                 // Lock applied 2012/12/15 2012iraiB-7
-                lock (_AlcMeaObjs)
+                lock (_MeaObjsLock)
                 {
                     _SLC.DebugFormat(81201021, new string[] {
 						"中",
@@ -46,8 +46,8 @@ namespace RecMail.Mail
             }
         }
         /// <summary>
-        /// Same hand-off as the alcohol list, but it locks on the blood-pressure list, which
-        /// InPutRecvMail never locks while adding to it.
+        /// Same hand-off as the alcohol list, under the same lock that InPutRecvMail holds while
+        /// adding to it.
         /// </summary>
         public virtual List<BldMeasureObject> BldMeaObjs
         {
@@ -60,7 +60,7 @@ namespace RecMail.Mail
                 });
 
                 // Lock applied 2012/12/15 2012iraiB-7
-                lock (_BldMeaObjs)
+                lock (_MeaObjsLock)
                 {
                     _SLC.DebugFormat(81202011, new string[] {
 						"中",
@@ -139,6 +139,7 @@ namespace RecMail.Mail
         protected List<BldMeasureObject> _BldMeaObjs = new List<BldMeasureObject>();
         protected bool _isAlcMeaObjsRead = false;
         protected bool _isManualReceived = false;
+        private readonly object _MeaObjsLock = new object();
         #endregion
 
         #region ｺﾝｽﾄﾗｸﾀ
@@ -206,7 +207,7 @@ namespace RecMail.Mail
             _SLC.DebugFormat(81201011, new string[] { "前", _isAlcMeaObjsRead.ToString() });
 
             // Lock applied 2012/12/15 2012iraiB-7
-            lock (_AlcMeaObjs)
+            lock (_MeaObjsLock)
             {
                 _SLC.DebugFormat(81201011, new string[] { "中", _isAlcMeaObjsRead.ToString() });
                 RecvMailMessageObject recv_message_obj = new RecvMailMessageObject();
@@ -240,6 +241,7 @@ namespace RecMail.Mail
 					});
 
                     _SRKDataConvert.SokuteiResultDataConvert(recv_message_obj, _AlcMeaObjs, _BldMeaObjs);
+                    _isAlcMeaObjsRead = false;
                     counter += 1;
                     _SLC.DebugFormat(81201011, new string[] {
 						recv_message_obj.mailMessage.Length.ToString(),
