@@ -6,6 +6,7 @@ using TDCore.FileIO;
 using TDCore.Global;
 using static System.Environment;
 using System.Linq;
+using System.Text.RegularExpressions;
 using Path = System.IO.Path;
 
 namespace RecRegistry.SystemIO
@@ -499,10 +500,11 @@ namespace RecRegistry.SystemIO
             RegistryClass registryClass = new RegistryClass();
             yazakiPath = (String)registryClass.ReadRegistry(REGISTRY_ROOT_NAME + regPathName, REGSTRY_VALUE_YAZAKI_NAME, "");
             if (string.IsNullOrWhiteSpace(yazakiPath)) return string.Empty;
-            // The uninstall command line is split on spaces, and the first token whose file name
-            // is exactly UNINST.EXE (case-sensitive) is taken; a path containing spaces never
-            // matches and the method returns empty.
-            var uninstallFilePath = yazakiPath.Split(' ').ToList().Where(x => UNINST_EXE.Equals(Path.GetFileName(x))).FirstOrDefault();
+            // The first path in the uninstall command line whose file name is UNINST.EXE
+            // (case-insensitive, spaces allowed, quotes excluded) is taken; if none, the method
+            // returns empty.
+            var uninstallMatch = Regex.Match(yazakiPath, @"[^""]*?(?<![^\\/\s""])" + Regex.Escape(UNINST_EXE) + @"(?=[\s""]|$)", RegexOptions.IgnoreCase);
+            var uninstallFilePath = uninstallMatch.Success ? uninstallMatch.Value.Trim() : null;
             if (string.IsNullOrWhiteSpace(uninstallFilePath)) return string.Empty;
             var yazakiFolderPath = Path.GetDirectoryName(uninstallFilePath);
 
