@@ -438,11 +438,11 @@ namespace RecReport.Print
             }
 
             int printHeight, titleWidth, titleHeight;
-            // printHeight ends up holding the usable line width, which is the paper width minus
-            // the margin width. titleWidth and titleHeight are then reused as the x and y drawing
+            // printHeight ends up holding the usable line width, which is the width inside the
+            // margins. titleWidth and titleHeight are then reused as the x and y drawing
             // position.
             titleWidth = e.PageSettings.PaperSize.Width;
-            printHeight = titleWidth - e.MarginBounds.Width;
+            printHeight = e.MarginBounds.Width;
             titleWidth = 0;
             titleHeight = 0;
             #region 印刷する文を一行ずつメモリにコピーしていく
