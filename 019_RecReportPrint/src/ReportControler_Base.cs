@@ -586,12 +586,12 @@ namespace RecReport.Print
         {
             if (GlobalData.Setting.CommonSection.isUsingPulseData)
             {
-                // Sets IsALCPLS, not IsPLS; unlike GetALCPLSData it does not require isUseBld.
-                IsALCPLS = true;
+                // Sets IsPLS; unlike GetALCPLSData it does not require isUseBld.
+                IsPLS = true;
                 return "1";
 
             }
-            IsALCPLS = false;
+            IsPLS = false;
             return "0";
         }
         #endregion
