@@ -660,7 +660,7 @@ namespace RecTempera.SystemCommunication
                             lock (_stateManagementLock) {
                                 // If connection was disabled during setup, isValid is set false.
                                 // Setup has still created _conObj and subscribed to notifications;
-                                // the object is not detached in this branch.
+                                // the object is detached right after this lock.
                                 if (_isConnectionEnabled) {
                                     // 通信状態フラグ操作中の場合
                                     _connectionStatus = ConnectionStatusConst.CONNECTED_INTERNAL;
@@ -669,6 +669,18 @@ namespace RecTempera.SystemCommunication
                                 } else {
                                     // 通信状態フラグ操作未了の場合：処理強制終了
                                     isValid = false;
+                                }
+                            }
+
+                            if (!isValid) {
+                                await _connectionObjLock.WaitAsync();
+                                try {
+                                    if (_conObj != null) {
+                                        DetouchConnectionObject();
+                                    }
+                                }
+                                finally {
+                                    _connectionObjLock.Release();
                                 }
                             }
 
