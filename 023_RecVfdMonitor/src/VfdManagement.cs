@@ -30,6 +30,7 @@ namespace RecVfdMonitor
         protected string _memberName = string.Empty;
         protected System.Timers.Timer _monitorTimer = new System.Timers.Timer();
         protected List<int> _messageCodeList = new List<int>();
+        private readonly object _listLock = new object();
         protected float _sokuteiResult;
         protected bool _isTimerProc;
         protected int _viewCounter;
@@ -52,6 +53,7 @@ namespace RecVfdMonitor
         public void Start()
         {
             _VSC.Start();
+            _monitorTimer.Start();
         }
 
         /// <summary>
@@ -59,9 +61,13 @@ namespace RecVfdMonitor
         /// </summary>
         public void Stop()
         {
-            _VSC.ClearDisp();
+            _monitorTimer.Stop();
+            lock (_listLock)
+            {
+                _VSC.ClearDisp();
 
-            _VSC = null;
+                _VSC = null;
+            }
         }
 
         /// <summary>
@@ -69,7 +75,7 @@ namespace RecVfdMonitor
         /// </summary>
         public void SetReadyMessage()
         {
-            _messageCodeList.Add(NOT_READY);
+            lock (_listLock) { _messageCodeList.Add(NOT_READY); }
         }
 
         /// <summary>
@@ -77,7 +83,7 @@ namespace RecVfdMonitor
         /// </summary>
         public void SetWaitMassage()
         {
-            _messageCodeList.Add(WAIT);
+            lock (_listLock) { _messageCodeList.Add(WAIT); }
         }
 
         /// <summary>
@@ -88,12 +94,15 @@ namespace RecVfdMonitor
         {
             // A new measurement cancels the result hold and drops every queued message, so the
             // name screen appears on the next tick.
-            _viewCounter = 0;
-            _messageCodeList.Clear();
+            lock (_listLock)
+            {
+                _viewCounter = 0;
+                _messageCodeList.Clear();
 
-            _memberName = _name;
+                _memberName = _name;
 
-            _messageCodeList.Add(SOKUTEI);
+                _messageCodeList.Add(SOKUTEI);
+            }
         }
 
         /// <summary>
@@ -102,9 +111,12 @@ namespace RecVfdMonitor
         /// <param name="_res">測定結果</param>
         public void SetResultDisp(float _res)
         {
-            _sokuteiResult = _res;
+            lock (_listLock)
+            {
+                _sokuteiResult = _res;
 
-            _messageCodeList.Add(RESULT);
+                _messageCodeList.Add(RESULT);
+            }
         }
 
         /// <summary>
@@ -120,10 +132,12 @@ namespace RecVfdMonitor
             }
 
             _isTimerProc = true;
+            bool _lockTaken = false;
 
             try
             {
-                if (_messageCodeList.Count == 0)
+                System.Threading.Monitor.Enter(_listLock, ref _lockTaken);
+                if (_VSC == null || _messageCodeList.Count == 0)
                 {
                     return;
                 }
@@ -194,6 +208,10 @@ namespace RecVfdMonitor
             }
             finally
             {
+                if (_lockTaken)
+                {
+                    System.Threading.Monitor.Exit(_listLock);
+                }
                 _isTimerProc = false;
             }
         }
