@@ -40,14 +40,36 @@ namespace Restart.SubForm
             _appFolder = args[0];
             _startProgram = args[1];
             _putLogFolder = args[2];
-            // Everything from the fourth argument on is joined with single spaces; quotes the
-            // shell removed are not restored, so an argument containing spaces splits in two for
-            // the started program.
+            // Everything from the fourth argument on is joined with single spaces; each argument
+            // is quoted again where needed, so it reaches the started program as one argument.
             for (int i = 3; i < args.Length; i++)
             {
-                _cmdLine = _cmdLine + args[i] + " ";
+                _cmdLine = _cmdLine + QuoteArg(args[i]) + " ";
             }
             _cmdLine = _cmdLine.Trim();
+        }
+
+        private static string QuoteArg(string arg)
+        {
+            if (arg.Length > 0 && arg.IndexOfAny(new[] { ' ', '\t', '"' }) < 0)
+            {
+                return arg;
+            }
+            StringBuilder sb = new StringBuilder("\"");
+            int slashes = 0;
+            foreach (char c in arg)
+            {
+                if (c == '\\')
+                {
+                    slashes++;
+                    continue;
+                }
+                sb.Append('\\', c == '"' ? slashes * 2 + 1 : slashes);
+                sb.Append(c);
+                slashes = 0;
+            }
+            sb.Append('\\', slashes * 2).Append('"');
+            return sb.ToString();
         }
 
         private static bool CheckArgs( string[] args)
