@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
+using System.Runtime.CompilerServices;
 using System.Diagnostics;
 using TDCore.Global;
 using log4net;
@@ -298,12 +299,12 @@ namespace TDCore.FileIO
             {
                 if (messageDictionary.ContainsKey(msgNo) && messageDictionary[msgNo].isLog == true)
                 {
-                    // Each argument's ToString is called here, so a null argument throws
-                    // NullReferenceException.
+                    // Each argument's ToString is called here. A null argument is written as
+                    // empty text.
                     string[] placeholder = new string[args.Length];
                     for (int i = 0; i < args.Length; i++)
                     {
-                        placeholder[i] = args[i].ToString();
+                        placeholder[i] = args[i] == null ? null : args[i].ToString();
                     }
                     // string.Format throws FormatException when the text has more placeholders
                     // than arguments.
@@ -370,9 +371,8 @@ namespace TDCore.FileIO
             switch (lv)
             {
                 case LOG_DEBUG:
-                    // The value checked here is the full type name plus method name, not the short
-                    // class name used in the string overloads.
-                    if (!CheckDebagOutput(header))
+                    // The value checked here is the short class name, as in the string overloads.
+                    if (!CheckDebagOutput(stackFrame.GetMethod().ReflectedType.Name))
                     {
                         return;
                     }
@@ -405,9 +405,9 @@ namespace TDCore.FileIO
             switch (lv)
             {
                 case LOG_DEBUG:
-                    // The value checked here is the full type name plus method name, as in the
-                    // exception overload.
-                    if (!CheckDebagOutput(header))
+                    // The value checked here is the short class name, as in the exception
+                    // overload.
+                    if (!CheckDebagOutput(stackFrame.GetMethod().ReflectedType.Name))
                     {
                         return;
                     }
@@ -464,19 +464,28 @@ namespace TDCore.FileIO
         }
 
         /// <summary>
+        /// Stands in for the edit method so that LogWrite's frame count reaches the caller.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private void LogMethodWrite(string msg, int lv)
+        {
+            LogWrite(msg, lv);
+        }
+
+        /// <summary>
         /// Despite the name, this writes at info level, using the INFO message number.
         /// </summary>
         public void Debug(MethodBase method, params object[] args)
         {
             object[] list = AddArg(MethodNameString(method), args);
             // This bypasses the message table and always uses the numeric fallback text.
-            LogWrite(FormatToMsg((int)FormatType.INFO, list), LOG_INFO);
+            LogMethodWrite(FormatToMsg((int)FormatType.INFO, list), LOG_INFO);
         }
 
         public void Error(MethodBase method, params object[] args)
         {
             object[] list = AddArg(MethodNameString(method), args);
-            LogWrite(FormatToMsg((int)FormatType.ERROR, list), LOG_ERROR);
+            LogMethodWrite(FormatToMsg((int)FormatType.ERROR, list), LOG_ERROR);
         }
 
         /// <summary>
