@@ -41,8 +41,8 @@ namespace ValleRix.Network
 							//データ取得FROMを判断する
 							if (StartDataNum <= nowCnt && StartDataNum + SelectDataNum > nowCnt) {
 								strFeed.Add(new RssObject());
-								strFeed[arrayNo].strItemTitle = item.Title.Text;
-								strFeed[arrayNo].strItemSummary = item.Summary.Text;
+								strFeed[arrayNo].strItemTitle = (item.Title != null) ? (item.Title.Text ?? string.Empty) : string.Empty;
+								strFeed[arrayNo].strItemSummary = (item.Summary != null) ? (item.Summary.Text ?? string.Empty) : string.Empty;
 
 								//サマリの不要な文字を削除する
 								strFeed[arrayNo].strItemSummary = Regex.Replace(strFeed[arrayNo].strItemSummary, deleteTag, string.Empty);
