@@ -1,9 +1,11 @@
 using System;
+using System.Collections.Generic;
 using System.Threading;
 using System.Windows.Forms;
 using AlcRec.FormControl;
 using AlcUtil.FormControl;
 using RecCore.Global;
+using RecCore.Object;
 using TDCore.Global;
 using Xunit;
 
@@ -192,6 +194,57 @@ namespace AlcRec.Tests
         Find<Button>(alert, "button_Close").PerformClick();
         Assert.Null(alert.MsgMonitorObj);
         Assert.False(alert.Visible);
+      });
+    }
+
+    /// <summary>The resend control with the send button of its address grid pressed as a click on it does.</summary>
+    class MailResendControl : ResultDetail_MailSendRetryControl
+    {
+      public void ClickSend(int row)
+      {
+        dataGridView_SelectRegisterEmail_CellClick(null, new DataGridViewCellEventArgs(1, row));
+      }
+    }
+
+    [Fact]
+    public void MailResendToAllAddressesAfterAnAddressOfALongerListSendsToTheSettingsAddresses()
+    {
+      bool bld = GlobalData.Setting.BldMeasureSection.isUseBld;
+      List<SendMailAddressObject> addresses = GlobalData.Master.SendMailAddressMasterDataList;
+      OnUiThread(() =>
+      {
+        try
+        {
+          GlobalData.Setting.BldMeasureSection.isUseBld = false;
+          GlobalData.Master.SendMailAddressMasterDataList = new List<SendMailAddressObject>
+          {
+            new SendMailAddressObject { mail_address = "a@example.com", isUsed_address = true, isSendMail_misokutei = true },
+            new SendMailAddressObject { mail_address = "b@example.com", isUsed_address = true },
+            new SendMailAddressObject { mail_address = "c@example.com", isUsed_address = true },
+          };
+          var control = new MailResendControl();
+          var sent = new List<List<SendMailAddressObject>>();
+          control.mailResend_send += (s, e) => sent.Add(e.sendMailAddressList);
+          var window = new Form();
+          window.Controls.Add(control);
+          window.Show();
+
+          // A check mailed to its third address, then an unmeasured entry, which only the first address takes.
+          control.SetAlcMeasureObject(new AlcMeasureObject { member_id = "1" });
+          control.ClickSend(2);
+          control.SetAlcMeasureObject(new AlcMeasureObject { member_id = "1", sokutei_way = 51, sokutei_endWay = 6, misokutei_txt = "出張" });
+          Find<Button>(control, "button_SendtotheSettingAllAddress").PerformClick();
+
+          Assert.Equal(2, sent.Count);
+          Assert.Equal("c@example.com", sent[0][0].mail_address);
+          Assert.Empty(sent[1]);
+          window.Close();
+        }
+        finally
+        {
+          GlobalData.Setting.BldMeasureSection.isUseBld = bld;
+          GlobalData.Master.SendMailAddressMasterDataList = addresses;
+        }
       });
     }
   }
