@@ -31,6 +31,8 @@ namespace AlcRec.Tests
     class MainWindow : Form_Main
     {
       public List<AlcMeasureObject> Shown { get { return DataDraw_AlcMeasure.MonitorCurrentMeasureList; } }
+      /// <summary>The result filter box refilled with a remembered filter that is not among its items now.</summary>
+      public void RefillTheResultFilter(int code) { DataDraw_AlcMeasure.MakeMesureResultFilterComboBox(measureList_Control1.comboBox_mesureResultFilter, new DataGridView_Draw_AlcMeasure_Common_Base.FilterItem { CODE = code }); }
     }
 
     static AlcMeasureObject Check(string id, DateTime at, float result)
@@ -130,6 +132,20 @@ namespace AlcRec.Tests
         string[] rows = File.ReadAllLines(csv, System.Text.Encoding.GetEncoding(932));
         Assert.Equal(3, rows.Length);
         Assert.Contains(rows, r => r.StartsWith("\"" + today.AddDays(-3).AddHours(8).ToString("yyyy/MM/dd HH:mm:ss") + "\",\"101\"") && r.Contains("乗務後"));
+      }
+    }
+
+    [Fact]
+    public void AResultFilterThatIsNoLongerListedLeavesTodaysListUnfiltered()
+    {
+      DateTime now = DateTime.Now;
+      var today = new List<AlcMeasureObject> { Check("00001001", now.AddMinutes(-2), 0f), Check("00001002", now.AddMinutes(-1), 0.12f) };
+      using (var form = new MainWindow())
+      {
+        form.Show();
+        form.SetDataToDataGrid_UpdateMeasureList(today);
+        form.RefillTheResultFilter(99);   // nothing is selected then, and the list is filtered again
+        Assert.Equal(new[] { "00001001", "00001002" }, form.Shown.Select(m => m.member_id).OrderBy(i => i));
       }
     }
   }
