@@ -148,5 +148,14 @@ namespace AlcRec.Tests
         Assert.Equal(new[] { "00001001", "00001002" }, form.Shown.Select(m => m.member_id).OrderBy(i => i));
       }
     }
+
+    [Fact]
+    public void TheBloodPressureListSortedByGroupOrdersTheGroupCodesAsNumbers()
+    {
+      var logic = new AlcRec.FormLogic.MonitorArrangeBldMeasure_Standard();
+      new DataGridView_Draw_BldMeasure(null, logic);
+      var list = new[] { "10", "1", "2" }.Select(cd => new BldMeasureObject { member_id = "1" + cd, group1_cd = cd }).ToList();
+      Assert.Equal(new[] { "1", "2", "10" }, logic.SortBldMeasureObjectList(list, "group1_cd").Select(b => b.group1_cd));
+    }
   }
 }
