@@ -222,5 +222,25 @@ namespace AlcRec.Tests
       Restart(data);
       Assert.True(GlobalData.Setting.RelatedElnoriaKougyouSection.isUseSpecialDisplayOnlyElnoria);
     }
+
+    [Fact]
+    public void AFileWithAShortNameInTheActivateCsvFolderIsSkippedAndTheWindowOpens()
+    {
+      FreshDataFolder();
+      string folder = Path.Combine(Application.StartupPath, "ActivateCsv");   // the format files beside the program (pages 6 and 7)
+      bool made = !Directory.Exists(folder);
+      string file = Path.Combine(Directory.CreateDirectory(folder).FullName, "readme.txt");
+      File.WriteAllText(file, "");
+      try
+      {
+        var w = new Window();
+        using (w.Form) Assert.Equal(1, w.Form.setting_6_List1.comboBox_resultSokuteiCSVOutPutFormatCd.Items.Count);   // the standard format only
+      }
+      finally
+      {
+        File.Delete(file);
+        if (made) Directory.Delete(folder);
+      }
+    }
   }
 }
