@@ -242,5 +242,24 @@ namespace AlcRec.Tests
         if (made) Directory.Delete(folder);
       }
     }
+
+    [Fact]
+    public void AFixedResultCsvFolderIsCheckedAlsoWithTheStandardFormatAndAFileName()
+    {
+      string data = FreshDataFolder();
+      GlobalData.Setting.LoginSection.ManagePass = "1234";
+      var w = new Window();
+      using (w.Form)
+      {
+        w.Form.setting_6_List1.radioButton_reservedSokuteiCSVOutput.Checked = true;
+        w.Form.setting_6_List1.textBox_SokuteiCSVFileName.Text = "result.csv";
+        w.Form.setting_6_List1.textBox_ResultSokuteiCSVRservedOutputFolder.Text = Path.Combine(data, "none", "csv");
+        w.Ok();
+        Assert.Equal(0, w.closeCd);                                                  // a folder that is not there: refused
+        w.Form.setting_6_List1.textBox_ResultSokuteiCSVRservedOutputFolder.Text = Path.Combine(data, "setting");
+        w.Ok();
+        Assert.Equal(1, w.closeCd);
+      }
+    }
   }
 }
