@@ -155,5 +155,18 @@ namespace AlcRec.Tests
         Assert.Equal(3, form.Grid.Rows.Cast<DataGridViewRow>().Count(r => !r.IsNewRow));
       }
     }
+
+    [Fact]
+    public void BloodPressureSearchHiddenBeforeItsFirstMessageTakesTheMessage()
+    {
+      using (var form = new Form_BldResultSearch())
+      {
+        form.Show();
+        form.Visible = false;   // 閉じる hides it before any message has come
+        form.SetErrorMessage(new MsgObject(95101014));
+        Assert.Empty(form.OwnedForms);
+      }
+    }
+
   }
 }
