@@ -168,5 +168,38 @@ namespace AlcRec.Tests
       }
     }
 
+    /// <summary>The personal analysis' search condition (its charts aside), searched by month.</summary>
+    class AnalysisWindow : Form_PersonalAnalysis_Base
+    {
+      public readonly YearMonthPicker_Control Month = new YearMonthPicker_Control();
+      public AnalysisWindow()
+      {
+        var start = new DateTimePicker { Visible = false };
+        var end = new DateTimePicker { Visible = false };
+        Controls.AddRange(new Control[] { start, end, Month });
+        InitializeDateTime(start, end, Month);
+        InitializeErrorProvider(new ErrorProvider());
+      }
+      public bool Search() { return SetSearchCondition(); }
+    }
+
+    [Fact]
+    public void PersonalAnalysisOfAMonthFindsTheReadingsOfItsLastDay()
+    {
+      GlobalData.Setting.ManagerSection.measureDataSaveRangeMonth = 12;
+      Directory.CreateDirectory(Path.Combine(GlobalData.Setting.CommonSection.applicationDataFolder, "Database"));
+      DateTime month = AlcRecUtilityClass.GetSystemDate().Date.AddMonths(-1);
+      month = new DateTime(month.Year, month.Month, 1);
+      DateTime at = month.AddMonths(1).AddDays(-1).AddHours(10);
+      Assert.True(new RecDB.DB.BldMeasureWriteManager().BldMeasureAdd(1, new List<BldMeasureObject> { new BldMeasureObject {
+        member_id = "1001", sokutei_dateTime = at, receive_date = at, bld_hi = 128, bld_low = 82, bld_pulse = 70, sokutei_system_date = at.Date, system_date = at.Date } }));
+      using (var form = new AnalysisWindow())
+      {
+        form.Show();
+        form.Month.CurrentDateTime = month;
+        Assert.True(form.Search());
+        Assert.Equal(1, new RecDB.DB.BldMeasureReadManager().BldMeasureReadCount(form.BldPersonalAnalyzeSelectObj));
+      }
+    }
   }
 }
