@@ -83,6 +83,13 @@ namespace AlcRec.Tests
     }
 
     [Fact]
+    public void StoppingTheLeftAlarmBeforeItHasSoundedDoesNotThrow()
+    {
+      GlobalData.Setting.UnmeasredManageSection.isUsePrieventMeasrueLeft = true;
+      new UnmeasuredManagement().StopPreventMeasrueLeft();   // as the program's stop calls it
+    }
+
+    [Fact]
     public void TheReasonsOfTheSettingsFileAreWrittenWithTheirText()
     {
       GlobalData.SettingObj.UnmeasuredManageSection.unmeasuredReasonList = new List<reasonObject> { new reasonObject { useItem = true, reason = "出張", setScope = 1 } };
