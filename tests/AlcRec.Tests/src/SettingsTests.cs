@@ -184,6 +184,23 @@ namespace AlcRec.Tests
       Assert.False(File.Exists(Path.Combine(data, "setting", "SettingNotEnc.dat")));
     }
 
+    /// <summary>The main program's logic, which adjusts the settings when the detector reports another alcohol unit.</summary>
+    class UnitChange : AlcRec.ManagementLogic.AppManagememtClass_Base
+    {
+      public void Adjust() { _AdjustALCUnitSetting(); }
+    }
+
+    [Fact]
+    public void AChangeOfTheAlcoholUnitKeepsTheGuidanceLevelsThatStillExist()
+    {
+      FreshDataFolder();
+      GlobalData.Setting.InternationalSection.alcoholUnitStatus = 1;    // %BAC, five levels as mg/L
+      List<GuidanceMessage_Object> guidance = GlobalData.SettingObj.OptionSection.guidanceMessageList;
+      for (int i = 0; i < guidance.Count; i++) guidance[i].guidanceMessageLevel = (short)(i + 1);
+      using (var logic = new UnitChange()) logic.Adjust();
+      Assert.Equal(new short[] { 1, 2, 3 }, guidance.ConvertAll(g => g.guidanceMessageLevel));
+    }
+
     [Fact]
     public void ThePagesTheDemoEditionLocksDoNotOpen()
     {
