@@ -157,5 +157,18 @@ namespace AlcRec.Tests
       var list = new[] { "10", "1", "2" }.Select(cd => new BldMeasureObject { member_id = "1" + cd, group1_cd = cd }).ToList();
       Assert.Equal(new[] { "1", "2", "10" }, logic.SortBldMeasureObjectList(list, "group1_cd").Select(b => b.group1_cd));
     }
+
+    [Fact]
+    public void ThePairListKeepsTheAttendanceReasonOfEachDayThatHasNoLeaving()
+    {
+      // reasons registered for the unmeasured attendance (出勤) check of two days, with no leaving after either
+      DateTime day = AlcRecUtilityClass.GetSystemDate().AddDays(-2);
+      AlcMeasureObject Reason(DateTime d) => new AlcMeasureObject {
+        member_id = "104", member_name = "山田 104", sokutei_dateTime = d.AddHours(9), kinmu_kubun = 1, sokutei_way = 51, sokutei_endWay = 6,
+        misokutei_txt = "休暇", sokutei_system_date = d, system_date = d };
+      List<AlcMeasureInOutObject> pairs = new AlcRec.PurposeLogic.TyingControl(day, day.AddDays(2)).ConvertAlcMeasureInOutObject(
+        new List<AlcMeasureObject> { Reason(day), Reason(day.AddDays(1)) });
+      Assert.Equal(new[] { day, day.AddDays(1) }, pairs.Select(p => p.Common.sokutei_system_date));
+    }
   }
 }
