@@ -223,5 +223,18 @@ namespace AlcRec.Tests
       Assert.False(down.SelectRss(10));
       Assert.Equal(70001014, down.MsgObj_Monitor.cd);
     }
+
+    [Fact]
+    public void ANewsItemWithoutADescriptionIsTakenWithAnEmptyOne()
+    {
+      string feed = Path.Combine(data, "feed.xml");
+      File.WriteAllText(feed, "<?xml version=\"1.0\" encoding=\"utf-8\"?><rss version=\"2.0\"><channel><title>t</title><link>http://127.0.0.1/</link><description>d</description>"
+        + "<item><title>お知らせ1</title><link>http://127.0.0.1/1</link></item><item><title>お知らせ2</title><link>http://127.0.0.1/2</link><description>新版</description></item></channel></rss>");
+      GlobalData.Setting.RSSSection.rssURL = feed;
+      var rss = new SelectRssManagerClass();
+      Assert.True(rss.SelectRss(10));
+      Assert.Equal(new[] { "お知らせ1", "お知らせ2" }, rss.res.Select(r => r.strItemTitle));
+      Assert.Equal(new[] { "", "新版" }, rss.res.Select(r => r.strItemSummary));
+    }
   }
 }
