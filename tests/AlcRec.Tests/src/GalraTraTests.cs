@@ -5,6 +5,7 @@ using System.Linq;
 using System.Text;
 using System.Threading;
 using System.Windows.Forms;
+using GalraTra.FormLogic;
 using GalraTra.MainForm;
 using Microsoft.Win32;
 using Mono.Data.Sqlite;
@@ -204,6 +205,17 @@ namespace AlcRec.Tests
         "3|2024/05/01 10:00:02|警告|GalraTra.MainForm|Form_Main|Read||ファイルがありません|System.IO.FileNotFoundException: a.log\r\n   at X.Y()",
         "4|2024/05/02 09:00:00|異常||||99999995|99999995|",
       }, rows);
+    }
+
+    [Fact]
+    public void ALogLineWithACodeFollowedByTextWithoutParametersIsReadAsItsText()
+    {
+      string file = Path.Combine(Programs.TempFolder(), "20240503.log");
+      Write(file, "2024/05/03 08:00:00.000 [INFO ] - 12345678 件の測定結果を送信しました\r\n");
+
+      FromLog_Logic.listLogDataCnt = 1;
+      Assert.True(new FromLog_Logic().LogRead(file));
+      Assert.Equal("12345678 件の測定結果を送信しました", Assert.Single(FromLog_Logic.listLogObj).Log_Message);
     }
   }
 }
