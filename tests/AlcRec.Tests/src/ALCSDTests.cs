@@ -34,6 +34,28 @@ namespace AlcRec.Tests
     }
 
     [Fact]
+    public void StartsTheLinkProgramEvenWhenItsLogFolderCannotBeMade()
+    {
+      string app = Programs.TempFolder(), sd = Programs.TempFolder();
+      File.Copy(Path.Combine(Programs.Bin, "ALCSD_LINK.exe"), Path.Combine(app, "ALCSD_LINK.exe"));
+      File.Copy(Path.Combine(Programs.Bin, "alcsd.exe"), Path.Combine(sd, "alcsd.exe"));
+      File.WriteAllText(Path.Combine(sd, "log"), "");   // a file where the log folder would go
+      using (RegistryKey k = Registry.LocalMachine.CreateSubKey(Key))
+      {
+        k.SetValue("AppPath", app);
+      }
+      try
+      {
+        Programs.Run(Path.Combine(sd, "alcsd.exe"), "A1");
+      }
+      finally
+      {
+        Registry.LocalMachine.DeleteSubKeyTree(Key, false);
+      }
+      Assert.Equal(new[] { "A1" }, File.ReadAllLines(Path.Combine(app, "ALCSD_LINK.args")));
+    }
+
+    [Fact]
     public void WithoutAppPathStartsNothing()
     {
       Registry.LocalMachine.DeleteSubKeyTree(Key, false);
