@@ -26,6 +26,23 @@ namespace AlcRec.Tests
     }
 
     [Fact]
+    public void AnArgumentWithSpacesReachesTheProgramAsOneArgument()
+    {
+      string app = Programs.TempFolder();
+      File.Copy(Path.Combine(Programs.Bin, "ALCSD_LINK.exe"), Path.Combine(app, "RestartTarget.exe"));
+      Programs.Run(Path.Combine(Programs.Bin, "Restart.exe"), app, "RestartTarget", Programs.TempFolder(), "alcsd", "/srv/alc rec");
+      string args = Path.Combine(app, "ALCSD_LINK.args");
+      string[] received = new string[0];
+      for (int i = 0; i < 600 && received.Length < 2; i++)
+      {
+        System.Threading.Thread.Sleep(100);
+        try { received = File.ReadAllLines(args); } catch (IOException) { }
+      }
+      System.Threading.Thread.Sleep(500);
+      Assert.Equal(new[] { "alcsd", "/srv/alc rec" }, File.ReadAllLines(args));
+    }
+
+    [Fact]
     public void TooFewArgumentsOrAMissingFolderStartNothing()
     {
       string log = Programs.TempFolder();
