@@ -265,6 +265,17 @@ namespace AlcRec.Tests
     }
 
     [Fact]
+    public void AFailedAtOnceRequestIsAnsweredAsAnAtOnceError()
+    {
+      RunLink(Db(), (master, measure) =>
+      {
+        RecDataLinkServers.Sql("DROP TABLE " + id + "m");
+        Assert.True(RecDataLinkServers.Recorder.SendRecDataLinkRequest("atonce"));
+        Assert.Equal("atonce|error", Answer());
+      });
+    }
+
+    [Fact]
     public void TheSettingsScreensConnectionTestsNameTheFault()
     {
       GlobalLink.Log.SLC = new SystemLogClass();
