@@ -242,6 +242,28 @@ namespace AlcRec.Tests
     }
 
     [Fact]
+    public async Task AFeedItemWithoutADescriptionIsReadWithAnEmptySummary()
+    {
+      string url = "http://127.0.0.1:" + FreePort() + "/";
+      var server = new HttpListener();
+      server.Prefixes.Add(url);
+      server.Start();
+      Task serving = Task.Run(() =>
+      {
+        HttpListenerContext c = server.GetContext();
+        byte[] body = Encoding.UTF8.GetBytes("<?xml version='1.0' encoding='utf-8'?><rss version='2.0'><channel><title>t</title><link>http://127.0.0.1/</link><description>d</description><item><title>記事1</title><link>http://127.0.0.1/news/1</link></item></channel></rss>");
+        c.Response.OutputStream.Write(body, 0, body.Length);
+        c.Response.Close();
+      });
+      var items = new List<RssObject>();
+      Assert.True(new TDRssManagerClass().TDSelectRss(url + "feed.xml", ref items, 1, 5));
+      await serving;
+      server.Close();
+      Assert.Equal("記事1", Assert.Single(items).strItemTitle);
+      Assert.Equal("", items[0].strItemSummary);
+    }
+
+    [Fact]
     public void AnUnreachableFeedFails()
     {
       var items = new List<RssObject>();
