@@ -79,6 +79,21 @@ namespace AlcRec.Tests
       Assert.DoesNotContain("from another class", text);
     }
 
+    class Formats : MsgConstBasicClass
+    {
+      public Formats() { _msgDic.Add(70000010, new MsgRecordObject { msg = "member {0} at {1}." }); }
+    }
+
+    [Fact]
+    public void ANullArgumentOfARegisteredTextIsLoggedAsEmptyText()
+    {
+      Assert.NotNull(SystemLog.DataFolder);
+      var log = new SystemLogClass();
+      log.SetMessegeConst(new Formats());
+      log.ErrorExceptionFormat(70000010, new IOException("disk"), "M001", null);
+      Assert.Contains("ERROR member M001 at .", SystemLog.Text());
+    }
+
     [Fact]
     public void WithoutATableTheNumberAndArgumentsAreLogged()
     {
