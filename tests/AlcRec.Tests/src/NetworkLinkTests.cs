@@ -18,7 +18,7 @@ using Xunit;
 namespace AlcRec.Tests
 {
   /// <summary>
-  /// The main program's links to other machines (issue 20), joined as AppManagememtClass joins them: the TCP
+  /// The main program's links to other machines, joined as AppManagememtClass joins them: the TCP
   /// merge of results and members between a sending PC and its base (TcpStartLogic's servers and clients on
   /// the ports of the settings, QueueLogic_TcpRes_RecvAlc's store), and the signal tower a finished check
   /// rings (SokuteiResultRecieveCompMedia, over the settings file's tower levels).

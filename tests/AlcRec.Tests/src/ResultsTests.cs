@@ -11,7 +11,7 @@ using Xunit;
 
 namespace AlcRec.Tests
 {
-  /// <summary>Results as the main window shows them (issue 17): results written through RecDB, read back
+  /// <summary>Results as the main window shows them: results written through RecDB, read back
   /// as the start reads today's checks, and drawn in the main window's list of today's results.</summary>
   public class ResultsTests : IDisposable
   {

@@ -13,7 +13,7 @@ using Xunit;
 namespace AlcRec.Tests
 {
   /// <summary>
-  /// The unmeasured list (issue 17) as 001 joins it: the members with no check today listed by
+  /// The unmeasured list as 001 joins it: the members with no check today listed by
   /// UnmeasuredManagement (MisokuteiStartLogic), a reason confirmed and written as 理由登録 does
   /// (SelfLogic_UnmeasureRegist_Main), the list rebuilt; where the main window puts the list.
   /// </summary>
