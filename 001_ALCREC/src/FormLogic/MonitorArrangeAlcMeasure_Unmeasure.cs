@@ -126,8 +126,8 @@ namespace AlcRec.FormLogic
                         // counts as empty.
                         return list.FindAll(o =>
                             (group_type == 1
-                                ? !string.IsNullOrEmpty(((MisokuteiObject_Base)o).group1_cd) && !((MisokuteiObject_Base)o).group1_cd.Equals("0")
-                                : !string.IsNullOrEmpty(((MisokuteiObject_Base)o).group2_cd) && !((MisokuteiObject_Base)o).group2_cd.Equals("0")));
+                                ? !string.IsNullOrEmpty(o.group1_cd) && !o.group1_cd.Equals("0")
+                                : !string.IsNullOrEmpty(o.group2_cd) && !o.group2_cd.Equals("0")));
                     case -1: //フィルタ無し(描画無し)
                         return list;
                     case 0: //フィルタ無し（全件）
@@ -142,8 +142,8 @@ namespace AlcRec.FormLogic
             }
             return list.FindAll(o =>
                 (group_type == 1
-                    ? ((MisokuteiObject_Base)o).group1_cd_Name.Equals(groupFilter)
-                    : ((MisokuteiObject_Base)o).group2_cd_Name.Equals(groupFilter)));
+                    ? o.group1_cd_Name.Equals(groupFilter)
+                    : o.group2_cd_Name.Equals(groupFilter)));
         }
 
 

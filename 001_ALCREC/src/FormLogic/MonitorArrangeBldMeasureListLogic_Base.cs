@@ -149,7 +149,7 @@ namespace AlcRec.FormLogic
                     case -2: //【全て】の場合
                         // "All" keeps only records with a real code: not "0" and not null or
                         // empty.
-                        listRet = list.FindAll(o => group_type == 1 ? ((!string.IsNullOrEmpty(((BldMeasureObject_Base)o).group1_cd)) && (!((BldMeasureObject_Base)o).group1_cd.Equals("0"))) : ((!string.IsNullOrEmpty(((BldMeasureObject_Base)o).group2_cd)) && (!((BldMeasureObject_Base)o).group2_cd.Equals("0"))));
+                        listRet = list.FindAll(o => group_type == 1 ? ((!string.IsNullOrEmpty(o.group1_cd)) && (!o.group1_cd.Equals("0"))) : ((!string.IsNullOrEmpty(o.group2_cd)) && (!o.group2_cd.Equals("0"))));
                         return listRet;
 
                     case -1: //【名称表示設定】の場合
@@ -166,7 +166,7 @@ namespace AlcRec.FormLogic
                 }
             }
             //対象分類の名称検索
-            listRet = list.FindAll(o => group_type == 1 ? (((BldMeasureObject_Base)o).group1_Name.Equals(groupFilter)) : (((BldMeasureObject_Base)o).group2_Name.Equals(groupFilter)));
+            listRet = list.FindAll(o => group_type == 1 ? (o.group1_Name.Equals(groupFilter)) : (o.group2_Name.Equals(groupFilter)));
             return listRet;
         }
 
