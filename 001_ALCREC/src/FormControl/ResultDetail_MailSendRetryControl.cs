@@ -665,12 +665,12 @@ namespace AlcRec.FormControl
                     {
                         // The mail_type column exists only when blood is enabled. A row whose type
                         // is neither "ア", "ア・血" nor "血" sends nothing.
-                        if (((DataGridView)dataGridView_SelectRegisterEmail).Columns[0].Name == "mail_type")
+                        if (dataGridView_SelectRegisterEmail.Columns[0].Name == "mail_type")
                         {
                             //呼気検査の検査結果を送信時に、
                             //使用する種類が含まれている場合
-                            if (((DataGridView)dataGridView_SelectRegisterEmail).Rows[e.RowIndex].Cells["mail_type"].Value.ToString() == "ア" ||
-                                ((DataGridView)dataGridView_SelectRegisterEmail).Rows[e.RowIndex].Cells["mail_type"].Value.ToString() == "ア・血")
+                            if (dataGridView_SelectRegisterEmail.Rows[e.RowIndex].Cells["mail_type"].Value.ToString() == "ア" ||
+                                dataGridView_SelectRegisterEmail.Rows[e.RowIndex].Cells["mail_type"].Value.ToString() == "ア・血")
                             {
                                 isAlcMeasureResult = true;
                                 selectedRowIndex = e.RowIndex;
@@ -678,7 +678,7 @@ namespace AlcRec.FormControl
                             }
                             //血中ペッグ検査の検査結果を送信時に、
                             //使用する種類が含まれている場合
-                            else if (((DataGridView)dataGridView_SelectRegisterEmail).Rows[e.RowIndex].Cells["mail_type"].Value.ToString() == "血")
+                            else if (dataGridView_SelectRegisterEmail.Rows[e.RowIndex].Cells["mail_type"].Value.ToString() == "血")
                             {
                                 isBldMeasurePeggingResult = true;
                                 selectedRowIndex = e.RowIndex;

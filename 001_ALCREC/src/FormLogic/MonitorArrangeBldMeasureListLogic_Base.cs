@@ -193,7 +193,7 @@ namespace AlcRec.FormLogic
             SortedList sortTable = new SortedList();
             // sortKey must match the SORTKEY of a grid entry, or item is null and the next line
             // throws.
-            BldMesGridInfo_base item = (BldMesGridInfo_base)GRID.List.Find(o => o.SORTKEY.Equals(sortKey));
+            BldMesGridInfo_base item = GRID.List.Find(o => o.SORTKEY.Equals(sortKey));
             System.Reflection.PropertyInfo propertyInfo = typeof(BldMeasureObject).GetProperty((item).DATAPROPERTYNAME);
             for (int i = 0; i < orderList.Count; i++)
             {

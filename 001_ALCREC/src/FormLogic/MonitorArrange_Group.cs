@@ -41,7 +41,7 @@ namespace AlcRec.FormLogic
                 _allGroupObjectList.Clear();
                 _monitorGroupObjectList.Clear();
 
-                _allGroupObjectList = (List<GroupObject>)value;
+                _allGroupObjectList = value;
                 _monitorGroupObjectList = _allGroupObjectList;
             }
         }
@@ -66,7 +66,7 @@ namespace AlcRec.FormLogic
         public virtual List<GroupObject> SortGroupObjectList(List<GroupObject> orderList, string sortKey)
         {
             SortedList sortTable = new SortedList();
-            MesGridInfo_base item = (MesGridInfo_base)GRID.List.Find(o => o.SORTKEY.Equals(sortKey));
+            MesGridInfo_base item = GRID.List.Find(o => o.SORTKEY.Equals(sortKey));
             PropertyInfo propertyInfo = typeof(GroupObject).GetProperty((item).DATAPROPERTYNAME);
 
             for (int i = 0; i < orderList.Count; i++)

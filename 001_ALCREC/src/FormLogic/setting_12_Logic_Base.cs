@@ -1659,7 +1659,7 @@ namespace AlcRec.FormLogic
                             _ctrl.checkBox_UseGroupMail.Checked = false;
                             break;
                         case 2:
-                            _cb.Checked = (bool)_oldFlag;
+                            _cb.Checked = _oldFlag;
                             return;
                     }
                 }

@@ -841,7 +841,7 @@ namespace AlcRec.FormLogic
                 csv.isOutPutExtensionMachineData = o.Key == 1 ? true : false;
                 csv.measerCompletedCSVFolder = folder;
                 csv.CSVOutputTiming = (short)outTime;
-                csv.measureCompletedCSVObjectCd = (int)outCsv;
+                csv.measureCompletedCSVObjectCd = outCsv;
                 csv.SrvLoginID = srvId;
                 csv.SrvLoginPass = srvPass;
                 measureCompletedCSVOutputList.Add(csv);
