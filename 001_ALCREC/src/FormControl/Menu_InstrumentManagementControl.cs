@@ -113,7 +113,7 @@ namespace AlcRec.FormControl
         protected virtual void OpenLoginDialog()
         {
             login = new Menu_LoginControl();
-            ToolStripControlHost hostLogin = new ToolStripControlHost((Control)login);
+            ToolStripControlHost hostLogin = new ToolStripControlHost(login);
             hostLogin.Margin = Padding.Empty;
             hostLogin.Padding = Padding.Empty;
             ToolStripDropDown dropLogin = new ToolStripDropDown();
@@ -201,7 +201,7 @@ namespace AlcRec.FormControl
             Menu_Sub_AdvanceCheckControl advance = new Menu_Sub_AdvanceCheckControl();
             // The popup reports its chosen options back through TestEvent.
             advance.FormLogicExecuteTestEvent = TestEvent;
-            ToolStripControlHost host = new ToolStripControlHost((Control)advance);
+            ToolStripControlHost host = new ToolStripControlHost(advance);
             host.Margin = Padding.Empty;
             host.Padding = Padding.Empty;
             drop.Items.Add(host);

@@ -43,7 +43,7 @@ namespace AlcRec.FormLogic
                     using (Bitmap image = new Bitmap((Image)obj))
                     // Example: a 100-pixel-wide cell puts the image at X+43, spanning X+43 to
                     // X+57.
-                    g.DrawImage((Image)image, 
+                    g.DrawImage(image, 
                         cellBounds.X + (cellBounds.Width / 2 - 7),
                         cellBounds.Y + 8,
                         14,

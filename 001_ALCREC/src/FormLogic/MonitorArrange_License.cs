@@ -73,7 +73,7 @@ namespace AlcRec.FormLogic
                     case "member_id":
                         // Every key ends with the six-digit position so that keys stay unique,
                         // since SortedList.Add throws on a duplicate key.
-                        tempOrderList.Add((orderList[i] as MemberPKObject).member_id_spAdd + string.Format("{0:D6}", i), orderList[i]);
+                        tempOrderList.Add(orderList[i].member_id_spAdd + string.Format("{0:D6}", i), orderList[i]);
                         break;
                     case "member_name":
                         tempOrderList.Add(this.CreateNameSortString(orderList[i].member_id, orderList[i].member_name, orderList[i].member_kana, true, i), orderList[i]);
