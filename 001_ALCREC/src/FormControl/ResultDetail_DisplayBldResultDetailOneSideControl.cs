@@ -249,7 +249,7 @@ namespace AlcRec.FormControl
             // a separator at index 10 stays at the start of the time text. Remove(10) throws
             // unless bld_dateTime_str is longer than 10 characters.
             label_Detail_Date.Text = _paintmeasureObject != null
-                ? _paintmeasureObject.bld_dateTime_str.ToString().Remove(10)
+                ? _paintmeasureObject.bld_dateTime_str.Remove(10)
                 : string.Empty;
             label_Detail_Date.ForeColor = _paintmeasureObject != null
                 ? _paintmeasureObject.bld_place_fontColor
@@ -257,7 +257,7 @@ namespace AlcRec.FormControl
             // 時刻
             panel_Item_Time.Visible = true;
             label_Detail_Time.Text = _paintmeasureObject != null
-                ? _paintmeasureObject.bld_dateTime_str.ToString().Remove(0, 10)
+                ? _paintmeasureObject.bld_dateTime_str.Remove(0, 10)
                 : string.Empty;
             label_Detail_Time.ForeColor = _paintmeasureObject != null
                 ? _paintmeasureObject.bld_place_fontColor
@@ -275,7 +275,7 @@ namespace AlcRec.FormControl
             panel_Item_LicenseExpire.Visible = GlobalData.Setting.CommonSection.isUseLicInfo;
             // The row follows isUseLicInfo, the same flag RefreshSetting and the stripe lists use.
             label_Item_LicenseExpire.Text = _paintmeasureObject != null
-                ? _paintmeasureObject.bld_licLimitDays_str.ToString()
+                ? _paintmeasureObject.bld_licLimitDays_str
                 : string.Empty;
             label_Item_LicenseExpire.ForeColor = _paintmeasureObject != null
                 ? _paintmeasureObject.bld_place_fontColor

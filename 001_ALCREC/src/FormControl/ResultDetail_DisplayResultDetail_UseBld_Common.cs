@@ -268,7 +268,7 @@ namespace AlcRec.FormControl
                 {
                     Name = "bld_pulse_str",
                     Title = "脈拍",
-                    Value = measureObject != null ? measureObject.bld_pulse_str.ToString() : string.Empty,
+                    Value = measureObject != null ? measureObject.bld_pulse_str : string.Empty,
                     Visible = true,
                     Back = measureObject != null ? measureObject.pulse_amikake_back_detail(2) : Color.Empty,
                 });
@@ -276,21 +276,21 @@ namespace AlcRec.FormControl
                 {
                     Name = "sokutei_date_str",
                     Title = "日付",
-                    Value = measureObject != null ? measureObject.sokutei_date_str.ToString() : string.Empty,
+                    Value = measureObject != null ? measureObject.sokutei_date_str : string.Empty,
                     Visible = true
                 });
             info.Add(new PanelInfo()
                 {
                     Name = "sokutei_time_str",
                     Title = "時刻",
-                    Value = measureObject != null ? measureObject.sokutei_time_str.ToString() : string.Empty,
+                    Value = measureObject != null ? measureObject.sokutei_time_str : string.Empty,
                     Visible = true
                 });
             info.Add(new PanelInfo()
                 {
                     Name = "sokutei_place_str",
                     Title = "測定場所",
-                    Value = measureObject != null ? measureObject.sokutei_place_str.ToString() : string.Empty,
+                    Value = measureObject != null ? measureObject.sokutei_place_str : string.Empty,
                     Visible = true,
                     Fore = measureObject != null ? measureObject.sokutei_place_fontColor : Color.Empty,
                     Height = 60

@@ -258,13 +258,13 @@ namespace AlcRec.FormControl
             //
             panel_Item_Date.Visible = true;
             label_Detail_Date.Text = _paintmeasureObject != null ?
-                _paintmeasureObject.bld_dateTime_str.ToString().Remove(10) : string.Empty;
+                _paintmeasureObject.bld_dateTime_str.Remove(10) : string.Empty;
             label_Detail_Date.ForeColor = _paintmeasureObject != null ?
                 _paintmeasureObject.bld_place_fontColor : Color.Empty;
             //
             panel_Item_Time.Visible = true;
             label_Detail_Time.Text = _paintmeasureObject != null ?
-                _paintmeasureObject.bld_dateTime_str.ToString().Remove(0, 10) : string.Empty;
+                _paintmeasureObject.bld_dateTime_str.Remove(0, 10) : string.Empty;
             label_Detail_Time.ForeColor = _paintmeasureObject != null ?
                 _paintmeasureObject.bld_place_fontColor : Color.Empty;
             //
@@ -276,7 +276,7 @@ namespace AlcRec.FormControl
             //
             panel_Item_LicenseExpire.Visible = GlobalData.Setting.CommonSection.isUseLicInfo;
             label_Item_LicenseExpire.Text = _paintmeasureObject != null ?
-                _paintmeasureObject.bld_licLimitDays_str.ToString() : string.Empty;
+                _paintmeasureObject.bld_licLimitDays_str : string.Empty;
             label_Item_LicenseExpire.ForeColor = _paintmeasureObject != null ?
                 _paintmeasureObject.bld_place_fontColor : Color.Empty;
             //
