@@ -426,8 +426,7 @@ namespace AlcRec.FormLogic
     {
         public virtual MasterGridInfo GetValue()
         {
-            MasterGridInfo MasterGrid = new MasterGridInfo();
-            return MasterGrid;
+            return new MasterGridInfo();
         }
     }
 }

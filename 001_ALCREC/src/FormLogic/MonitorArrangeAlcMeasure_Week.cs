@@ -411,8 +411,7 @@ namespace AlcRec.FormLogic
         {
             public virtual int Compare(string x, string y)
             {
-                int result = String.CompareOrdinal(x, y);
-                return result;
+                return String.CompareOrdinal(x, y);
             }
         }
 

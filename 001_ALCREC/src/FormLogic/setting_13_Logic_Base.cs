@@ -381,8 +381,7 @@ namespace AlcRec.FormLogic
             // validates several of those properties rather than the controls. Returns true when no
             // error was found.
             _SetControlToData();
-            bool _err = _ErrorCheck();
-            return _err;
+            return _ErrorCheck();
         }
 
         /// <summary>
