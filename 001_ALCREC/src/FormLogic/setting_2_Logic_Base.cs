@@ -2584,8 +2584,8 @@ namespace AlcRec.FormLogic
                 int dupCnt = decisionLevelList.Count; // 判定リスト総数
                 // Duplicate names are counted after Trim, so "B" and "B " clash. Names are
                 // compared case-sensitively.
-                var hoge = decisionLevelList.Select(L => L.name).Distinct(); // 判定リストのnameのみ取りだした配列を重複削除
-                int dCnt = hoge.Count<string>();          // 重複を削除してもう一度判定す
+                var distinctNames = decisionLevelList.Select(L => L.name).Distinct(); // 判定リストのnameのみ取りだした配列を重複削除
+                int dCnt = distinctNames.Count<string>();          // 重複を削除してもう一度判定す
                 if (dupCnt != dCnt)
                 {   // 判定値に重複があれば
                     _msgObj.cd = 97002074;
@@ -2740,8 +2740,8 @@ namespace AlcRec.FormLogic
 
                 // 同一判定レベルのチェック
                 int dupCnt = decisionLevelList.Count; // 判定リスト総数
-                var hoge = decisionLevelList.Select(L => L.name).Distinct(); // 判定リストのnameのみ取りだした配列を重複削除
-                int dCnt = hoge.Count<string>();          // 重複を削除してもう一度判定す
+                var distinctNames = decisionLevelList.Select(L => L.name).Distinct(); // 判定リストのnameのみ取りだした配列を重複削除
+                int dCnt = distinctNames.Count<string>();          // 重複を削除してもう一度判定す
                 if (dupCnt != dCnt)
                 {   // 判定値に重複があれば
                     isError = false;
