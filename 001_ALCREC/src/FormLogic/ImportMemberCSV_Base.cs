@@ -110,7 +110,7 @@ namespace AlcRec.FormLogic
 				// 取込方式
 				var list1 = new List<KeyValuePair>();
 				// Only key 3 (replace) is offered in this layout, so _mode can only be 3 here.
-				list1.Add(new KeyValuePair((short)3, "入替"));
+				list1.Add(new KeyValuePair(3, "入替"));
 				_frm.comboBox_SelectImportType.DataSource = list1;
 				ControlLogic.ComboListSelIndex(_frm.comboBox_SelectImportType, 4);
 				// 基本書式隠し
@@ -135,7 +135,7 @@ namespace AlcRec.FormLogic
 				GlobalData.Setting.CSVSection.crewListCSVFormatCd = (Int16)101;
 				// 取込方式
 				var list1 = new List<KeyValuePair>();
-				list1.Add(new KeyValuePair((short)3, "入替"));
+				list1.Add(new KeyValuePair(3, "入替"));
 				_frm.comboBox_SelectImportType.DataSource = list1;
 				ControlLogic.ComboListSelIndex(_frm.comboBox_SelectImportType, 4);
 
@@ -156,13 +156,13 @@ namespace AlcRec.FormLogic
 				{
 					// Optional types 137 and 140 are listed only when their features are enabled.
 					// _ViewFilter and CSVImportStart treat these codes specially.
-					keyvalue = new KeyValuePair((short)137, "137");
+					keyvalue = new KeyValuePair(137, "137");
 					_csvTypeList.Add(keyvalue);
 				}
 				//メンテナンス変更によるグループ１対応
 				if (GlobalData.Setting.GroupSection.isUseGroup1)
 				{
-					keyvalue = new KeyValuePair((short)140, "140");
+					keyvalue = new KeyValuePair(140, "140");
 					_csvTypeList.Add(keyvalue);
 				}
 
@@ -173,11 +173,11 @@ namespace AlcRec.FormLogic
 				var list1 = new List<KeyValuePair>();
 				// The keys must stay 0 to 4. ComboBoxChanged, _BindingCurrentMaster (keys below 3
 				// keep unlisted members) and _ViewFilter switch on these numbers.
-				list1.Add(new KeyValuePair((short)0, "追加"));
-				list1.Add(new KeyValuePair((short)1, "更新 - [現在の登録内容を優先]"));
-				list1.Add(new KeyValuePair((short)2, "更新 - [CSVファイルの内容を優先]"));
-				list1.Add(new KeyValuePair((short)3, "入替 - [現在の登録内容を優先]"));
-				list1.Add(new KeyValuePair((short)4, "入替 - [CSVファイルの内容を優先]"));
+				list1.Add(new KeyValuePair(0, "追加"));
+				list1.Add(new KeyValuePair(1, "更新 - [現在の登録内容を優先]"));
+				list1.Add(new KeyValuePair(2, "更新 - [CSVファイルの内容を優先]"));
+				list1.Add(new KeyValuePair(3, "入替 - [現在の登録内容を優先]"));
+				list1.Add(new KeyValuePair(4, "入替 - [CSVファイルの内容を優先]"));
 				_frm.comboBox_SelectImportType.DataSource =list1;
 			}
 			// Binding raises SelectedIndexChanged before _SetEventDelegate runs, so the format

@@ -479,18 +479,18 @@ namespace AlcRec.FormLogic
             _ctrl.comboBox_CSVAutomaticallyRegistErrorCheck.DataSource = _lstErrorCheckMode;
 
             List<KeyValuePair> _lstTCPType = new List<KeyValuePair>();
-            _lstTCPType.Add(new KeyValuePair((short)1, "測定者登録情報を集約（親機として使用）する"));
-            _lstTCPType.Add(new KeyValuePair((short)2, "測定者登録情報を送信（子機として使用）する"));
+            _lstTCPType.Add(new KeyValuePair(1, "測定者登録情報を集約（親機として使用）する"));
+            _lstTCPType.Add(new KeyValuePair(2, "測定者登録情報を送信（子機として使用）する"));
             _ctrl.comboBox_SelectTCPMasterBaseOrExtension.DataSource = _lstTCPType;
 
             List<KeyValuePair> _lstDataType = new List<KeyValuePair>();
-            _lstDataType.Add(new KeyValuePair((short)1, "測定結果を集約（親機として使用）する"));
-            _lstDataType.Add(new KeyValuePair((short)2, "測定結果を送信（子機として使用）する"));
+            _lstDataType.Add(new KeyValuePair(1, "測定結果を集約（親機として使用）する"));
+            _lstDataType.Add(new KeyValuePair(2, "測定結果を送信（子機として使用）する"));
             // Option 3 is offered only when different-segment communication is enabled. A stored
             // value of 3 without that setting has no matching entry.
             if (GlobalData.Setting.TCPDataMargeSection.isUseDifferentSegmentCommunication)
             {
-                _lstDataType.Add(new KeyValuePair((short)3, "測定結果を集約し、別の集約先へ送信する"));
+                _lstDataType.Add(new KeyValuePair(3, "測定結果を集約し、別の集約先へ送信する"));
             }
             _ctrl.comboBox_SelectBaseMachineOrExtensionMachine.DataSource = _lstDataType;
         }
