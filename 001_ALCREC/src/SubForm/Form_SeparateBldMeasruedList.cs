@@ -39,7 +39,7 @@ namespace AlcRec.SubForm
 		/// <summary>
 		/// -1 keeps the countdown idle until InitializeTimer or SetPop_Message arms it.
 		/// </summary>
-		protected int _errorMessageTimerCnt = (int)(-1);
+		protected int _errorMessageTimerCnt = -1;
 
 		protected RecCore.SubForm.Form_MsgPopup _msgPopForm;
 		protected TDUtil.FormLogic.FormPositionControl _fpc = new TDUtil.FormLogic.FormPositionControl();
@@ -153,18 +153,18 @@ namespace AlcRec.SubForm
 		/// </summary>
 		protected virtual void timer_Clock_Tick(object sender, EventArgs e)
 		{
-			if (this._errorMessageTimerCnt > (int)0)
+			if (this._errorMessageTimerCnt > 0)
 			{
 				this._errorMessageTimerCnt--;
 			}
 			// Gives subclasses a hook one tick (250 ms) before the message event fires.
-			if (this._errorMessageTimerCnt == (int)(1))
+			if (this._errorMessageTimerCnt == 1)
 			{
 				this.ErrorMessageTimerPreEvent();
 			}
 			// The counter stays at 0 until something resets it. An override of
 			// ErrorMessageTimerEvent that skips SetPop_Message would make this fire on every tick.
-			if (this._errorMessageTimerCnt == (int)(0))
+			if (this._errorMessageTimerCnt == 0)
 			{
 				this.ErrorMessageTimerEvent();
 			}
@@ -198,13 +198,13 @@ namespace AlcRec.SubForm
 		/// </summary>
 		protected virtual void SetPop_Message(MsgMonitorObject msgMonitorObj)
 		{
-			if (msgMonitorObj.lv == (int)(-1))
+			if (msgMonitorObj.lv == -1)
 			{
 				if (_msgPopForm != null)
 				{
 					this._msgPopForm.Visible = false;
 				}
-				this._errorMessageTimerCnt = (int)(8);
+				this._errorMessageTimerCnt = 8;
 			}
 			else
 			{
@@ -234,7 +234,7 @@ namespace AlcRec.SubForm
 			}
 			// Both branches end here, so the counter is always 20 afterwards: 20 ticks × 250 ms =
 			// 5 s until ErrorMessageTimerEvent.
-			this._errorMessageTimerCnt = (int)(20);
+			this._errorMessageTimerCnt = 20;
 		}
 		public virtual void InitializeForm()
 		{
