@@ -90,7 +90,7 @@ namespace AlcRec.MainForm
             int wMisokuteiReason = 80;
             // A displayBldFormat of 0 uses the narrower 50 px default. Any other value uses 68 px,
             // matching the separate "_Num_" width setting.
-            int wBldPressure = (((CommonSectionObject_Base)GlobalData.Setting.CommonSection).displayBldFormat == 0) ? 50 : 68;
+            int wBldPressure = (GlobalData.Setting.CommonSection.displayBldFormat == 0) ? 50 : 68;
 
             int wPLS = 48;
             int wTaion = 48;
@@ -151,8 +151,8 @@ namespace AlcRec.MainForm
                 new MesGridInfo_base { INDEX = GRID_ORDER_Base.KINMU_KUBUN
                                        , DATAPROPERTYNAME = "kinmu_kubun_str"
                                        , SORTKEY = "kinmu_kubun"
-                                       , TITLE = AlcMeasureObject_Base.inOutNameArray[(int)((AttendanceLeavingSectionObject_Base)GlobalData.Setting.AttendanceLeavingSection).attendanceLeavingItemName]
-                                       , TITLESETTING = () => { return AlcMeasureObject_Base.inOutNameArray[(int)((AttendanceLeavingSectionObject_Base)GlobalData.Setting.AttendanceLeavingSection).attendanceLeavingItemName]; }
+                                       , TITLE = AlcMeasureObject_Base.inOutNameArray[(int)GlobalData.Setting.AttendanceLeavingSection.attendanceLeavingItemName]
+                                       , TITLESETTING = () => { return AlcMeasureObject_Base.inOutNameArray[(int)GlobalData.Setting.AttendanceLeavingSection.attendanceLeavingItemName]; }
                                        , VISIBLE = false
                                        , WIDTH = wKinmuKubun
                                        , ALIGNMENT = DataGridViewContentAlignment.MiddleCenter
@@ -207,14 +207,14 @@ namespace AlcRec.MainForm
                                        , SETTING = "DataDraw_Main_Form_MeasureList_MisokuteiReason_Width" },
                 new MesGridInfo_base { INDEX = GRID_ORDER_Base.BLOOD_PLEASURE
                                        , DATAPROPERTYNAME = "bld_str"
-                                       , SORT = ((CommonSectionObject_Base)GlobalData.Setting.CommonSection).displayBldFormat == 0
+                                       , SORT = GlobalData.Setting.CommonSection.displayBldFormat == 0
                                        , SORTKEY = "bld_str"
                                        , TITLE = "血圧"
-                                       , VISIBLE = ((CommonSectionObject_Base)GlobalData.Setting.CommonSection).isUseingBldData
+                                       , VISIBLE = GlobalData.Setting.CommonSection.isUseingBldData
                                        , WIDTH = wBldPressure
                                        , ALIGNMENT = DataGridViewContentAlignment.MiddleCenter
                                        , TYPE = typeof(DataGridViewTextBoxColumn)
-                                       , SETTING = ((CommonSectionObject_Base)GlobalData.Setting.CommonSection).displayBldFormat == 0
+                                       , SETTING = GlobalData.Setting.CommonSection.displayBldFormat == 0
                                                    ? "DataDraw_Main_Form_MeasureList_BloodPleasure_Width"
                                                    : "DataDraw_Main_Form_MeasureList_BloodPleasure_Num_Width" },
                 new MesGridInfo_base { INDEX = GRID_ORDER_Base.PLS
@@ -222,17 +222,17 @@ namespace AlcRec.MainForm
                                        , SORT = false
                                        , SORTKEY = "bld_pulse_str"
                                        , TITLE = "脈拍"
-                                       , VISIBLE = ((CommonSectionObject_Base)GlobalData.Setting.CommonSection).isUsingPulseData
+                                       , VISIBLE = GlobalData.Setting.CommonSection.isUsingPulseData
                                        , WIDTH = wPLS
                                        , ALIGNMENT = DataGridViewContentAlignment.MiddleCenter
                                        , TYPE = typeof(DataGridViewTextBoxColumn)
                                        , SETTING = "DataDraw_Main_Form_MeasureList_PLS_Width" },
                 new MesGridInfo_base { INDEX = GRID_ORDER_Base.TAION
                                        , DATAPROPERTYNAME = "bld_taion_str"
-                                       , SORT = ((TemperatureSectionObject_Base)GlobalData.Setting.TemperatureSection).displayTemperatureFormat == 0
+                                       , SORT = GlobalData.Setting.TemperatureSection.displayTemperatureFormat == 0
                                        , SORTKEY = "bld_taion_str"
                                        , TITLE = "体温"
-                                       , VISIBLE = ((TemperatureSectionObject_Base)GlobalData.Setting.TemperatureSection).isUsingTemperatureData
+                                       , VISIBLE = GlobalData.Setting.TemperatureSection.isUsingTemperatureData
                                        , WIDTH = wTaion
                                        , ALIGNMENT = DataGridViewContentAlignment.MiddleCenter
                                        , TYPE = typeof(DataGridViewTextBoxColumn)
@@ -240,8 +240,8 @@ namespace AlcRec.MainForm
                 new MesGridInfo_base { INDEX = GRID_ORDER_Base.GROUP_1
                                        , DATAPROPERTYNAME = "group1_cd_Name"
                                        , SORTKEY = "group1_cd"
-                                       , TITLE = ((GroupSectionObject_Base)GlobalData.Setting.GroupSection).Group1Name
-                                       , TITLESETTING = () => { return ((GroupSectionObject_Base)GlobalData.Setting.GroupSection).Group1Name; }
+                                       , TITLE = GlobalData.Setting.GroupSection.Group1Name
+                                       , TITLESETTING = () => { return GlobalData.Setting.GroupSection.Group1Name; }
                                        , VISIBLE = false
                                        , WIDTH = wGroup1
                                        , ALIGNMENT = DataGridViewContentAlignment.MiddleCenter
@@ -250,8 +250,8 @@ namespace AlcRec.MainForm
                 new MesGridInfo_base { INDEX = GRID_ORDER_Base.GROUP_2
                                        , DATAPROPERTYNAME = "group2_cd_Name"
                                        , SORTKEY = "group2_cd"
-                                       , TITLE = ((GroupSectionObject_Base)GlobalData.Setting.GroupSection).Group2Name
-                                       , TITLESETTING = () => { return ((GroupSectionObject_Base)GlobalData.Setting.GroupSection).Group2Name; }
+                                       , TITLE = GlobalData.Setting.GroupSection.Group2Name
+                                       , TITLESETTING = () => { return GlobalData.Setting.GroupSection.Group2Name; }
                                        , VISIBLE = false
                                        , WIDTH = wGroup2
                                        , ALIGNMENT = DataGridViewContentAlignment.MiddleCenter
@@ -369,8 +369,8 @@ namespace AlcRec.MainForm
             // these paths copies filter1 into a new list, so later filtering and sorting never
             // reorder the caller's list.
             if (!isTrimCount
-                || ((MonitorSectionObject_Base)GlobalData.Setting.MonitorSection).displayMode_ForEmailCd == (int)MonitorSection.DisplayModeType.TENKO_INSTRUCTION_ONE_WAY
-                || measureObjList.Count <= ((MonitorSectionObject_Base)GlobalData.Setting.MonitorSection).displayResultTotalRangeNum)
+                || GlobalData.Setting.MonitorSection.displayMode_ForEmailCd == (int)MonitorSection.DisplayModeType.TENKO_INSTRUCTION_ONE_WAY
+                || measureObjList.Count <= GlobalData.Setting.MonitorSection.displayResultTotalRangeNum)
             {
                 filter2 = new List<AlcMeasureObject>(filter1);
             }
@@ -380,7 +380,7 @@ namespace AlcRec.MainForm
                 // from the unfiltered list, not from filter1. Example: 120 records with a range of
                 // 100 skip 20, so rows 21 to 120 remain. When filter1 holds fewer than 20 items,
                 // the result is empty.
-                filter2 = new List<AlcMeasureObject>(filter1.Skip(measureObjList.Count - ((MonitorSectionObject_Base)GlobalData.Setting.MonitorSection).displayResultTotalRangeNum));
+                filter2 = new List<AlcMeasureObject>(filter1.Skip(measureObjList.Count - GlobalData.Setting.MonitorSection.displayResultTotalRangeNum));
             }
 
             // The scroll position is captured before DataSource is replaced, because rebinding
@@ -636,36 +636,36 @@ namespace AlcRec.MainForm
         {
             // These values are rewritten from the settings each time, because resizing reloads the
             // grid info and overwrites VISIBLE, TITLE and SETTING.
-            GRID[GRID_ORDER.KINMU_KUBUN].VISIBLE = ((AttendanceLeavingSectionObject_Base)GlobalData.Setting.AttendanceLeavingSection).isUseAttendanceLeaveing;
-            GRID[GRID_ORDER.SHABAN].VISIBLE = ((AttendanceLeavingSectionObject_Base)GlobalData.Setting.AttendanceLeavingSection).isUseAttendanceLeaveing && ((AttendanceLeavingSectionObject_Base)GlobalData.Setting.AttendanceLeavingSection).isUsingCarNo;
-            GRID[GRID_ORDER.SOKUTEI_PLACE].VISIBLE = ((CommonSectionObject_Base)GlobalData.Setting.CommonSection).isUseingLocationData;
-            GRID[GRID_ORDER.GROUP_1].VISIBLE = ((GroupSectionObject_Base)GlobalData.Setting.GroupSection).isUseGroup1;
-            GRID[GRID_ORDER.GROUP_2].VISIBLE = ((GroupSectionObject_Base)GlobalData.Setting.GroupSection).isUseGroup2;
-            GRID[GRID_ORDER.SOKUTEI_LIC_LIMIT_DAYS].VISIBLE = ((CommonSectionObject_Base)GlobalData.Setting.CommonSection).isUseLicInfo;
+            GRID[GRID_ORDER.KINMU_KUBUN].VISIBLE = GlobalData.Setting.AttendanceLeavingSection.isUseAttendanceLeaveing;
+            GRID[GRID_ORDER.SHABAN].VISIBLE = GlobalData.Setting.AttendanceLeavingSection.isUseAttendanceLeaveing && GlobalData.Setting.AttendanceLeavingSection.isUsingCarNo;
+            GRID[GRID_ORDER.SOKUTEI_PLACE].VISIBLE = GlobalData.Setting.CommonSection.isUseingLocationData;
+            GRID[GRID_ORDER.GROUP_1].VISIBLE = GlobalData.Setting.GroupSection.isUseGroup1;
+            GRID[GRID_ORDER.GROUP_2].VISIBLE = GlobalData.Setting.GroupSection.isUseGroup2;
+            GRID[GRID_ORDER.SOKUTEI_LIC_LIMIT_DAYS].VISIBLE = GlobalData.Setting.CommonSection.isUseLicInfo;
             
             // 点呼ボタン表示制御
-            if (((TenkoSectionObject_Base)GlobalData.Setting.TenkoSection).useTenkoApplicationCd == (int)RecCore.Constant.FormDetailConstant_Base.TenkoApplication.NO_CHECK
+            if (GlobalData.Setting.TenkoSection.useTenkoApplicationCd == (int)RecCore.Constant.FormDetailConstant_Base.TenkoApplication.NO_CHECK
                 || !isAvailableTenkoForm)
             {
                 // 点呼チェックを使用しない
                 GRID[GRID_ORDER.TENKO_START_BUTTON].VISIBLE = false;
             }
-            else if ((((TenkoSectionObject_Base)GlobalData.Setting.TenkoSection).useTenkoApplicationCd == (int)RecCore.Constant.FormDetailConstant_Base.TenkoApplication.IT_TENKO
-                      && ((TenkoSectionObject_Base)GlobalData.Setting.TenkoSection).measureInFacingTenkoCd == (int)RecCore.Constant.FormDetailConstant_Base.MEASURE_IN_FACING_TENKO.NOT_USE
-                      && ((TenkoSectionObject_Base)GlobalData.Setting.TenkoSection).itTenkolTimingCd == (int)RecCore.Constant.FormDetailConstant_Base.IT_TENKO_TIMING.MEASURE_AFTER) //ＩＴ点呼：向かい点呼　==「なし」＞測定後
-                    || (((TenkoSectionObject_Base)GlobalData.Setting.TenkoSection).useTenkoApplicationCd == 2
-                      && ((TenkoSectionObject_Base)GlobalData.Setting.TenkoSection).measureInFacingTenkoCd == (int)RecCore.Constant.FormDetailConstant_Base.MEASURE_IN_FACING_TENKO.NOT_USE)
+            else if ((GlobalData.Setting.TenkoSection.useTenkoApplicationCd == (int)RecCore.Constant.FormDetailConstant_Base.TenkoApplication.IT_TENKO
+                      && GlobalData.Setting.TenkoSection.measureInFacingTenkoCd == (int)RecCore.Constant.FormDetailConstant_Base.MEASURE_IN_FACING_TENKO.NOT_USE
+                      && GlobalData.Setting.TenkoSection.itTenkolTimingCd == (int)RecCore.Constant.FormDetailConstant_Base.IT_TENKO_TIMING.MEASURE_AFTER) //ＩＴ点呼：向かい点呼　==「なし」＞測定後
+                    || (GlobalData.Setting.TenkoSection.useTenkoApplicationCd == 2
+                      && GlobalData.Setting.TenkoSection.measureInFacingTenkoCd == (int)RecCore.Constant.FormDetailConstant_Base.MEASURE_IN_FACING_TENKO.NOT_USE)
             )
             {
                 // モバイル測定のメール設定に従って点呼ボタンの表示を切り替える
-                GRID[GRID_ORDER.TENKO_START_BUTTON].VISIBLE = ((ManagerSectionObject_Base)GlobalData.Setting.ManagerSection).isMobileMeasureMail;
+                GRID[GRID_ORDER.TENKO_START_BUTTON].VISIBLE = GlobalData.Setting.ManagerSection.isMobileMeasureMail;
             }
             else
             {
                 // The literal 3 combined with the MEASURE_AFTER timing hides the button. Every
                 // other remaining combination shows it.
-                if (((TenkoSectionObject_Base)GlobalData.Setting.TenkoSection).useTenkoApplicationCd == 3
-                    && ((TenkoSectionObject_Base)GlobalData.Setting.TenkoSection).itTenkolTimingCd == (int)RecCore.Constant.FormDetailConstant_Base.IT_TENKO_TIMING.MEASURE_AFTER)
+                if (GlobalData.Setting.TenkoSection.useTenkoApplicationCd == 3
+                    && GlobalData.Setting.TenkoSection.itTenkolTimingCd == (int)RecCore.Constant.FormDetailConstant_Base.IT_TENKO_TIMING.MEASURE_AFTER)
                 {
                     GRID[GRID_ORDER.TENKO_START_BUTTON].VISIBLE = false;
                 }
@@ -680,12 +680,12 @@ namespace AlcRec.MainForm
             // The width-setting key depends on displayBldFormat, so the two blood-pressure formats
             // keep separate saved widths. The constructor picks the same key and uses 50 or 68 as
             // the default width.
-            GRID[GRID_ORDER.BLOOD_PLEASURE].SETTING = ((CommonSectionObject_Base)GlobalData.Setting.CommonSection).displayBldFormat == 0
+            GRID[GRID_ORDER.BLOOD_PLEASURE].SETTING = GlobalData.Setting.CommonSection.displayBldFormat == 0
                                                       ? "DataDraw_Main_Form_MeasureList_BloodPleasure_Width"
                                                       : "DataDraw_Main_Form_MeasureList_BloodPleasure_Num_Width";
-            GRID[GRID_ORDER.BLOOD_PLEASURE].VISIBLE = ((CommonSectionObject_Base)GlobalData.Setting.CommonSection).isUseingBldData;
-            GRID[GRID_ORDER.PLS].VISIBLE = ((CommonSectionObject_Base)GlobalData.Setting.CommonSection).isUsingPulseData;
-            GRID[GRID_ORDER.TAION].VISIBLE = ((TemperatureSectionObject_Base)GlobalData.Setting.TemperatureSection).isUsingTemperatureData;
+            GRID[GRID_ORDER.BLOOD_PLEASURE].VISIBLE = GlobalData.Setting.CommonSection.isUseingBldData;
+            GRID[GRID_ORDER.PLS].VISIBLE = GlobalData.Setting.CommonSection.isUsingPulseData;
+            GRID[GRID_ORDER.TAION].VISIBLE = GlobalData.Setting.TemperatureSection.isUsingTemperatureData;
         }
 
         /// <summary>

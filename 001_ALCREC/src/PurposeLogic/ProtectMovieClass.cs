@@ -41,11 +41,11 @@ namespace AlcRec.PurposeLogic
             bool res;
             string exportPath = "";
             string dateTime = DateTime.Now.ToString("yyyyMMddHHmmss");
-            exportPath = ((CameraSectionObject_Base)GlobalData.Setting.CameraSection).cameraFileStorageFolder + @"\Export\" + dateTime;
+            exportPath = GlobalData.Setting.CameraSection.cameraFileStorageFolder + @"\Export\" + dateTime;
 
             try
             {
-                exportPath = ((CameraSectionObject_Base)GlobalData.Setting.CameraSection).cameraFileStorageFolder + @"\Export";
+                exportPath = GlobalData.Setting.CameraSection.cameraFileStorageFolder + @"\Export";
                 if (!Directory.Exists(exportPath)) Directory.CreateDirectory(exportPath);
                 exportPath = exportPath + @"\" + dateTime;
                 if (!Directory.Exists(exportPath)) Directory.CreateDirectory(exportPath);
