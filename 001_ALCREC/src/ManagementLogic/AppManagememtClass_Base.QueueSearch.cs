@@ -725,12 +725,12 @@ namespace AlcRec.ManagementLogic
                 {
                     // The CSV output runs only when both the folder and the file name are set. The
                     // path is the two joined with a backslash.
-                    if (((GlobalSettingClass_Base)RecCore.Global.GlobalData.Setting).CSVSection.MemberMasterCSVRservedOutputFolder != string.Empty &&
-                        ((GlobalSettingClass_Base)RecCore.Global.GlobalData.Setting).CSVSection.MemberMasterCSVRservedOutputFileName != string.Empty)
+                    if (RecCore.Global.GlobalData.Setting.CSVSection.MemberMasterCSVRservedOutputFolder != string.Empty &&
+                        RecCore.Global.GlobalData.Setting.CSVSection.MemberMasterCSVRservedOutputFileName != string.Empty)
                     {
-                        string writePath = ((GlobalSettingClass_Base)RecCore.Global.GlobalData.Setting).CSVSection.MemberMasterCSVRservedOutputFolder + @"\" + ((GlobalSettingClass_Base)RecCore.Global.GlobalData.Setting).CSVSection.MemberMasterCSVRservedOutputFileName;
+                        string writePath = RecCore.Global.GlobalData.Setting.CSVSection.MemberMasterCSVRservedOutputFolder + @"\" + RecCore.Global.GlobalData.Setting.CSVSection.MemberMasterCSVRservedOutputFileName;
                         var OPCISC = new OutPutCrewInformationCsvClass();
-                        OPCISC.OutPutCrewInformationCsv(((GlobalMasterClass_Base)RecCore.Global.GlobalData.Master).CurrentMemberMasterDataList, writePath);
+                        OPCISC.OutPutCrewInformationCsv(RecCore.Global.GlobalData.Master.CurrentMemberMasterDataList, writePath);
                     }
                 }
             }

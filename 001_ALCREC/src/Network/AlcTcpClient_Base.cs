@@ -228,19 +228,13 @@ namespace AlcRec.Network
                         {
                             _isConnectTry = true;
                             //リトライログ
-                            if (((TCPDataMargeSectionObject)
-                                ((GlobalSettingClass)GlobalData.Setting)
-                                .TCPDataMargeSection)
-                                .isTCPLogOutput) _LNW.WriteNetWorkLog(400,
+                            if (GlobalData.Setting.TCPDataMargeSection.isTCPLogOutput) _LNW.WriteNetWorkLog(400,
                                     $"{"[接続処理開始]"}");
 
                             StartClientAsync(ipAddress, portNumber);     // 接続開始
 
                             //リトライログ
-                            if (((TCPDataMargeSectionObject)
-                                ((GlobalSettingClass)GlobalData.Setting)
-                                .TCPDataMargeSection)
-                                .isTCPLogOutput) _LNW.WriteNetWorkLog(400,
+                            if (GlobalData.Setting.TCPDataMargeSection.isTCPLogOutput) _LNW.WriteNetWorkLog(400,
                                     $"{"[接続処理終了]"}");
                         }
 
@@ -346,9 +340,9 @@ namespace AlcRec.Network
 
             byte[] _Send = _ATF.MakeSendFrame("V", _commandNo, "RES", sendData);
 
-            if (((TCPDataMargeSectionObject)((GlobalSettingClass)GlobalData.Setting).TCPDataMargeSection).isTCPLogOutput) _LNW.WriteNetWorkLog(400, $"{"[バージョン情報送信開始]"}");
+            if (GlobalData.Setting.TCPDataMargeSection.isTCPLogOutput) _LNW.WriteNetWorkLog(400, $"{"[バージョン情報送信開始]"}");
                 SendData(_Send);
-            if (((TCPDataMargeSectionObject)((GlobalSettingClass)GlobalData.Setting).TCPDataMargeSection).isTCPLogOutput) _LNW.WriteNetWorkLog(400, $"{"[バージョン情報送信終了]"}");
+            if (GlobalData.Setting.TCPDataMargeSection.isTCPLogOutput) _LNW.WriteNetWorkLog(400, $"{"[バージョン情報送信終了]"}");
         }
 
         /// <summary>
@@ -365,9 +359,9 @@ namespace AlcRec.Network
 
             byte[] _Send = _ATF.MakeSendFrame("I", _commandNo, "RES", sendData);
 
-            if (((TCPDataMargeSectionObject)((GlobalSettingClass)GlobalData.Setting).TCPDataMargeSection).isTCPLogOutput) _LNW.WriteNetWorkLog(400, $"{"[端末情報送信開始]"}");
+            if (GlobalData.Setting.TCPDataMargeSection.isTCPLogOutput) _LNW.WriteNetWorkLog(400, $"{"[端末情報送信開始]"}");
                 SendData(_Send);
-            if (((TCPDataMargeSectionObject)((GlobalSettingClass)GlobalData.Setting).TCPDataMargeSection).isTCPLogOutput) _LNW.WriteNetWorkLog(400, $"{"[端末情報送信終了]"}");
+            if (GlobalData.Setting.TCPDataMargeSection.isTCPLogOutput) _LNW.WriteNetWorkLog(400, $"{"[端末情報送信終了]"}");
         }
 
         /// <summary>
@@ -438,7 +432,7 @@ namespace AlcRec.Network
                 // success reply logs the member ID.
                 if (sendData.Length > 2) _logMsg = "ID:" + sendData[1];
 
-                if (((TCPDataMargeSectionObject)((GlobalSettingClass)GlobalData.Setting).TCPDataMargeSection).isTCPLogOutput) _LNW.WriteNetWorkLog(400, $"{"[測定結果送信開始]" + _logMsg}");
+                if (GlobalData.Setting.TCPDataMargeSection.isTCPLogOutput) _LNW.WriteNetWorkLog(400, $"{"[測定結果送信開始]" + _logMsg}");
                 // The status message is updated and SendDataComp raised only when the send
                 // succeeds.
                 if (SendData(_Send))
@@ -467,7 +461,7 @@ namespace AlcRec.Network
 
                     if (SendDataComp != null) this.SendDataComp(this, EventArgs.Empty);
                 }
-                if (((TCPDataMargeSectionObject)((GlobalSettingClass)GlobalData.Setting).TCPDataMargeSection).isTCPLogOutput) _LNW.WriteNetWorkLog(400, "[測定結果送信完了]" + _logMsg);
+                if (GlobalData.Setting.TCPDataMargeSection.isTCPLogOutput) _LNW.WriteNetWorkLog(400, "[測定結果送信完了]" + _logMsg);
             }
             finally
             {
@@ -513,9 +507,9 @@ namespace AlcRec.Network
                             _ATF.MakeSendFrame("P",
                                                 _commandNo, "RES", _args);
 
-                        if (((TCPDataMargeSectionObject)((GlobalSettingClass)GlobalData.Setting).TCPDataMargeSection).isTCPLogOutput) _LNW.WriteNetWorkLog(400, $"{"[測定写真送信開始]"}");
+                        if (GlobalData.Setting.TCPDataMargeSection.isTCPLogOutput) _LNW.WriteNetWorkLog(400, $"{"[測定写真送信開始]"}");
                         SendData(_Send);
-                        if (((TCPDataMargeSectionObject)((GlobalSettingClass)GlobalData.Setting).TCPDataMargeSection).isTCPLogOutput) _LNW.WriteNetWorkLog(400, $"{"[測定写真送信完了]"}");
+                        if (GlobalData.Setting.TCPDataMargeSection.isTCPLogOutput) _LNW.WriteNetWorkLog(400, $"{"[測定写真送信完了]"}");
                     }
                 }
                 catch (Exception ex)
@@ -533,9 +527,9 @@ namespace AlcRec.Network
                     _ATF.MakeSendFrame("P",
                                         _commandNo, "RES", _args);
 
-                if (((TCPDataMargeSectionObject)((GlobalSettingClass)GlobalData.Setting).TCPDataMargeSection).isTCPLogOutput) _LNW.WriteNetWorkLog(400, $"{"[測定写真送信開始]"}");
+                if (GlobalData.Setting.TCPDataMargeSection.isTCPLogOutput) _LNW.WriteNetWorkLog(400, $"{"[測定写真送信開始]"}");
                 SendData(_Send);
-                if (((TCPDataMargeSectionObject)((GlobalSettingClass)GlobalData.Setting).TCPDataMargeSection).isTCPLogOutput) _LNW.WriteNetWorkLog(400, $"{"[測定写真送信完了]"}");
+                if (GlobalData.Setting.TCPDataMargeSection.isTCPLogOutput) _LNW.WriteNetWorkLog(400, $"{"[測定写真送信完了]"}");
 
                 // On this path _fullPath is always empty, so the logged value is blank.
                 _SLC.InfoFormat(13101011, _fullPath);
@@ -597,7 +591,7 @@ namespace AlcRec.Network
                 string _logMsg = "測定結果なし";
                 if (sendData.Length > 2) _logMsg = "ID:" + sendData[1];
 
-                if (((TCPDataMargeSectionObject)((GlobalSettingClass)GlobalData.Setting).TCPDataMargeSection).isTCPLogOutput) _LNW.WriteNetWorkLog(400, $"{"[血圧測定結果送信開始]" + _logMsg}");
+                if (GlobalData.Setting.TCPDataMargeSection.isTCPLogOutput) _LNW.WriteNetWorkLog(400, $"{"[血圧測定結果送信開始]" + _logMsg}");
                 if (SendData(_Send))
                 {
                     //データエンドの通知要件
@@ -622,7 +616,7 @@ namespace AlcRec.Network
 
                     if (SendDataComp != null) this.SendDataComp(this, EventArgs.Empty);
                 }
-                if (((TCPDataMargeSectionObject)((GlobalSettingClass)GlobalData.Setting).TCPDataMargeSection).isTCPLogOutput) _LNW.WriteNetWorkLog(400, $"{"[血圧測定結果送信完了]" + _logMsg}");
+                if (GlobalData.Setting.TCPDataMargeSection.isTCPLogOutput) _LNW.WriteNetWorkLog(400, $"{"[血圧測定結果送信完了]" + _logMsg}");
             }
 
             finally
@@ -695,7 +689,7 @@ namespace AlcRec.Network
                 string _logMsg = "測定結果なし";
                 if (sendData.Length > 2) _logMsg = "ID:" + sendData[1];
 
-                if (((TCPDataMargeSectionObject)((GlobalSettingClass)GlobalData.Setting).TCPDataMargeSection).isTCPLogOutput) _LNW.WriteNetWorkLog(400, $"{"[測定者マスター送信開始]" + _logMsg}");
+                if (GlobalData.Setting.TCPDataMargeSection.isTCPLogOutput) _LNW.WriteNetWorkLog(400, $"{"[測定者マスター送信開始]" + _logMsg}");
                 if (SendData(_Send))
                 {
                     //データエンドの通知要件
@@ -720,7 +714,7 @@ namespace AlcRec.Network
 
                     if (SendDataComp != null) this.SendDataComp(this, EventArgs.Empty);
                 }
-                if (((TCPDataMargeSectionObject)((GlobalSettingClass)GlobalData.Setting).TCPDataMargeSection).isTCPLogOutput) _LNW.WriteNetWorkLog(400, $"{"[測定者マスター送信完了]" + _logMsg}");
+                if (GlobalData.Setting.TCPDataMargeSection.isTCPLogOutput) _LNW.WriteNetWorkLog(400, $"{"[測定者マスター送信完了]" + _logMsg}");
             }
             _DB = null;
             _MemberList = null;
@@ -759,9 +753,9 @@ namespace AlcRec.Network
                             _ATF.MakeSendFrame("C",
                                                 _commandNo, "RES", _args);
 
-                        if (((TCPDataMargeSectionObject)((GlobalSettingClass)GlobalData.Setting).TCPDataMargeSection).isTCPLogOutput) _LNW.WriteNetWorkLog(400, $"{"[証明写真送信開始]"}");
+                        if (GlobalData.Setting.TCPDataMargeSection.isTCPLogOutput) _LNW.WriteNetWorkLog(400, $"{"[証明写真送信開始]"}");
                         SendData(_Send);
-                        if (((TCPDataMargeSectionObject)((GlobalSettingClass)GlobalData.Setting).TCPDataMargeSection).isTCPLogOutput) _LNW.WriteNetWorkLog(400, $"{"[証明写真送信完了]"}");
+                        if (GlobalData.Setting.TCPDataMargeSection.isTCPLogOutput) _LNW.WriteNetWorkLog(400, $"{"[証明写真送信完了]"}");
                     }
                 }
                 catch (Exception ex)
@@ -778,9 +772,9 @@ namespace AlcRec.Network
                     _ATF.MakeSendFrame("C",
                                         _commandNo, "RES", _args);
 
-                if (((TCPDataMargeSectionObject)((GlobalSettingClass)GlobalData.Setting).TCPDataMargeSection).isTCPLogOutput) _LNW.WriteNetWorkLog(400, $"{"[証明写真送信開始]"}");
+                if (GlobalData.Setting.TCPDataMargeSection.isTCPLogOutput) _LNW.WriteNetWorkLog(400, $"{"[証明写真送信開始]"}");
                 SendData(_Send);
-                if (((TCPDataMargeSectionObject)((GlobalSettingClass)GlobalData.Setting).TCPDataMargeSection).isTCPLogOutput) _LNW.WriteNetWorkLog(400, $"{"[証明写真送信完了]"}");
+                if (GlobalData.Setting.TCPDataMargeSection.isTCPLogOutput) _LNW.WriteNetWorkLog(400, $"{"[証明写真送信完了]"}");
 
                 _SLC.InfoFormat(13101011, _fullPath);
             }
@@ -875,14 +869,14 @@ namespace AlcRec.Network
                 string _logMsg = "測定結果なし";
                 if (sendData.Length > 2) _logMsg = "ID:" + sendData[1];
 
-                if (((TCPDataMargeSectionObject)((GlobalSettingClass)GlobalData.Setting).TCPDataMargeSection).isTCPLogOutput) _LNW.WriteNetWorkLog(400, $"{"[免許証マスター送信開始]" + _logMsg}");
+                if (GlobalData.Setting.TCPDataMargeSection.isTCPLogOutput) _LNW.WriteNetWorkLog(400, $"{"[免許証マスター送信開始]" + _logMsg}");
                 // Unlike the other table replies, this one leaves _lastMsgObj unchanged and only
                 // raises SendDataComp.
                 if (SendData(_Send))
                 {
                     if (SendDataComp != null) this.SendDataComp(this, EventArgs.Empty);
                 }
-                if (((TCPDataMargeSectionObject)((GlobalSettingClass)GlobalData.Setting).TCPDataMargeSection).isTCPLogOutput) _LNW.WriteNetWorkLog(400, "[免許証マスター送信終了]" + _logMsg);
+                if (GlobalData.Setting.TCPDataMargeSection.isTCPLogOutput) _LNW.WriteNetWorkLog(400, "[免許証マスター送信終了]" + _logMsg);
             }
             _DB = null;
             _LicList = null;
@@ -903,7 +897,7 @@ namespace AlcRec.Network
                     _ConnectEvent(e.cd);   // 接続
                     break;
                 case 1:      //　接続中
-                    if (((TCPDataMargeSectionObject)((GlobalSettingClass)GlobalData.Setting).TCPDataMargeSection).isTCPLogOutput) _LNW.WriteNetWorkLog(401, $"{"[サーバーへの接続処理中]"}");
+                    if (GlobalData.Setting.TCPDataMargeSection.isTCPLogOutput) _LNW.WriteNetWorkLog(401, $"{"[サーバーへの接続処理中]"}");
                     // CONNECT_TRY is not DISCONNECT, so from here the timer stops retrying and
                     // starts counting idle ticks.
                     _connectState = CONNECT_TRY;
@@ -923,7 +917,7 @@ namespace AlcRec.Network
         /// <param name="e">EventArgs</param>
         protected virtual void _OnDisconnect(object sender, EventArgs e)
         {
-            if (((TCPDataMargeSectionObject)((GlobalSettingClass)GlobalData.Setting).TCPDataMargeSection).isTCPLogOutput) _LNW.WriteNetWorkLog(401, $"{"[サーバーからの切断割込]"}");
+            if (GlobalData.Setting.TCPDataMargeSection.isTCPLogOutput) _LNW.WriteNetWorkLog(401, $"{"[サーバーからの切断割込]"}");
             _DisconnectProc();
         }
 
@@ -943,11 +937,11 @@ namespace AlcRec.Network
                     if (this.ConnectStatus != null)
                         this.ConnectStatus(this, _args);
 
-                    if (((TCPDataMargeSectionObject)((GlobalSettingClass)GlobalData.Setting).TCPDataMargeSection).isTCPLogOutput) _LNW.WriteNetWorkLog(401, $"{"[サーバーへの接続成功]"}");
+                    if (GlobalData.Setting.TCPDataMargeSection.isTCPLogOutput) _LNW.WriteNetWorkLog(401, $"{"[サーバーへの接続成功]"}");
                     break;
                 case CONNECT_TRY:       // エラー
                     _connectState = DISCONNECT;
-                    if (((TCPDataMargeSectionObject)((GlobalSettingClass)GlobalData.Setting).TCPDataMargeSection).isTCPLogOutput) _LNW.WriteNetWorkLog(401, $"{"[サーバーへの接続失敗]"}");
+                    if (GlobalData.Setting.TCPDataMargeSection.isTCPLogOutput) _LNW.WriteNetWorkLog(401, $"{"[サーバーへの接続失敗]"}");
                     this._args.cd = StatusClass.CONNECT_FAIL;
                     if (this.ConnectStatus != null)
                         this.ConnectStatus(this, _args);
@@ -1018,7 +1012,7 @@ namespace AlcRec.Network
             // events is rebuilt here. Only an STX byte clears the buffer.
             _strData += _msg.Trim('\0');
 
-            if (((TCPDataMargeSectionObject)((GlobalSettingClass)GlobalData.Setting).TCPDataMargeSection).isTCPLogOutput) _LNW.WriteNetWorkLog(401, $"{"[サーバーからのデータ受信割込]"}受信データ:{_strData}");
+            if (GlobalData.Setting.TCPDataMargeSection.isTCPLogOutput) _LNW.WriteNetWorkLog(401, $"{"[サーバーからのデータ受信割込]"}受信データ:{_strData}");
 
             if (_isTerminat == true)
             {
