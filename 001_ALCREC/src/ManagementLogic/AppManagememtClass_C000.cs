@@ -492,7 +492,7 @@ namespace AlcRec.ManagementLogic
                     {
                         // Way 999 entries are stored and backed up but are left out of the
                         // completion step and the screen lists.
-                        if (_mesObjList[i].sokutei_way == 999)
+                        if (_mesObjList[i].sokutei_way == (int)AlcManCnst.SOKUTEI_WAY.REMOVE)
                         {
                             // 直ちにアルコール検知器に書き込む必要がない血圧測定結果ならば、リストから削除
                             _mesObjList.RemoveAt(i);
@@ -575,7 +575,7 @@ namespace AlcRec.ManagementLogic
                 // Way 99 entries are stored but left out of the follow-up steps. mesCount still
                 // holds the count from before this removal, so later checks for "received" include
                 // them.
-                if (_mesObjAlcList[i].sokutei_way == 99)
+                if (_mesObjAlcList[i].sokutei_way == AlcSokuteiWay.NoAlcMeasure)
                 {
                     // 直ちにアルコール検知器に書き込む必要がない場合、リストから削除
                     _mesObjAlcList.RemoveAt(i);
