@@ -190,8 +190,7 @@ namespace AlcRec.MainForm
 			}
 			// Only groups with more than one member are kept, so a name that appears once is not
 			// returned.
-			var groupNameDuplicationList = dataList.GroupBy(o => o.group_name).Where(o => !string.IsNullOrEmpty(o.Key) && (o.Count() > 1)).ToList();
-			return groupNameDuplicationList;
+			return dataList.GroupBy(o => o.group_name).Where(o => !string.IsNullOrEmpty(o.Key) && (o.Count() > 1)).ToList();
 		}
 
 		/// <summary>
@@ -209,8 +208,7 @@ namespace AlcRec.MainForm
 			{
 				dataList.AddRange(new List<GroupObject>(GlobalData.Master.CurrentGroup2MasterDataList));
 			}
-			var sendMailAddressDuplicationList = dataList.GroupBy(o => o.mail_address).Where(o => !string.IsNullOrEmpty(o.Key) && (o.Count() > 1)).ToList();
-			return sendMailAddressDuplicationList;
+			return dataList.GroupBy(o => o.mail_address).Where(o => !string.IsNullOrEmpty(o.Key) && (o.Count() > 1)).ToList();
 		}
 
 		/// <summary>

@@ -173,9 +173,7 @@ namespace AlcRec.Network
         {
             // Synchronous, so it blocks the caller until the base client returns. Unlike Start, it
             // does not touch _connectState or the timer.
-            bool _ret = base.StartClientSync(_ipAddr, _port);
-
-            return _ret;
+            return base.StartClientSync(_ipAddr, _port);
         }
 
         #endregion

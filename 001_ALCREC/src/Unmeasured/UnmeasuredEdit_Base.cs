@@ -1084,8 +1084,7 @@ namespace AlcRec.Unmeasured
         {
             // Sub-millisecond ticks are dropped as well, and the result's Kind is Unspecified
             // whatever the source's Kind.
-            DateTime dt = new DateTime(source.Year, source.Month, source.Day, source.Hour, source.Minute, source.Second, 0);
-            return dt;
+            return new DateTime(source.Year, source.Month, source.Day, source.Hour, source.Minute, source.Second, 0);
         }
 
         /// <summary>
