@@ -804,7 +804,7 @@ namespace AlcRec.MainForm
             {
                 int num = i + 1;
                 _dataGridView_MeasureList.Rows[i].Cells[0].Value = num.ToString();
-                ((AlcMeasureObject_Property)_monitorLogic.monitorMeasureObjList[i]).monitor_order = num;
+                _monitorLogic.monitorMeasureObjList[i].monitor_order = num;
                 _dataGridView_MeasureList.Rows[i].DefaultCellStyle.BackColor = Color.White;
                 _dataGridView_MeasureList.Rows[i].DefaultCellStyle.ForeColor = Color.Black;
                 // Selection colours match the normal colours, so selecting a row does not hide the
@@ -831,7 +831,7 @@ namespace AlcRec.MainForm
                         if (info.INDEX == GRID_ORDER.SOKUTEI_LIC_LIMIT_DAYS)
                         {
                             column = _monitorLogic.monitorMeasureObjList[i].licLimitDays_amikake;
-                            fore = ((AlcMeasureObject)_monitorLogic.monitorMeasureObjList[i]).sokutei_place_fontColor;
+                            fore = _monitorLogic.monitorMeasureObjList[i].sokutei_place_fontColor;
                         }
                         else if (info.INDEX == GRID_ORDER.SOKUTEI_RESULT)
                         {
@@ -841,28 +841,28 @@ namespace AlcRec.MainForm
                         else if (info.INDEX == GRID_ORDER.SOKUTEI_PLACE)
                         {
                             column = _monitorLogic.monitorMeasureObjList[i].sokutei_place_backColor;
-                            fore = ((AlcMeasureObject)_monitorLogic.monitorMeasureObjList[i]).sokutei_place_fontColor;
+                            fore = _monitorLogic.monitorMeasureObjList[i].sokutei_place_fontColor;
                         }
                         else if (info.INDEX == GRID_ORDER.GROUP_1 ||
                             info.INDEX == GRID_ORDER.GROUP_2)
                         {
                             column = _monitorLogic.monitorMeasureObjList[i].sokutei_place_backColor;
-                            fore = ((AlcMeasureObject)_monitorLogic.monitorMeasureObjList[i]).sokutei_place_fontColor;
+                            fore = _monitorLogic.monitorMeasureObjList[i].sokutei_place_fontColor;
                         }
                         else if (info.INDEX == GRID_ORDER.SOKUTEI_BDP)
                         {
                             column = _monitorLogic.monitorMeasureObjList[i].bld_amikake_back;
-                            fore = ((AlcMeasureObject)_monitorLogic.monitorMeasureObjList[i]).sokutei_place_fontColor;
+                            fore = _monitorLogic.monitorMeasureObjList[i].sokutei_place_fontColor;
                         }
                         else if (info.INDEX == GRID_ORDER.SOKUTEI_PLS)
                         {
-                            column = ((AlcMeasureObject)_monitorLogic.monitorMeasureObjList[i]).pulse_amikake_back;
-                            fore = ((AlcMeasureObject)_monitorLogic.monitorMeasureObjList[i]).sokutei_place_fontColor;
+                            column = _monitorLogic.monitorMeasureObjList[i].pulse_amikake_back;
+                            fore = _monitorLogic.monitorMeasureObjList[i].sokutei_place_fontColor;
                         }
                         else if (info.INDEX == GRID_ORDER.TAION)
                         {
-                            column = ((AlcMeasureObject)_monitorLogic.monitorMeasureObjList[i]).bld_taion_amikake;
-                            fore = ((AlcMeasureObject)_monitorLogic.monitorMeasureObjList[i]).sokutei_place_fontColor;
+                            column = _monitorLogic.monitorMeasureObjList[i].bld_taion_amikake;
+                            fore = _monitorLogic.monitorMeasureObjList[i].sokutei_place_fontColor;
                         }
                         else
                         {

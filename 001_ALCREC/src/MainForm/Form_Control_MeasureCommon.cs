@@ -811,7 +811,7 @@ namespace AlcRec.MainForm
         {
             // Records without a movie file are ignored, so the detail window is never asked to
             // check a movie that does not exist.
-            if (((AlcMeasureObject_Property)playObj).sokutei_movieFileName.Equals(""))
+            if (playObj.sokutei_movieFileName.Equals(""))
                 return;
             if (this._resultDetail != null && this._resultDetail.Visible)
             {

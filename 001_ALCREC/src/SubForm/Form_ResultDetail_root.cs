@@ -257,7 +257,7 @@ namespace AlcRec.SubForm
             // `MAX_DATE` in `bld_dateTime` marks a record with no blood-pressure measurement. Only
             // records that have one get the "return to blood-pressure detail" button on the resend
             // view.
-            bool bldConditional = ((AlcMeasureObject_Base)_operateMeasureObject).bld_dateTime != GlobalConstClass.CommonSection.MAX_DATE;
+            bool bldConditional = _operateMeasureObject.bld_dateTime != GlobalConstClass.CommonSection.MAX_DATE;
             ChangeMailSendRetry(bldConditional);
         }
         #endregion
