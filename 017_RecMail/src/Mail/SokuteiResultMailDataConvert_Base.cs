@@ -133,7 +133,7 @@ namespace RecMail.Mail
                         // Method 52 needs both the unmeasured-management setting and the
                         // other-point-app setting; if either is off, the mail is rejected outright
                         // as FAIL_E instead of being filed as non-accepted.
-                        if (!((UnmeasredManageSectionObject_Base)GlobalData.Setting.UnmeasredManageSection).isUseUnmeasure || !((POPSectionObject_Base)GlobalData.Setting.POPSection).isReceiveOtherPointAppMail)
+                        if (!GlobalData.Setting.UnmeasredManageSection.isUseUnmeasure || !GlobalData.Setting.POPSection.isReceiveOtherPointAppMail)
                         {
                             ProcFailMail(recvMailMesObj, FAIL_E, 81302022);
                             alcMeaObjs.Add(SetAlcMeasureObjectFailMail(recvMailMesObj));
@@ -143,7 +143,7 @@ namespace RecMail.Mail
                         break;
                     // 拠点アプリの測定結果取込み
                     case 21:
-                        if (!((POPSectionObject_Base)GlobalData.Setting.POPSection).isReceiveOtherPointAppMail)
+                        if (!GlobalData.Setting.POPSection.isReceiveOtherPointAppMail)
                         {
                             break;
                         }
@@ -152,7 +152,7 @@ namespace RecMail.Mail
                     // モバイルの測定結果取込み
                     case 22:
                     case 24:
-                        if (((POPSectionObject_Base)GlobalData.Setting.POPSection).isReceiveMobileMail)
+                        if (GlobalData.Setting.POPSection.isReceiveMobileMail)
                         {
                             decisionFlag = true;
                         }
@@ -326,7 +326,7 @@ namespace RecMail.Mail
                 BldMeasureObject bldMea = SetBldMeasureObject(recvMailMesObj, resuldData, -1);
                 bool decisionFlag = false;
                 // 血圧の拠点配信の受付
-                if (bldMea.sokutei_way == 111 && ((POPSectionObject_Base)GlobalData.Setting.POPSection).isReceiveBldMail)
+                if (bldMea.sokutei_way == 111 && GlobalData.Setting.POPSection.isReceiveBldMail)
                 {
                     decisionFlag = true;
                 }
