@@ -30,7 +30,7 @@ namespace RecReport.Print
             // registration settings.
             String formatPath = "";
             //変更は規定シートのみ
-            short MemberFormat = ((PrintSerctionObject_Base)GlobalData.Setting.PrintSerction).crewListFormatCd;
+            short MemberFormat = GlobalData.Setting.PrintSerction.crewListFormatCd;
             // Only crew list format code 10 uses the numbered standard template; every other code,
             // including unexpected ones, falls back to the single custom template.
             if (MemberFormat.Equals((short)10))

@@ -42,7 +42,7 @@ namespace RecReport.Print
                 isZeroData = false;
                 for (int i = 0; i < list.Count; i++)
                 {
-                    _listMember.Add((MemberObject)((MemberObject_Property)list[i]).Clone());
+                    _listMember.Add((MemberObject)list[i].Clone());
                 }
             }
 
@@ -114,24 +114,24 @@ namespace RecReport.Print
         }
         protected virtual void IDCellDataSet(int row)
         {
-            DetailSetString("**ID", AddSpace(((MemberPKObject)_listMember[row]).member_id_spAdd));
+            DetailSetString("**ID", AddSpace(_listMember[row].member_id_spAdd));
         }
         protected virtual void NameCellDataSet(int row)
         {
-            DetailSetString("**Name", AddSpace(((MemberObject_Property)_listMember[row]).member_name));
+            DetailSetString("**Name", AddSpace(_listMember[row].member_name));
         }
 
         protected virtual void KanaCellDataSet(int row)
         {
-            DetailSetString("**Kana",AddSpace(((MemberObject_Property)_listMember[row]).member_kana));
+            DetailSetString("**Kana",AddSpace(_listMember[row].member_kana));
         }
         protected virtual void KigenCellDataSet(int row)
         {
-            DetailSetString("**Kigen", AddSpace(((MemberObject_Base)_listMember[row]).lic_limDate_str));
+            DetailSetString("**Kigen", AddSpace(_listMember[row].lic_limDate_str));
         }
         protected virtual void BikoCellDataSet(int row)
         {
-            DetailSetString("**Biko", AddSpace(((MemberObject_Property)_listMember[row]).biko_str));
+            DetailSetString("**Biko", AddSpace(_listMember[row].biko_str));
         }
 
         /// <summary>
