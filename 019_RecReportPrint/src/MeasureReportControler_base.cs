@@ -190,15 +190,15 @@ namespace RecReport.Print
 		}
 		protected virtual void GetPrintName()
 		{
-			if (_formType == (int)MeasureReportControler_base.FORM_TYPE_TODAY)
+			if (_formType == MeasureReportControler_base.FORM_TYPE_TODAY)
 			{
 				_printName = "測定結果一覧";
 			}
-			else if (_formType == (int)MeasureReportControler_base.FORM_TYPE_SESRCH)
+			else if (_formType == MeasureReportControler_base.FORM_TYPE_SESRCH)
 			{
 				_printName = "測定結果一覧（検索）";
 			}
-			else if (_formType == (int)MeasureReportControler_base.FORM_TYPE_TYING)
+			else if (_formType == MeasureReportControler_base.FORM_TYPE_TYING)
 			{
 				_printName = "測定結果一覧（紐付け）";
 			}
@@ -207,7 +207,7 @@ namespace RecReport.Print
 		protected virtual void GetFilterFromTo()
 		{
 			_filterFromTo = "";
-			if (_formType.Equals((int)MeasureReportControler_base.FORM_TYPE_TODAY))
+			if (_formType.Equals(MeasureReportControler_base.FORM_TYPE_TODAY))
 			{
 				if (GlobalData.Setting.MonitorSection.displayMode_ForEmailCd.Equals((short)1))
 				{
