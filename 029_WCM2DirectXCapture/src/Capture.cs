@@ -160,8 +160,8 @@ namespace WCM2.DirectX.Capture
             // Audioバッファの確保
             nRet = UpdateAudioBuffer((pInfo.MicIndex >= 0),
                                      pInfo.MaxBufSec,
-                                     (int)pInfo.AudioSamplesPerSec,
-                                     (int)pInfo.AudioBitPerSample);
+                                     pInfo.AudioSamplesPerSec,
+                                     pInfo.AudioBitPerSample);
             if (nRet < 0)
             {
                 return -3;
@@ -169,8 +169,8 @@ namespace WCM2.DirectX.Capture
 
             // Videoバッファの確保
             nRet = UpdateVideoBuffer(pInfo.MaxBufSec,
-                                     (int)pInfo.VideoWidth,
-                                     (int)pInfo.VideoHeight,
+                                     pInfo.VideoWidth,
+                                     pInfo.VideoHeight,
                                      pInfo.VideoFrameInterval);
             if (nRet < 0)
             {
@@ -355,8 +355,8 @@ namespace WCM2.DirectX.Capture
             }
 
             // 拡大縮小を適用した表示幅･高さ。
-            int w = (int)_pInfo.VideoWidth * wScale / 100;
-            int h = (int)_pInfo.VideoHeight * hScale / 100;
+            int w = _pInfo.VideoWidth * wScale / 100;
+            int h = _pInfo.VideoHeight * hScale / 100;
 
             _pInfo.cfVideoWindow.put_Owner(hWnd);
             _pInfo.cfVideoWindow.put_WindowStyle(0);
@@ -1010,8 +1010,8 @@ namespace WCM2.DirectX.Capture
             // イメージ圧縮設定。
             vih.BmiHeader.Compression = (int)_pInfo.VideoFormat;
 
-            vih.BmiHeader.Width = (int)_pInfo.VideoWidth;
-            vih.BmiHeader.Height = (int)_pInfo.VideoHeight;
+            vih.BmiHeader.Width = _pInfo.VideoWidth;
+            vih.BmiHeader.Height = _pInfo.VideoHeight;
 
             // fDeleteOld true frees the old contents of the format block before the edited header
             // is written back.
@@ -1069,7 +1069,7 @@ namespace WCM2.DirectX.Capture
             _pInfo.cfVideoReTimeStamp = (IBaseFilter)Activator.CreateInstance(vrtst);
             IWcm2VideoReTimeStamp vrts;
             vrts = (IWcm2VideoReTimeStamp)_pInfo.cfVideoReTimeStamp;
-            vrts.SetVideoSize((int)_pInfo.VideoWidth, (int)_pInfo.VideoHeight);
+            vrts.SetVideoSize(_pInfo.VideoWidth, _pInfo.VideoHeight);
             vrts.SetAvgTimePerFrame(_pInfo.VideoFrameInterval);
             _pInfo.cfGraph.AddFilter(_pInfo.cfVideoReTimeStamp, "Video ReTimeStamp");
 
@@ -1464,7 +1464,7 @@ namespace WCM2.DirectX.Capture
             videoSource.SetInterval(interval);
 
             // ビデオサイズ
-            videoSource.SetVideoSize((int)_pInfo.VideoWidth, (int)_pInfo.VideoHeight);
+            videoSource.SetVideoSize(_pInfo.VideoWidth, _pInfo.VideoHeight);
 
 
             // ビデオコンプレッサフィルタの作成
