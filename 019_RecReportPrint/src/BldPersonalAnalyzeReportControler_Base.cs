@@ -232,8 +232,7 @@ namespace RecReport.Print {
         {
             ImageConverter ic = new ImageConverter();
             // ImageConverter decodes the bytes as an encoded image stream such as PNG or BMP.
-            Image img = (Image)ic.ConvertFrom(b);
-            return img;
+            return (Image)ic.ConvertFrom(b);
         }
 
     }

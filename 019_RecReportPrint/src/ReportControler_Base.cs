@@ -664,8 +664,7 @@ namespace RecReport.Print
             }
             else { iTemp = 0; }
 
-            string strFill = Convert.ToString(iTemp).PadLeft(digits, '0');
-            return strFill;
+            return Convert.ToString(iTemp).PadLeft(digits, '0');
         }
         #endregion
 

@@ -1286,9 +1286,7 @@ namespace RecMail.ManagementLogic
 		/// <returns>true:送信対象、false:非対象</returns>
 		protected virtual bool DectitionTargetSendMailMemberID(string memberID)
 		{
-			bool ret = false;
-
-			return ret;
+			return false;
 		}
 
 		/// <summary>

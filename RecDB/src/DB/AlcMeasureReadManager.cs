@@ -143,8 +143,7 @@ namespace RecDB.DB
                 object max = RecDBAccess.AlcTable.Scalar("SELECT MAX(sender_receive_date) FROM " + table + " WHERE sokutei_officeCd = @g",
                     new Dictionary<string, object> { { "@g", guid } });
                 if (max == null || max is DBNull) return lastDate;
-                DateTime latest = (DateTime)RecDBAccess.FromDb(max, typeof(DateTime));
-                return latest;
+                return (DateTime)RecDBAccess.FromDb(max, typeof(DateTime));
             }
             catch (Exception ex)
             {

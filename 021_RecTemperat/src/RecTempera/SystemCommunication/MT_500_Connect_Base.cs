@@ -523,8 +523,7 @@ namespace RecTempera.SystemCommunication
                 commandKind == CommandCodeConst.CONNECTION_END) {
                 return false;
             }
-            bool result = await InternalWaitResponseCommunicationAsync(commandKind);
-            return result;
+            return await InternalWaitResponseCommunicationAsync(commandKind);
         }
 
         /// <summary>
