@@ -4,6 +4,7 @@ using System.Collections.Generic;
 using System.Globalization;
 using System.Reflection;
 using System.Xml;
+using AlcRecLang.FileIO;
 using RecCore.Global;
 using TDCore.FileIO;
 
@@ -18,10 +19,6 @@ namespace RecCore.FileIO
     /// </summary>
     public class XmlAccessClass
     {
-        // AlcRecLang.FileIO.XmlAccessClass_LogConst
-        protected const int XML_ACCESS_FIELD_NOT_INFO = 64302012;
-        protected const int XML_VALUE_CONVERT_WARN = 64305023;
-
         protected SystemLogClass SLC = new SystemLogClass();
 
         /// <summary>
@@ -134,7 +131,7 @@ namespace RecCore.FileIO
                 XmlElement child = elem[prop.Name];
                 if (child == null)
                 {
-                    SLC.InfoFormat(XML_ACCESS_FIELD_NOT_INFO, prop.Name, elem.Name, elem.OwnerDocument.DocumentElement.Name);
+                    SLC.InfoFormat(XmlAccessClass_LogConst.XML_ACCESS_FIELD_NOT_INFO, prop.Name, elem.Name, elem.OwnerDocument.DocumentElement.Name);
                     continue;
                 }
                 try
@@ -143,7 +140,7 @@ namespace RecCore.FileIO
                 }
                 catch (Exception)
                 {
-                    SLC.WarnFormat(XML_VALUE_CONVERT_WARN, prop.Name, child.InnerXml.Length > 0 ? child.InnerXml : child.GetAttribute(GlobalConst.XmlEditSection.SETTING_XML_ATTRIBUTE_NAME));
+                    SLC.WarnFormat(XmlAccessClass_LogConst.XML_VALUE_CONVERT_WARN, prop.Name, child.InnerXml.Length > 0 ? child.InnerXml : child.GetAttribute(GlobalConst.XmlEditSection.SETTING_XML_ATTRIBUTE_NAME));
                 }
             }
             foreach (FieldInfo field in obj.GetType().GetFields(BindingFlags.Public | BindingFlags.Instance))
@@ -156,7 +153,7 @@ namespace RecCore.FileIO
                 }
                 catch (Exception)
                 {
-                    SLC.WarnFormat(XML_VALUE_CONVERT_WARN, field.Name, child.InnerXml.Length > 0 ? child.InnerXml : child.GetAttribute(GlobalConst.XmlEditSection.SETTING_XML_ATTRIBUTE_NAME));
+                    SLC.WarnFormat(XmlAccessClass_LogConst.XML_VALUE_CONVERT_WARN, field.Name, child.InnerXml.Length > 0 ? child.InnerXml : child.GetAttribute(GlobalConst.XmlEditSection.SETTING_XML_ATTRIBUTE_NAME));
                 }
             }
         }
