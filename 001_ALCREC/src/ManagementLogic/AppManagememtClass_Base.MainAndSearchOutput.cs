@@ -70,7 +70,7 @@ namespace AlcRec.ManagementLogic
                     List<AlcMeasureObject> AlcMeaSearchScrObjs = new List<AlcMeasureObject>();
                     // The list is passed by ref, so the read manager may replace it. That is why
                     // it is checked against null below even though it was created just above.
-                    amrm.AlcMeasureReadPast((int)ALCDbUse.ReadMode_AlcEaweasureList, AMSO, ref AlcMeaSearchScrObjs);
+                    amrm.AlcMeasureReadPast((int)ALCDbUse.ReadMode_AlcMeasureList, AMSO, ref AlcMeaSearchScrObjs);
 
                     // Only a null check guards the export, so an empty past-record list still
                     // writes both the current-list CSV and the extra data. The two calls run in

@@ -6,7 +6,7 @@ namespace RecDB.DB
     public enum ALCDbUse
     {
         /// <summary>The checks alone.</summary>
-        ReadMode_AlcEaweasureList = 1,
+        ReadMode_AlcMeasureList = 1,
         /// <summary>The checks with their blood-pressure and temperature readings.</summary>
         ReadMode_BldTemperatureAddList = 2,
     }

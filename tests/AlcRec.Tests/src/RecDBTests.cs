@@ -104,7 +104,7 @@ namespace AlcRec.Tests
 
       // Both of the day, by reception; the day before is outside the period.
       select = new AlcMeasureSelectObject { sokutei_dateTime_from = at.Date, sokutei_dateTime_to = at.Date.AddDays(1), isSort_receive_date = true };
-      Assert.True(new AlcMeasureReadManager().AlcMeasureReadPast((int)ALCDbUse.ReadMode_AlcEaweasureList, select, ref list));
+      Assert.True(new AlcMeasureReadManager().AlcMeasureReadPast((int)ALCDbUse.ReadMode_AlcMeasureList, select, ref list));
       Assert.Equal(new[] { "00000101", "00000102" }, list.Select(m => m.member_id));
       Assert.Equal(2, new AlcMeasureReadManager().AlcMeasureReadCount(select));
       AlcMeasureObject mailed = Check("00000103", at.AddMinutes(3), 0f);
