@@ -391,7 +391,7 @@ namespace RecBLD.Instruments
             // 状態に対応する応答要否制御が存在すれば、送信後応答制御に値セット
             if (c.Count() > 0)
             {
-                pResponseWants = (Boolean)c.First();
+                pResponseWants = c.First();
             }
 
             return _SendByteData;
@@ -740,7 +740,7 @@ namespace RecBLD.Instruments
                 {
                     _Check = (Byte)(_Check ^ _b);
                 }
-                _Check = (Byte)((Byte)0xFF & _Check);
+                _Check = (Byte)(0xFF & _Check);
 
                 pTxFrame[oTxFrameLen] = _Check;
                 oTxFrameLen++;

@@ -800,13 +800,13 @@ namespace RecBLD.Instruments
             byte checkSumValue = 0x01;     //初期値
             foreach (byte checksumdata in checkSumBuf)
             {
-                checkSumValue = (byte)(checkSumValue ^ (byte)checksumdata);   // XOR演算
+                checkSumValue = (byte)(checkSumValue ^ checksumdata);   // XOR演算
             }
 
             //演算結果を下位１バイト取り出し
-            checkSumValue = (byte)(0x00ff & (byte)checkSumValue);    // 下位1バイト以外は"0"にする
+            checkSumValue = (byte)(0x00ff & checkSumValue);    // 下位1バイト以外は"0"にする
 
-            pTxFrame[oTxFrameLen] = (byte)checkSumValue;
+            pTxFrame[oTxFrameLen] = checkSumValue;
             oTxFrameLen +=1;
 
             //フレームをReturnに受け渡します
