@@ -690,7 +690,7 @@ namespace AlcUpd.MainForm
             frm_WaitDlg.PerformStep();
 
             //何％進行しているか値を設定
-            frm_WaitDlg.ProgressMsg = (frm_WaitDlg.ProgressValue * 100 / (int)frm_WaitDlg.ProgressMax).ToString() + "%　（" + frm_WaitDlg.ProgressValue.ToString() + " / " + frm_WaitDlg.ProgressMax.ToString() + "）";
+            frm_WaitDlg.ProgressMsg = (frm_WaitDlg.ProgressValue * 100 / frm_WaitDlg.ProgressMax).ToString() + "%　（" + frm_WaitDlg.ProgressValue.ToString() + " / " + frm_WaitDlg.ProgressMax.ToString() + "）";
 
             Application.DoEvents();
 
