@@ -55,10 +55,10 @@ namespace RecDataLink.FormControl
                 // All fields are trimmed before use, so leading or trailing spaces in the password
                 // are not sent.
                 bool checkOK = appManagement.FTPConnect(
-                    this.textBox_FTPAccessPoint_AccessPointAddress.Text.ToString().Trim(),
-                    this.textBox_FTPAccessPoint_TCPPortNo.Text.ToString().Trim(),
-                    this.textBox_FTPAccessPoint_User.Text.ToString().Trim(),
-                    this.textBox_FTPAccessPoint_Password.Text.ToString().Trim(),
+                    this.textBox_FTPAccessPoint_AccessPointAddress.Text.Trim(),
+                    this.textBox_FTPAccessPoint_TCPPortNo.Text.Trim(),
+                    this.textBox_FTPAccessPoint_User.Text.Trim(),
+                    this.textBox_FTPAccessPoint_Password.Text.Trim(),
                     this.checkBox_FTPAccessPoint_PassiveMode.Checked);
                 if (!checkOK)
                 {
@@ -147,19 +147,19 @@ namespace RecDataLink.FormControl
             StringBuilder messageItem = new StringBuilder();
 
             // 接続先アドレスの入力チェック
-            if (string.IsNullOrEmpty(this.textBox_FTPAccessPoint_AccessPointAddress.Text.ToString().Trim()))
+            if (string.IsNullOrEmpty(this.textBox_FTPAccessPoint_AccessPointAddress.Text.Trim()))
             {
                 messageItem.AppendLine("[接続先アドレス]");
             }
 
             // ユーザー名の入力チェック
-            if (string.IsNullOrEmpty(this.textBox_FTPAccessPoint_User.Text.ToString().Trim()))
+            if (string.IsNullOrEmpty(this.textBox_FTPAccessPoint_User.Text.Trim()))
             {
                 messageItem.AppendLine("[ユーザー名]");
             }
 
             // パスワードの入力チェック
-            if (string.IsNullOrEmpty(this.textBox_FTPAccessPoint_Password.Text.ToString().Trim()))
+            if (string.IsNullOrEmpty(this.textBox_FTPAccessPoint_Password.Text.Trim()))
             {
                 messageItem.AppendLine("[パスワード]");
             }
@@ -193,19 +193,19 @@ namespace RecDataLink.FormControl
 
             // The trimmed address must form an absolute URI, because it is passed to Uri.TryCreate.
             Uri uri;
-            if (!Uri.TryCreate(this.textBox_FTPAccessPoint_AccessPointAddress.Text.ToString().Trim(), UriKind.Absolute, out uri))
+            if (!Uri.TryCreate(this.textBox_FTPAccessPoint_AccessPointAddress.Text.Trim(), UriKind.Absolute, out uri))
             {
                 MessageBox.Show("接続先アドレスに間違いがあります。", "接続テストエラー", MessageBoxButtons.OK);
                 return false;
             }
             UriBuilder accessPoint = new UriBuilder(uri);
             int portNo;
-            if (int.TryParse(this.textBox_FTPAccessPoint_TCPPortNo.Text.ToString().Trim(), out portNo) && portNo > 0 && portNo <= 65535)
+            if (int.TryParse(this.textBox_FTPAccessPoint_TCPPortNo.Text.Trim(), out portNo) && portNo > 0 && portNo <= 65535)
             {
                 accessPoint.Port = portNo;
             }
             FtpWebRequest List = (FtpWebRequest)WebRequest.Create(accessPoint.Uri);
-            List.Credentials = new NetworkCredential(this.textBox_FTPAccessPoint_User.Text.ToString().Trim(), this.textBox_FTPAccessPoint_Password.Text.ToString().Trim());
+            List.Credentials = new NetworkCredential(this.textBox_FTPAccessPoint_User.Text.Trim(), this.textBox_FTPAccessPoint_Password.Text.Trim());
             List.Method = WebRequestMethods.Ftp.ListDirectoryDetails;
             List.UsePassive = this.checkBox_FTPAccessPoint_PassiveMode.Checked;
             try

@@ -98,11 +98,11 @@ namespace RecDataLink.FormControl
 
                 // DB接続
                 if (!appManage.DBConnect(this.comboBox_DBConnection_Type.SelectedItem.ToString(),
-                                        this.textBox_DBConnection_ServerName.Text.ToString().Trim(),
-                                        this.textBox_DBConnection_PortNo.Text.ToString().Trim(),
-                                        this.textBox_DBConnection_User.Text.ToString().Trim(),
-                                        this.textBox_DBConnection_Password.Text.ToString().Trim(),
-                                        this.textBox_DBConnection_DBName.Text.ToString().Trim(),
+                                        this.textBox_DBConnection_ServerName.Text.Trim(),
+                                        this.textBox_DBConnection_PortNo.Text.Trim(),
+                                        this.textBox_DBConnection_User.Text.Trim(),
+                                        this.textBox_DBConnection_Password.Text.Trim(),
+                                        this.textBox_DBConnection_DBName.Text.Trim(),
                                         string.Empty))
                 {
                     // 接続先サーバーエラー文を表示
@@ -140,27 +140,27 @@ namespace RecDataLink.FormControl
             // DBがOracleの場合
             if (this.comboBox_DBConnection_Type.SelectedItem.ToString().Equals("Oracle"))
             {
-                if (string.IsNullOrEmpty(this.textBox_DBConnection_ServerName.Text.ToString().Trim()))
+                if (string.IsNullOrEmpty(this.textBox_DBConnection_ServerName.Text.Trim()))
                 {
                     errMessage.AppendLine("[DB接続先サーバー名]");
                 }
 
-                if (string.IsNullOrEmpty(this.textBox_DBConnection_PortNo.Text.ToString().Trim()))
+                if (string.IsNullOrEmpty(this.textBox_DBConnection_PortNo.Text.Trim()))
                 {
                     errMessage.AppendLine("[ポート番号]");
                 }
 
-                if (string.IsNullOrEmpty(this.textBox_DBConnection_User.Text.ToString().Trim()))
+                if (string.IsNullOrEmpty(this.textBox_DBConnection_User.Text.Trim()))
                 {
                     errMessage.AppendLine("[ユーザー名]");
                 }
 
-                if (string.IsNullOrEmpty(this.textBox_DBConnection_Password.Text.ToString().Trim()))
+                if (string.IsNullOrEmpty(this.textBox_DBConnection_Password.Text.Trim()))
                 {
                     errMessage.AppendLine("[パスワード]");
                 }
 
-                if (string.IsNullOrEmpty(this.textBox_DBConnection_DBName.Text.ToString().Trim()))
+                if (string.IsNullOrEmpty(this.textBox_DBConnection_DBName.Text.Trim()))
                 {
                     errMessage.AppendLine("[データベース名]");
                 }
@@ -169,17 +169,17 @@ namespace RecDataLink.FormControl
             {
                 // For SQLServer, the port and password may be left blank. A type that is neither
                 // Oracle nor SQLServer gets no checks and passes.
-                if (string.IsNullOrEmpty(this.textBox_DBConnection_ServerName.Text.ToString().Trim()))
+                if (string.IsNullOrEmpty(this.textBox_DBConnection_ServerName.Text.Trim()))
                 {
                     errMessage.AppendLine("[DB接続先サーバー名]");
                 }
 
-                if (string.IsNullOrEmpty(this.textBox_DBConnection_User.Text.ToString().Trim()))
+                if (string.IsNullOrEmpty(this.textBox_DBConnection_User.Text.Trim()))
                 {
                     errMessage.AppendLine("[ユーザー名]");
                 }
 
-                if (string.IsNullOrEmpty(this.textBox_DBConnection_DBName.Text.ToString().Trim()))
+                if (string.IsNullOrEmpty(this.textBox_DBConnection_DBName.Text.Trim()))
                 {
                     errMessage.AppendLine("[データベース名]");
                 }
