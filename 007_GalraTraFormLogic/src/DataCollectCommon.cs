@@ -153,7 +153,7 @@ namespace GalraTra.FormLogic
             }
 
             //マシン名
-            OutPut(PCInfo, "コンピューター名           ： " + Convert.ToString(SystemInformation.ComputerName), bw);
+            OutPut(PCInfo, "コンピューター名           ： " + SystemInformation.ComputerName, bw);
 
             // OS
             ManagementClass cls = new ManagementClass("Win32_OperatingSystem");
@@ -465,7 +465,7 @@ namespace GalraTra.FormLogic
                     {
                         keyName = subkey.GetValue("DisplayName").ToString();
 
-                        OutPut(PCInfo, "プログラム名               ： " + Convert.ToString(keyName), bw);
+                        OutPut(PCInfo, "プログラム名               ： " + keyName, bw);
                     }
                 }
             }
@@ -493,7 +493,7 @@ namespace GalraTra.FormLogic
             {
                 if (bw.CancellationPending == true) return;
 
-                OutPut(PCInfo, "サービス名                 ： " + Convert.ToString(controller[i].DisplayName), bw);
+                OutPut(PCInfo, "サービス名                 ： " + controller[i].DisplayName, bw);
                 OutPut(PCInfo, "ステータス                 ： " + Convert.ToString(controller[i].Status), bw);
 
                 OutPut(PCInfo, "", bw);
