@@ -56,8 +56,7 @@ namespace JalvoRia.DBReport
 
             if (connectSettingDialog.ShowDialog() == DialogResult.OK)
             {
-                string newConnectionString = connectSettingDialog.ConnectString;
-                return newConnectionString;
+                return connectSettingDialog.ConnectString;
             }
             return "";
         }
@@ -274,9 +273,7 @@ namespace JalvoRia.DBReport
                 /*SQL文作成*/
                 string sqlString = "SELECT * FROM [" + (tableName ?? "").Replace("]", "]]") + "]";
 
-                string[] fieldList = GetFieldList(connectionString, sqlString);
-
-                return fieldList;
+                return GetFieldList(connectionString, sqlString);
             }
             catch
             {
