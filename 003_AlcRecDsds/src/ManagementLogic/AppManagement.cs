@@ -58,14 +58,14 @@ namespace AlcRecDsds.ManagementLogic
             Retcode = 0;
             // For example, with PUBLIC set to C:\Users\Public this gives
             // C:\Users\Public\Documents\AlcRecDataDemo.
-            string _dfcs = Path.Combine(System.Environment.ExpandEnvironmentVariables("%PUBLIC%"), "Documents", "AlcRecDataDemo");
+            string _defaultDataFolder = Path.Combine(System.Environment.ExpandEnvironmentVariables("%PUBLIC%"), "Documents", "AlcRecDataDemo");
             AlcRecDsds.SystemIO.RegistryEdit _reg = new SystemIO.RegistryEdit();
 
             _reg.CheckRegistry();
 
             if (string.IsNullOrEmpty(_reg.AlcRecData))
             {
-                _reg.AlcRecData = _dfcs;
+                _reg.AlcRecData = _defaultDataFolder;
                 if (!_reg.SetAlcRecDataRegistry())
                 {
                     Retcode = -1;
@@ -79,7 +79,7 @@ namespace AlcRecDsds.ManagementLogic
             // uninstallers instead.
             if (string.IsNullOrEmpty(_reg.AlcproData))
             {
-                _reg.AlcproData = _dfcs;
+                _reg.AlcproData = _defaultDataFolder;
                 if (!_reg.SetAlcProRegistry())
                 {
                     Retcode = -1;
