@@ -26,7 +26,7 @@ namespace CollectToolCore
             // is treated as a member database, so only copies are rewritten, never the
             // application's own data.
             string strWildcards = "*membermaster*";
-            DBConvert cDBConvose = new DBConvert();
+            DBConvert cDBConvert = new DBConvert();
 
             try
             {
@@ -40,8 +40,8 @@ namespace CollectToolCore
                     }
                     // Both conversions run on every matched file; a file lacking one of the tables
                     // only loses that part, because each query sits in its own empty catch.
-                    cDBConvose.MemberConvert( tmpPath );
-                    cDBConvose.LicenseConvert( tmpPath );
+                    cDBConvert.MemberConvert( tmpPath );
+                    cDBConvert.LicenseConvert( tmpPath );
                 }
             }
             catch ( Exception )
