@@ -132,6 +132,10 @@ namespace AlcRecLang.ManagementLogic
             _msgDic[ALC_TNK_NOT_START_FUTURE].msg = "未来の時刻の測定結果では点呼を行うことはできません。";
             _msgDic[ALC_TNK_NOT_START_FUTURE].lv = 4;
 
+            _msgDic.Add(ALC_TNK_RUN_SD, new MsgRecordObject());
+            _msgDic[ALC_TNK_RUN_SD].msg = "SDカードからの動作では点呼を行うことはできません。";
+            _msgDic[ALC_TNK_RUN_SD].lv = 3;
+
             _msgDic.Add(ALC_TNK_START_WITH_ID, new MsgRecordObject());
             _msgDic[ALC_TNK_START_WITH_ID].msg = "IDを入力してから点呼開始キーを押してください。";
             _msgDic[ALC_TNK_START_WITH_ID].lv = 4;
