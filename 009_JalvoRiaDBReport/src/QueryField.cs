@@ -182,8 +182,8 @@ namespace JalvoRia.DBReport
 		/// <returns>クローンを返します。</returns>
 		public QueryField Clone()
 		{
-			// The filter array reference is shared with the clone, so editing one filter slot
-			// affects both objects.
+			// The clone gets its own copy of the filter array, so editing one filter slot
+			// leaves the original as it is.
 			QueryField queryField	 = new QueryField();
 			queryField.fieldName = this.fieldName;
 			queryField.aliasName = this.aliasName;
@@ -191,7 +191,7 @@ namespace JalvoRia.DBReport
 			queryField.sortKind  = this.sortKind;
 			queryField.sortOrder = this.sortOrder;
 			queryField.group	 = this.group;
-			queryField.filter	 = this.filter;
+			queryField.filter	 = (string[])this.filter?.Clone();
 
 			return (queryField);
 		}
