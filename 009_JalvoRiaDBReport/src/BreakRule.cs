@@ -163,9 +163,9 @@ namespace JalvoRia.DBReport
 			BreakRule rule = new BreakRule();
 			rule.RuleDetail = this.RuleDetail;
 			rule.Field		= this.Field;
-			// The array reference is shared, not copied, so changing a value in the clone's
-			// RuleValue also changes the original.
-			rule.RuleValue  = this.RuleValue;
+			// The clone gets its own copy of the array, so changing a value in the clone's
+			// RuleValue leaves the original as it is.
+			rule.RuleValue  = (int[])this.RuleValue?.Clone();
 			rule.And		= this.And;
 			rule.Enabled	= this.Enabled;
 			return(rule);

@@ -37,5 +37,17 @@ namespace AlcRec.Tests
       Assert.Equal("鈴木", db.CreateDataSet(xml, "").Tables[0].Rows[1]["name"]);
       Assert.Null(db.CreateDataSet(Path.Combine(Programs.TempFolder(), "none.xml"), ""));
     }
+
+    [Fact]
+    public void AClonedFieldOrBreakRuleIsEditedWithoutTouchingTheOriginal()
+    {
+      var field = new QueryField();
+      var rule = new BreakRule();
+      field.Clone().Filter[0] = "= 1";
+      rule.Clone().RuleValue[0] = 20;
+
+      Assert.Null(field.Filter[0]);
+      Assert.Equal(10, rule.RuleValue[0]);
+    }
   }
 }
