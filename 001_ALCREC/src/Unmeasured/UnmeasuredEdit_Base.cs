@@ -1172,13 +1172,13 @@ namespace AlcRec.Unmeasured
         /// </summary>
         protected virtual RecCore.Object.AlcMeasureObject ExtractionAlcMaeObj(RecCore.Object.AlcMeasureObject searchAlcMeaObj, List<RecCore.Object.AlcMeasureObject> targetAlcMaeObjs)
         {
-            // The match is on member, measurement time, type and kubun; the first match in list
-            // order is returned.
+            // The match is on member, measurement time, type, kubun and creation time; the first
+            // match in list order is returned.
             return targetAlcMaeObjs.Find(x => x.member_id == searchAlcMeaObj.member_id
                                             && x.sokutei_dateTime == searchAlcMeaObj.sokutei_dateTime
                                             && x.sokutei_way == searchAlcMeaObj.sokutei_way
                                             && x.kinmu_kubun == searchAlcMeaObj.kinmu_kubun
-                                            && x.misokutei_create_datetime == x.misokutei_create_datetime);
+                                            && x.misokutei_create_datetime == searchAlcMeaObj.misokutei_create_datetime);
         }
 
         /// <summary>

@@ -83,6 +83,18 @@ namespace AlcRec.Tests
     }
 
     [Fact]
+    public void AChangedReasonGoesToTheRecordOfItsCreationTime()
+    {
+      DateTime at = new DateTime(2024, 4, 1, 8, 0, 0);
+      var records = new[] { at, at.AddMinutes(1) }.Select(made => new AlcMeasureObject {
+        member_id = "1002", sokutei_dateTime = at, sokutei_way = 51, kinmu_kubun = 0, misokutei_txt = "休暇", misokutei_create_datetime = made }).ToList();
+      var input = (AlcMeasureObject)records[1].Clone();
+      input.misokutei_txt = "出張";
+      Assert.True(new AlcRec.Unmeasured.UnmeasuredEdit().ChangeMisokutei(input, records));
+      Assert.Equal(new[] { "休暇", "出張" }, records.Select(r => r.misokutei_txt));
+    }
+
+    [Fact]
     public void StoppingTheLeftAlarmBeforeItHasSoundedDoesNotThrow()
     {
       GlobalData.Setting.UnmeasredManageSection.isUsePrieventMeasrueLeft = true;
