@@ -1003,11 +1003,11 @@ namespace RecMail.Mail {
             //IC-ON利用のとき
             if (globalData.Setting.CustomizeFunctionOnlySelectedUser.isUseFunctionOnlyKokusai) {
                 string _memId = alcMeaObj.member_id;
-                // Precondition when the Kokusai function is on: the member must exist in
-                // CurrentMemberMasterDataList. Find returns null otherwise, and reading
-                // icCardNumber throws, including for member_id "-1".
+                // When the Kokusai function is on, the card number comes from the member in
+                // CurrentMemberMasterDataList. A member not found there, including member_id
+                // "-1", leaves the result with no card number (string.Empty).
                 alcMeaObj.icCardNumber = globalData.Master.CurrentMemberMasterDataList
-                                                     .Find(x => x.member_id == _memId).icCardNumber;
+                                                     .Find(x => x.member_id == _memId)?.icCardNumber ?? string.Empty;
             }
         }
 

@@ -231,6 +231,21 @@ namespace AlcRec.Tests
     }
 
     [Fact]
+    public void WithTheICCardOptionOnAResultOfAnIDNotInTheMasterIsTakenInWithoutACardNumber()
+    {
+      EmptyMailbox();
+      GlobalData.Setting.CustomizeFunctionOnlySelectedUser.isUseFunctionOnlyKokusai = true;
+      Incoming("alcrec@localhost", Result("109"));
+      var receive = new SokuteiResultMailReceive();
+
+      receive.ManualRecvMail();
+
+      AlcMeasureObject taken = receive.AlcMeaObjs.Single();
+      Assert.Equal("109", taken.member_id.Trim());
+      Assert.Equal(string.Empty, taken.icCardNumber);
+    }
+
+    [Fact]
     public void StartedReceivingTakesMailInEveryCheckSpan()
     {
       EmptyMailbox();
