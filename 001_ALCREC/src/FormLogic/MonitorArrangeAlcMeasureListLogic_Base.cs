@@ -949,7 +949,7 @@ namespace AlcRec.FormLogic
                         }
                         else
                         {
-                            sortedList.Add(sortKey + string.Format("{0:D6}", i), orderList[i]);
+                            sortedList.Add(bld_taion_str + string.Format("{0:D6}", i), orderList[i]);
                         }
                         break;
                     default:

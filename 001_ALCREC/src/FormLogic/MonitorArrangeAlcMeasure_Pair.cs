@@ -479,8 +479,9 @@ namespace AlcRec.FormLogic
                         }
                         break;
                     case "syukko_bld_taion_str":
-                        // This case reads syukko_bld_str, not a temperature property.
-                        String wk3 = orderList[i].syukko_bld_str;
+                        // A temperature text such as "36.5" is followed by the row index, so rows
+                        // order by temperature and blank rows come last.
+                        String wk3 = orderList[i].syukko_bld_taion_str;
                         if (string.IsNullOrEmpty(wk3)) {
                             sortedList.Add("Z" + string.Format("{0:D6}", i), orderList[i]);
                         } else if (wk3 == "済") {
@@ -490,12 +491,11 @@ namespace AlcRec.FormLogic
                         } else if (wk3 == "－") {
                             sortedList.Add("Y" + string.Format("{0:D6}", i), orderList[i]);
                         } else {
-                            sortedList.Add(sortKey + string.Format("{0:D6}", i), orderList[i]);
+                            sortedList.Add(wk3 + string.Format("{0:D6}", i), orderList[i]);
                         }
                         break;
                     case "kiko_bld_taion_str":
-                        // This case also reads syukko_bld_str, not the return-side value.
-                        String wk4 = orderList[i].syukko_bld_str;
+                        String wk4 = orderList[i].kiko_bld_taion_str;
                         if (string.IsNullOrEmpty(wk4)) {
                             sortedList.Add("Z" + string.Format("{0:D6}", i), orderList[i]);
                         } else if (wk4 == "済") {
@@ -505,7 +505,7 @@ namespace AlcRec.FormLogic
                         } else if (wk4 == "－") {
                             sortedList.Add("Y" + string.Format("{0:D6}", i), orderList[i]);
                         } else {
-                            sortedList.Add(sortKey + string.Format("{0:D6}", i), orderList[i]);
+                            sortedList.Add(wk4 + string.Format("{0:D6}", i), orderList[i]);
                         }
                         break;
                     default:

@@ -813,7 +813,7 @@ namespace AlcRec.FormLogic
                         }
                         else
                         {
-                            tempList.Add(sortKey + string.Format("{0:D6}", i), orderList[i]);
+                            tempList.Add(taionStr + string.Format("{0:D6}", i), orderList[i]);
                         }
                         break;
 

@@ -159,6 +159,27 @@ namespace AlcRec.Tests
     }
 
     [Fact]
+    public void TheListsSortedByTemperatureOrderTheRowsByTheirTemperatureWithBlanksLast()
+    {
+      AlcMeasureObject Taion(float t) => t > 0 ? new AlcMeasureObject { bld_taion = t } : null;
+      AlcMeasureInOutObject Pair(float syukko, float kiko) => new AlcMeasureInOutObject {
+        Syukko = new MeasurePartObject { MeasureObject = Taion(syukko) }, Kiko = new MeasurePartObject { MeasureObject = Taion(kiko) } };
+      var pairLogic = new AlcRec.FormLogic.MonitorArrangeAlcMeasure_Pair();
+      new DataGridView_Draw_Measure_Pair(null, pairLogic);
+      var pairs = new List<AlcMeasureInOutObject> { Pair(36.8f, 36.1f), Pair(0, 37.0f), Pair(36.2f, 0) };
+      Assert.Equal(new[] { "36.2", "36.8", "" }, pairLogic.SortAlcMeasureObjectList(pairs, "syukko_bld_taion_str").Select(p => p.syukko_bld_taion_str));
+      Assert.Equal(new[] { "36.1", "37.0", "" }, pairLogic.SortAlcMeasureObjectList(pairs, "kiko_bld_taion_str").Select(p => p.kiko_bld_taion_str));
+      // the single lists' 体温 column, standard and with blood pressure
+      var standard = new AlcRec.FormLogic.MonitorArrangeAlcMeasure_Standard();
+      var useBld = new AlcRec.FormLogic.MonitorArrangeAlcMeasure_UseBld();
+      var column = new DataGridView_Draw_AlcMeasure_Common_Base.MesGridInfo_base { DATAPROPERTYNAME = "bld_taion_str", SORTKEY = "bld_taion_str" };
+      standard.GRID.List.Add(column);
+      useBld.GRID.List.Add(column);
+      foreach (var sorted in new Func<List<AlcMeasureObject>, List<AlcMeasureObject>>[] { l => standard.SortAlcMeasureObjectList(l, "bld_taion_str"), l => useBld.SortAlcMeasureObjectList(l, "bld_taion_str") })
+        Assert.Equal(new[] { "36.2", "36.8", "" }, sorted(new[] { 36.8f, 0, 36.2f }.Select(t => new AlcMeasureObject { bld_taion = t }).ToList()).Select(m => m.bld_taion_str));
+    }
+
+    [Fact]
     public void ThePairListKeepsTheAttendanceReasonOfEachDayThatHasNoLeaving()
     {
       // reasons registered for the unmeasured attendance (出勤) check of two days, with no leaving after either
