@@ -244,9 +244,8 @@ namespace RecBLD.Instruments
         protected String _MeasureTime;                                         //測定時
         protected String _MeasureDay;                                          //測定日
         /// <summary>
-        /// MeasureDate is rebuilt from _date and _time at the start of GetRecvData, before that
-        /// call stores new values. It therefore reflects values kept from an earlier result, or the
-        /// construction time on the first call.
+        /// MeasureDate is rebuilt from _date and _time when GetRecvData stores a result, right
+        /// after it stores that frame's date and time, so it is the time of the latest result.
         /// </summary>
         public DateTime MeasureDate { get { return this._MeasureDate; } }
         protected DateTime _MeasureDate;
@@ -545,13 +544,6 @@ namespace RecBLD.Instruments
                     wPLS = (i == 7) ? Int16.Parse(param[i].ToString()) : wPLS;
                 }
 
-                //測定値.測定日時を更新
-                if (!String.IsNullOrEmpty(this._date) & !String.IsNullOrEmpty(this._time))
-                {
-                    CultureInfo _Culture = new CultureInfo("ja-JP", true);
-                    this._MeasureDate = Convert.ToDateTime(this._date + " " + this._time, _Culture);
-                }
-
                 // 状態遷移値
                 IEnumerable<Int32> pKey =
                     from lst in this._RDC.lstRecvDataControls
@@ -585,6 +577,12 @@ namespace RecBLD.Instruments
                         {
                             _date = wDATE;
                             _time = wTIME;
+                            //測定値.測定日時を更新
+                            if (!String.IsNullOrEmpty(this._date) & !String.IsNullOrEmpty(this._time))
+                            {
+                                CultureInfo _Culture = new CultureInfo("ja-JP", true);
+                                this._MeasureDate = Convert.ToDateTime(this._date + " " + this._time, _Culture);
+                            }
                             _SBP = wSBP;
                             _DBP = wDBP;
                             _PLS = wPLS;

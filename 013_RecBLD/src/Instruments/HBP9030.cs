@@ -609,16 +609,6 @@ namespace RecBLD.Instruments
                     tPLS = cnt == 7 ? Int16.Parse(mPacketData[cnt].ToString()) : tPLS;
                 }
 
-                // Both parts must be non-empty. Convert.ToDateTime throws if _date/_time do not
-                // parse under ja-JP, and the catch below then reports REC_GET_PARAM.
-                if (!string.IsNullOrEmpty(this._date) & !string.IsNullOrEmpty(this._time))
-                {
-                    //ロケール日本固定
-                    System.Globalization.CultureInfo culture = new System.Globalization.CultureInfo("ja-JP", true);
-                    //受信データを環境により、形式が異なる可能性があるので出力
-                    this._MeasureDate = Convert.ToDateTime(this._date + " " + this._time, culture);
-                }
-
                 // A received frame maps to a transition only when its first comma field has the
                 // same length as a master entry's pattern, contains that pattern, and the entry's
                 // required measure status equals the current one. With the two "bp" entries, a
@@ -652,11 +642,20 @@ namespace RecBLD.Instruments
                         if (Transitions == TransitionKeys.KEY_RECV_RESULT)
                         {
                             // The field at index 2 (the date, e.g. "2009/01/01") goes to _date and
-                            // index 3 plus ":00" (e.g. "10:02:00") goes to _time. _MeasureDate was
-                            // built earlier in this call from the previous pair, so it reflects
-                            // this frame only on the next call.
+                            // index 3 plus ":00" (e.g. "10:02:00") goes to _time, and _MeasureDate
+                            // is built from this pair, so it is the time of this frame.
                             this._date = _tMeasureTime;
                             this._time = _tMeasureDay;
+                            // Both parts must be non-empty. Convert.ToDateTime throws if _date/_time
+                            // do not parse under ja-JP, and the catch below then reports
+                            // REC_GET_PARAM.
+                            if (!string.IsNullOrEmpty(this._date) & !string.IsNullOrEmpty(this._time))
+                            {
+                                //ロケール日本固定
+                                System.Globalization.CultureInfo culture = new System.Globalization.CultureInfo("ja-JP", true);
+                                //受信データを環境により、形式が異なる可能性があるので出力
+                                this._MeasureDate = Convert.ToDateTime(this._date + " " + this._time, culture);
+                            }
                             this._SBP = tSBP;
                             this._DBP = tDBP;
                             this._PLS = tPLS;

@@ -102,6 +102,25 @@ namespace AlcRec.Tests
     }
 
     [Fact]
+    public void BloodPressureResultCarriesTheDateAndTimeOfItsOwnFrame()
+    {
+      // A result frame as BldSerialComm hands it on after a measurement start: 'b' through CR, zero-padded.
+      var frame = new byte[59];
+      System.Text.Encoding.ASCII.GetBytes("bp,01,2024/05/06,07:08,128,0,82,70,0\r").CopyTo(frame, 0);
+      int status; bool go; bool? stopped; bool result;
+      var hbp9020 = new RecBLD.Instruments.HBP9020();
+      hbp9020.MeasureStartTransition(out status, out go);
+      hbp9020.GetRecvData(frame, out status, out stopped, out result);
+      Assert.True(result);
+      Assert.Equal(new DateTime(2024, 5, 6, 7, 8, 0), hbp9020.MeasureDate);
+      var hbp9030 = new RecBLD.Instruments.HBP9030();
+      hbp9030.MeasureStartTransition(out status, out go);
+      hbp9030.GetRecvData(frame, out status, out stopped, out result);
+      Assert.True(result);
+      Assert.Equal(new DateTime(2024, 5, 6, 7, 8, 0), hbp9030.MeasureDate);
+    }
+
+    [Fact]
     public void ConnectionCheckFindsTheInstrumentOfTheSetModel()
     {
       using (var cable = new SerialPair(31303))
