@@ -562,10 +562,10 @@ namespace GalraTra.FormLogic
                 string Password = string.Empty;
                 bool blEncrypt = false;
                 bool blSpecifyConnect = false;
-                // When a setting is missing or is not "true" or "false", TryParse leaves the flag
-                // false. That means the connection falls back to plain FTP and the built-in
-                // server.
-                bool.TryParse(ConfigurationManager.AppSettings["Encrypt"], out blEncrypt);
+                // When Encrypt is missing or is not "true" or "false", the upload is encrypted;
+                // only "false" gives plain FTP. When SpecifyConnect is missing or not parseable,
+                // TryParse leaves it false and the built-in server is used.
+                if (!bool.TryParse(ConfigurationManager.AppSettings["Encrypt"], out blEncrypt)) blEncrypt = true;
                 bool.TryParse(ConfigurationManager.AppSettings["SpecifyConnect"], out blSpecifyConnect);
                 Dart.Ftp.Ftp ftp = new Dart.Ftp.Ftp();
 

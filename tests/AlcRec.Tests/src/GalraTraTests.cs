@@ -161,12 +161,13 @@ namespace AlcRec.Tests
     [Fact]
     public void TheZipIsUploadedToTheFtpServerThatTheSettingsName()
     {
-      string config = Config("<add key='SpecifyConnect' value='true' /><add key='HostNameOrAddress' value='127.0.0.1' /><add key='Username' value='alcrec' /><add key='Password' value='alcrec-pw' />");
+      // Without an Encrypt setting the upload goes over TLS: the server takes no plain data from alctls (tests/servers.sh).
+      string config = Config("<add key='SpecifyConnect' value='true' /><add key='HostNameOrAddress' value='127.0.0.1' /><add key='Username' value='alctls' /><add key='Password' value='alctls-pw' />");
 
       GalraTraWindow.Collect(config, new DateTime(2024, 5, 1), new DateTime(2024, 5, 1), false, true);
 
       string zip = Zip();
-      string uploaded = Path.Combine("/home/alcrec", Path.GetFileName(zip));
+      string uploaded = Path.Combine("/home/alctls", Path.GetFileName(zip));
       try
       {
         Assert.Equal(File.ReadAllBytes(zip), File.ReadAllBytes(uploaded));
